@@ -1,0 +1,32 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace battle
+{
+    [Serializable, ProtoContract(Name = @"ReqChangeHostComplete")]
+    public class ReqChangeHostComplete : IExtensible
+    {
+        private int _userId = default(int);
+        private int _hostId = default(int);
+
+        [ProtoMember(1, IsRequired = false, Name = @"userId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(default(int))]
+        public int userId
+        {
+            get { return _userId; }
+            set { _userId = value; }
+        }
+
+        [ProtoMember(2, IsRequired = false, Name = @"hostId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(default(int))]
+        public int hostId
+        {
+            get { return _hostId; }
+            set { _hostId = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+            => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}

@@ -1,0 +1,485 @@
+using global::System;
+using global::System.Text;
+using global::System.IO;
+using global::ProtoBuf;
+using global::ProtoBuf.Meta;
+public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
+  private static void Write(common.CompeUserStatus value, global::ProtoBuf.ProtoWriter writer)
+  {
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+    switch(value) {
+    case common.CompeUserStatus.UNMATCHED:
+      global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+      break;
+    case common.CompeUserStatus.MATCHMAKING:
+      global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+      break;
+    case common.CompeUserStatus.MATCHING:
+      global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+      break;
+    case common.CompeUserStatus.WIN:
+      global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+      break;
+    case common.CompeUserStatus.LOSE:
+      global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+      break;
+    case common.CompeUserStatus.DRAW:
+      global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+      break;
+    default:
+      global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
+      break;
+    }
+  }
+  private static common.CompeUserStatus Read(common.CompeUserStatus value, global::ProtoBuf.ProtoReader reader)
+  {
+    int raw = reader.ReadInt32();
+    switch(raw) {
+    case (int)0: return common.CompeUserStatus.UNMATCHED;
+    case (int)1: return common.CompeUserStatus.MATCHMAKING;
+    case (int)2: return common.CompeUserStatus.MATCHING;
+    case (int)3: return common.CompeUserStatus.WIN;
+    case (int)4: return common.CompeUserStatus.LOSE;
+    case (int)5: return common.CompeUserStatus.DRAW;
+    }
+    reader.ThrowEnumException(typeof(common.CompeUserStatus), raw);
+    return default(common.CompeUserStatus);
+  }
+  private static void Write(common.MatchingCardInfo obj, global::ProtoBuf.ProtoWriter writer)
+  {
+    if( ((object)obj).GetType() != typeof(common.MatchingCardInfo) )
+      ThrowUnexpectedSubtype(typeof(common.MatchingCardInfo), ((object)obj).GetType());
+    var id = obj.id;
+    if(id != 0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
+    }
+    var exp = obj.exp;
+    if(exp != 0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(exp, writer);
+    }
+    var count = obj.count;
+    if(count != 0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(count, writer);
+    }
+    var limitBreak = obj.limitBreak;
+    if(limitBreak != 0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(limitBreak, writer);
+    }
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+  }
+  private static common.MatchingCardInfo Read(common.MatchingCardInfo obj, global::ProtoBuf.ProtoReader reader)
+  {
+    int field;
+    while((field = reader.ReadFieldHeader()) > 0)
+    switch(field)
+    {
+      case 1:
+        if(((object)obj) == null) { var created = new common.MatchingCardInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        obj.id = reader.ReadInt32();
+        break;
+      case 2:
+        if(((object)obj) == null) { var created = new common.MatchingCardInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        obj.exp = reader.ReadInt32();
+        break;
+      case 3:
+        if(((object)obj) == null) { var created = new common.MatchingCardInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        obj.count = reader.ReadInt32();
+        break;
+      case 4:
+        if(((object)obj) == null) { var created = new common.MatchingCardInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        obj.limitBreak = reader.ReadInt32();
+        break;
+      default:
+        if(((object)obj) == null) { var created = new common.MatchingCardInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        reader.AppendExtensionData(obj);
+        break;
+    }
+    if(((object)obj) == null) { var created = new common.MatchingCardInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+    return obj;
+  }
+  private static void Write(common.MatchingDeckInfo obj, global::ProtoBuf.ProtoWriter writer)
+  {
+    if( ((object)obj).GetType() != typeof(common.MatchingDeckInfo) )
+      ThrowUnexpectedSubtype(typeof(common.MatchingDeckInfo), ((object)obj).GetType());
+    common.MatchingCardInfo card1 = obj.card1;
+    if((object)card1 != null)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+      var token1 = global::ProtoBuf.ProtoWriter.StartSubItem(card1, writer);
+      Write(card1, writer);
+      global::ProtoBuf.ProtoWriter.EndSubItem(token1, writer);
+    }
+    common.MatchingCardInfo card2 = obj.card2;
+    if((object)card2 != null)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+      var token2 = global::ProtoBuf.ProtoWriter.StartSubItem(card2, writer);
+      Write(card2, writer);
+      global::ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
+    }
+    common.MatchingCardInfo card3 = obj.card3;
+    if((object)card3 != null)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+      var token3 = global::ProtoBuf.ProtoWriter.StartSubItem(card3, writer);
+      Write(card3, writer);
+      global::ProtoBuf.ProtoWriter.EndSubItem(token3, writer);
+    }
+    common.MatchingCardInfo card4 = obj.card4;
+    if((object)card4 != null)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+      var token4 = global::ProtoBuf.ProtoWriter.StartSubItem(card4, writer);
+      Write(card4, writer);
+      global::ProtoBuf.ProtoWriter.EndSubItem(token4, writer);
+    }
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+  }
+  private static common.MatchingDeckInfo Read(common.MatchingDeckInfo obj, global::ProtoBuf.ProtoReader reader)
+  {
+    int field;
+    while((field = reader.ReadFieldHeader()) > 0)
+    switch(field)
+    {
+      case 1:
+        if(((object)obj) == null) { var created = new common.MatchingDeckInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+      {
+        common.MatchingCardInfo current = obj.card1;
+        SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+        common.MatchingCardInfo card = Read(current, reader);
+        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+        if((object)card != null) obj.card1 = card;
+      }
+        break;
+      case 2:
+        if(((object)obj) == null) { var created = new common.MatchingDeckInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+      {
+        common.MatchingCardInfo current = obj.card2;
+        SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+        common.MatchingCardInfo card = Read(current, reader);
+        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+        if((object)card != null) obj.card2 = card;
+      }
+        break;
+      case 3:
+        if(((object)obj) == null) { var created = new common.MatchingDeckInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+      {
+        common.MatchingCardInfo current = obj.card3;
+        SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+        common.MatchingCardInfo card = Read(current, reader);
+        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+        if((object)card != null) obj.card3 = card;
+      }
+        break;
+      case 4:
+        if(((object)obj) == null) { var created = new common.MatchingDeckInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+      {
+        common.MatchingCardInfo current = obj.card4;
+        SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+        common.MatchingCardInfo card = Read(current, reader);
+        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+        if((object)card != null) obj.card4 = card;
+      }
+        break;
+      default:
+        if(((object)obj) == null) { var created = new common.MatchingDeckInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        reader.AppendExtensionData(obj);
+        break;
+    }
+    if(((object)obj) == null) { var created = new common.MatchingDeckInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+    return obj;
+  }
+  private static void Write(common.OfficialPlayer value, global::ProtoBuf.ProtoWriter writer)
+  {
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+    switch(value) {
+    case common.OfficialPlayer.OFF:
+      global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+      break;
+    case common.OfficialPlayer.ON:
+      global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+      break;
+    default:
+      global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
+      break;
+    }
+  }
+  private static common.OfficialPlayer Read(common.OfficialPlayer value, global::ProtoBuf.ProtoReader reader)
+  {
+    int raw = reader.ReadInt32();
+    switch(raw) {
+    case (int)0: return common.OfficialPlayer.OFF;
+    case (int)1: return common.OfficialPlayer.ON;
+    }
+    reader.ThrowEnumException(typeof(common.OfficialPlayer), raw);
+    return default(common.OfficialPlayer);
+  }
+  private static void Write(common.OsType value, global::ProtoBuf.ProtoWriter writer)
+  {
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+    switch(value) {
+    case common.OsType.NONE:
+      global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+      break;
+    case common.OsType.ANDROID:
+      global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+      break;
+    case common.OsType.IOS:
+      global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+      break;
+    default:
+      global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
+      break;
+    }
+  }
+  private static common.OsType Read(common.OsType value, global::ProtoBuf.ProtoReader reader)
+  {
+    int raw = reader.ReadInt32();
+    switch(raw) {
+    case (int)0: return common.OsType.NONE;
+    case (int)1: return common.OsType.ANDROID;
+    case (int)2: return common.OsType.IOS;
+    }
+    reader.ThrowEnumException(typeof(common.OsType), raw);
+    return default(common.OsType);
+  }
+  private static void Write(common.PushOptionInfo obj, global::ProtoBuf.ProtoWriter writer)
+  {
+    if( ((object)obj).GetType() != typeof(common.PushOptionInfo) )
+      ThrowUnexpectedSubtype(typeof(common.PushOptionInfo), ((object)obj).GetType());
+    common.PushOptionInfo.Option option = obj.option;
+    if(option != 0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      switch(option) {
+      case common.PushOptionInfo.Option.CHALLENGE:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+        break;
+      case common.PushOptionInfo.Option.LIMIT:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+        break;
+      default:
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, option);
+        break;
+      }
+    }
+    bool on = obj.on;
+    if(on) {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteBoolean(on, writer);
+    }
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+  }
+  private static common.PushOptionInfo Read(common.PushOptionInfo obj, global::ProtoBuf.ProtoReader reader)
+  {
+    common.PushOptionInfo.Option option = default(common.PushOptionInfo.Option);
+    int field;
+    while((field = reader.ReadFieldHeader()) > 0)
+    switch(field)
+    {
+      case 1:
+        if(((object)obj) == null) { var created = new common.PushOptionInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+      {
+        int raw = reader.ReadInt32();
+        switch(raw) {
+        case (int)0: option = common.PushOptionInfo.Option.CHALLENGE; break;
+        case (int)1: option = common.PushOptionInfo.Option.LIMIT; break;
+        default: reader.ThrowEnumException(typeof(common.PushOptionInfo.Option), raw); break;
+        }
+        obj.option = option;
+      }
+        break;
+      case 2:
+        if(((object)obj) == null) { var created = new common.PushOptionInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        obj.on = reader.ReadBoolean();
+        break;
+      default:
+        if(((object)obj) == null) { var created = new common.PushOptionInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        reader.AppendExtensionData(obj);
+        break;
+    }
+    if(((object)obj) == null) { var created = new common.PushOptionInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+    return obj;
+  }
+  private static void Write(common.PushOptionInfo.Option value, global::ProtoBuf.ProtoWriter writer)
+  {
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+    switch(value) {
+    case common.PushOptionInfo.Option.CHALLENGE:
+      global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+      break;
+    case common.PushOptionInfo.Option.LIMIT:
+      global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+      break;
+    default:
+      global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
+      break;
+    }
+  }
+  private static common.PushOptionInfo.Option Read(common.PushOptionInfo.Option value, global::ProtoBuf.ProtoReader reader)
+  {
+    int raw = reader.ReadInt32();
+    switch(raw) {
+    case (int)0: return common.PushOptionInfo.Option.CHALLENGE;
+    case (int)1: return common.PushOptionInfo.Option.LIMIT;
+    }
+    reader.ThrowEnumException(typeof(common.PushOptionInfo.Option), raw);
+    return default(common.PushOptionInfo.Option);
+  }
+  private static void Write(common.ServerInfo obj, global::ProtoBuf.ProtoWriter writer)
+  {
+    if( ((object)obj).GetType() != typeof(common.ServerInfo) )
+      ThrowUnexpectedSubtype(typeof(common.ServerInfo), ((object)obj).GetType());
+    common.ServerInfo.Type type = obj.type;
+    if(type != 0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      switch(type) {
+      case common.ServerInfo.Type.COMPE:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+        break;
+      case common.ServerInfo.Type.UTIL:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+        break;
+      case common.ServerInfo.Type.LIMIT:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+        break;
+      default:
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, type);
+        break;
+      }
+    }
+    var serverId = obj.serverId;
+    if(serverId != 0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(serverId, writer);
+    }
+    string ip = obj.ip;
+    if(ip != null && ip != "")
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(ip, writer);
+    }
+    var port = obj.port;
+    if(port != 0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(port, writer);
+    }
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+  }
+  private static common.ServerInfo Read(common.ServerInfo obj, global::ProtoBuf.ProtoReader reader)
+  {
+    common.ServerInfo.Type type = default(common.ServerInfo.Type);
+    int field;
+    while((field = reader.ReadFieldHeader()) > 0)
+    switch(field)
+    {
+      case 1:
+        if(((object)obj) == null) { var created = new common.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+      {
+        int raw = reader.ReadInt32();
+        switch(raw) {
+        case (int)0: type = common.ServerInfo.Type.COMPE; break;
+        case (int)1: type = common.ServerInfo.Type.UTIL; break;
+        case (int)2: type = common.ServerInfo.Type.LIMIT; break;
+        default: reader.ThrowEnumException(typeof(common.ServerInfo.Type), raw); break;
+        }
+        obj.type = type;
+      }
+        break;
+      case 2:
+        if(((object)obj) == null) { var created = new common.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        obj.serverId = reader.ReadInt32();
+        break;
+      case 3:
+        if(((object)obj) == null) { var created = new common.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+      {
+        string ip = reader.ReadString();
+        if(ip != null) obj.ip = ip;
+      }
+        break;
+      case 4:
+        if(((object)obj) == null) { var created = new common.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        obj.port = reader.ReadInt32();
+        break;
+      default:
+        if(((object)obj) == null) { var created = new common.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        reader.AppendExtensionData(obj);
+        break;
+    }
+    if(((object)obj) == null) { var created = new common.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+    return obj;
+  }
+  private static void Write(common.ServerInfo.Type value, global::ProtoBuf.ProtoWriter writer)
+  {
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+    switch(value) {
+    case common.ServerInfo.Type.COMPE:
+      global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+      break;
+    case common.ServerInfo.Type.UTIL:
+      global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+      break;
+    case common.ServerInfo.Type.LIMIT:
+      global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+      break;
+    default:
+      global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
+      break;
+    }
+  }
+  private static common.ServerInfo.Type Read(common.ServerInfo.Type value, global::ProtoBuf.ProtoReader reader)
+  {
+    int raw = reader.ReadInt32();
+    switch(raw) {
+    case (int)0: return common.ServerInfo.Type.COMPE;
+    case (int)1: return common.ServerInfo.Type.UTIL;
+    case (int)2: return common.ServerInfo.Type.LIMIT;
+    }
+    reader.ThrowEnumException(typeof(common.ServerInfo.Type), raw);
+    return default(common.ServerInfo.Type);
+  }
+  private static void Write(common.TeamDistributeType value, global::ProtoBuf.ProtoWriter writer)
+  {
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+    switch(value) {
+    case common.TeamDistributeType.RANDOM:
+      global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+      break;
+    case common.TeamDistributeType.STRENGTH:
+      global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+      break;
+    case common.TeamDistributeType.AGILITY:
+      global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+      break;
+    case common.TeamDistributeType.INTELLECT:
+      global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+      break;
+    default:
+      global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
+      break;
+    }
+  }
+  private static common.TeamDistributeType Read(common.TeamDistributeType value, global::ProtoBuf.ProtoReader reader)
+  {
+    int raw = reader.ReadInt32();
+    switch(raw) {
+    case (int)0: return common.TeamDistributeType.RANDOM;
+    case (int)1: return common.TeamDistributeType.STRENGTH;
+    case (int)2: return common.TeamDistributeType.AGILITY;
+    case (int)3: return common.TeamDistributeType.INTELLECT;
+    }
+    reader.ThrowEnumException(typeof(common.TeamDistributeType), raw);
+    return default(common.TeamDistributeType);
+  }
+}

@@ -1,0 +1,503 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class TalvoRio : TypeModel
+{
+private static void Write(message.ResGetUserMedal value, ProtoWriter writer)
+{
+if (((object)((object)value).GetType())!=((object)(typeof(message.ResGetUserMedal))))
+TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetUserMedal), ((object)value).GetType());
+{
+List<structure.UserMedalInfo> medalList = value.userMedalList;
+if(medalList == null) {
+} else {
+List<structure.UserMedalInfo> items = medalList;
+foreach(structure.UserMedalInfo medal in items) {
+ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+SubItemToken token = ProtoWriter.StartSubItem((object)medal, writer);
+Write(medal, writer);
+ProtoWriter.EndSubItem(token, writer);
+}
+}
+}
+ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+}
+
+private static message.ResGetUserMedal Read(message.ResGetUserMedal value, ProtoReader reader)
+{
+int fieldNumber;
+while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+if (fieldNumber==1) {
+if(((object)(message.ResGetUserMedal)value) == null) {
+message.ResGetUserMedal created = new message.ResGetUserMedal();
+ProtoReader.NoteObject((object)created, reader);
+value = created;
+}
+{
+List<structure.UserMedalInfo> medalList = value.userMedalList;
+if(medalList == null) {
+medalList = new List<structure.UserMedalInfo>();
+}
+int field = reader.FieldNumber;
+do {
+SubItemToken token = ProtoReader.StartSubItem(reader);
+structure.UserMedalInfo medal = Read((structure.UserMedalInfo)null, reader);
+ProtoReader.EndSubItem(token, reader);
+medalList.Add(medal);
+} while (reader.TryReadFieldHeader(field));
+}
+} else {
+if(((object)(message.ResGetUserMedal)value) == null) {
+message.ResGetUserMedal created = new message.ResGetUserMedal();
+ProtoReader.NoteObject((object)created, reader);
+value = created;
+}
+reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+}
+}
+if(((object)(message.ResGetUserMedal)value) == null) {
+message.ResGetUserMedal created = new message.ResGetUserMedal();
+ProtoReader.NoteObject((object)created, reader);
+value = created;
+}
+return value;
+    }private static void Write(message.ResGuildJoinRequestApprove value, ProtoWriter writer)
+{
+if (((object)((object)value).GetType())!=((object)(typeof(message.ResGuildJoinRequestApprove))))
+TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGuildJoinRequestApprove), ((object)value).GetType());
+ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+}
+
+private static message.ResGuildJoinRequestApprove Read(message.ResGuildJoinRequestApprove value, ProtoReader reader)
+{
+int fieldNumber;
+while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+if(((object)(message.ResGuildJoinRequestApprove)value) == null) {
+message.ResGuildJoinRequestApprove created = new message.ResGuildJoinRequestApprove();
+ProtoReader.NoteObject((object)created, reader);
+value = created;
+}
+reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+}
+if(((object)(message.ResGuildJoinRequestApprove)value) == null) {
+message.ResGuildJoinRequestApprove created = new message.ResGuildJoinRequestApprove();
+ProtoReader.NoteObject((object)created, reader);
+value = created;
+}
+return value;
+    }private static void Write(message.ResGuildJoinRequestCancel value, ProtoWriter writer)
+{
+if (((object)((object)value).GetType())!=((object)(typeof(message.ResGuildJoinRequestCancel))))
+TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGuildJoinRequestCancel), ((object)value).GetType());
+ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+}
+
+private static message.ResGuildJoinRequestCancel Read(message.ResGuildJoinRequestCancel value, ProtoReader reader)
+{
+int fieldNumber;
+while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+if(((object)(message.ResGuildJoinRequestCancel)value) == null) {
+message.ResGuildJoinRequestCancel created = new message.ResGuildJoinRequestCancel();
+ProtoReader.NoteObject((object)created, reader);
+value = created;
+}
+reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+}
+if(((object)(message.ResGuildJoinRequestCancel)value) == null) {
+message.ResGuildJoinRequestCancel created = new message.ResGuildJoinRequestCancel();
+ProtoReader.NoteObject((object)created, reader);
+value = created;
+}
+return value;
+    }private static void Write(message.ResGuildMasterMigration value, ProtoWriter writer)
+{
+if (((object)((object)value).GetType())!=((object)(typeof(message.ResGuildMasterMigration))))
+TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGuildMasterMigration), ((object)value).GetType());
+{
+int mainGuildId = value.mainGuildId;
+if(mainGuildId != default(int)) {
+ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+ProtoWriter.WriteInt32((int)mainGuildId, writer);
+} else {
+}
+}
+ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+}
+
+private static message.ResGuildMasterMigration Read(message.ResGuildMasterMigration value, ProtoReader reader)
+{
+int fieldNumber;
+while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+if (fieldNumber==1) {
+if(((object)(message.ResGuildMasterMigration)value) == null) {
+message.ResGuildMasterMigration created = new message.ResGuildMasterMigration();
+ProtoReader.NoteObject((object)created, reader);
+value = created;
+}
+int mainGuildId = reader.ReadInt32();
+value.mainGuildId = ((int)mainGuildId);
+} else {
+if(((object)(message.ResGuildMasterMigration)value) == null) {
+message.ResGuildMasterMigration created = new message.ResGuildMasterMigration();
+ProtoReader.NoteObject((object)created, reader);
+value = created;
+}
+reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+}
+}
+if(((object)(message.ResGuildMasterMigration)value) == null) {
+message.ResGuildMasterMigration created = new message.ResGuildMasterMigration();
+ProtoReader.NoteObject((object)created, reader);
+value = created;
+}
+return value;
+    }private static void Write(message.ResGuildTweet value, ProtoWriter writer)
+{
+if (((object)((object)value).GetType())!=((object)(typeof(message.ResGuildTweet))))
+TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGuildTweet), ((object)value).GetType());
+{
+structure.GuildTweetInfo tweetInfo = value.tweetInfo;
+if((tweetInfo != null)) {
+ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+SubItemToken token = ProtoWriter.StartSubItem((object)tweetInfo, writer);
+Write(tweetInfo, writer);
+ProtoWriter.EndSubItem(token, writer);
+} else {
+}
+}
+ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+}
+
+private static message.ResGuildTweet Read(message.ResGuildTweet value, ProtoReader reader)
+{
+int fieldNumber;
+while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+if (fieldNumber==1) {
+if(((object)(message.ResGuildTweet)value) == null) {
+message.ResGuildTweet created = new message.ResGuildTweet();
+ProtoReader.NoteObject((object)created, reader);
+value = created;
+}
+structure.GuildTweetInfo current  = value.tweetInfo;
+structure.GuildTweetInfo result;
+{
+SubItemToken token = ProtoReader.StartSubItem(reader);
+structure.GuildTweetInfo parsed = (structure.GuildTweetInfo) Read((structure.GuildTweetInfo)current, reader);
+ProtoReader.EndSubItem(token, reader);
+result = parsed;
+}
+structure.GuildTweetInfo tweetInfo = (result);
+if(tweetInfo != null) {
+value.tweetInfo = tweetInfo;
+}
+} else {
+if(((object)(message.ResGuildTweet)value) == null) {
+message.ResGuildTweet created = new message.ResGuildTweet();
+ProtoReader.NoteObject((object)created, reader);
+value = created;
+}
+reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+}
+}
+if(((object)(message.ResGuildTweet)value) == null) {
+message.ResGuildTweet created = new message.ResGuildTweet();
+ProtoReader.NoteObject((object)created, reader);
+value = created;
+}
+return value;
+    }private static void Write(message.ResHeartbeat value, ProtoWriter writer)
+{
+if (((object)((object)value).GetType())!=((object)(typeof(message.ResHeartbeat))))
+TypeModel.ThrowUnexpectedSubtype(typeof(message.ResHeartbeat), ((object)value).GetType());
+{
+int seqNo = value.seqNo;
+if(seqNo != default(int)) {
+ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+ProtoWriter.WriteInt32((int)seqNo, writer);
+} else {
+}
+}
+ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+}
+
+private static message.ResHeartbeat Read(message.ResHeartbeat value, ProtoReader reader)
+{
+int fieldNumber;
+while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+if (fieldNumber==1) {
+if(((object)(message.ResHeartbeat)value) == null) {
+message.ResHeartbeat created = new message.ResHeartbeat();
+ProtoReader.NoteObject((object)created, reader);
+value = created;
+}
+int seqNo = reader.ReadInt32();
+value.seqNo = ((int)seqNo);
+} else {
+if(((object)(message.ResHeartbeat)value) == null) {
+message.ResHeartbeat created = new message.ResHeartbeat();
+ProtoReader.NoteObject((object)created, reader);
+value = created;
+}
+reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+}
+}
+if(((object)(message.ResHeartbeat)value) == null) {
+message.ResHeartbeat created = new message.ResHeartbeat();
+ProtoReader.NoteObject((object)created, reader);
+value = created;
+}
+return value;
+    }private static void Write(message.ResInviteArenaRoom value, ProtoWriter writer)
+{
+if (((object)((object)value).GetType())!=((object)(typeof(message.ResInviteArenaRoom))))
+TypeModel.ThrowUnexpectedSubtype(typeof(message.ResInviteArenaRoom), ((object)value).GetType());
+ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+}
+
+private static message.ResInviteArenaRoom Read(message.ResInviteArenaRoom value, ProtoReader reader)
+{
+int fieldNumber;
+while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+if(((object)(message.ResInviteArenaRoom)value) == null) {
+message.ResInviteArenaRoom created = new message.ResInviteArenaRoom();
+ProtoReader.NoteObject((object)created, reader);
+value = created;
+}
+reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+}
+if(((object)(message.ResInviteArenaRoom)value) == null) {
+message.ResInviteArenaRoom created = new message.ResInviteArenaRoom();
+ProtoReader.NoteObject((object)created, reader);
+value = created;
+}
+return value;
+    }private static void Write(message.ResInviteArenaRoomGuild value, ProtoWriter writer)
+{
+if (((object)((object)value).GetType())!=((object)(typeof(message.ResInviteArenaRoomGuild))))
+TypeModel.ThrowUnexpectedSubtype(typeof(message.ResInviteArenaRoomGuild), ((object)value).GetType());
+ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+}
+
+private static message.ResInviteArenaRoomGuild Read(message.ResInviteArenaRoomGuild value, ProtoReader reader)
+{
+int fieldNumber;
+while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+if(((object)(message.ResInviteArenaRoomGuild)value) == null) {
+message.ResInviteArenaRoomGuild created = new message.ResInviteArenaRoomGuild();
+ProtoReader.NoteObject((object)created, reader);
+value = created;
+}
+reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+}
+if(((object)(message.ResInviteArenaRoomGuild)value) == null) {
+message.ResInviteArenaRoomGuild created = new message.ResInviteArenaRoomGuild();
+ProtoReader.NoteObject((object)created, reader);
+value = created;
+}
+return value;
+    }private static void Write(message.ResInviteCustomRoom value, ProtoWriter writer)
+{
+if (((object)((object)value).GetType())!=((object)(typeof(message.ResInviteCustomRoom))))
+TypeModel.ThrowUnexpectedSubtype(typeof(message.ResInviteCustomRoom), ((object)value).GetType());
+ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+}
+
+private static message.ResInviteCustomRoom Read(message.ResInviteCustomRoom value, ProtoReader reader)
+{
+int fieldNumber;
+while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+if(((object)(message.ResInviteCustomRoom)value) == null) {
+message.ResInviteCustomRoom created = new message.ResInviteCustomRoom();
+ProtoReader.NoteObject((object)created, reader);
+value = created;
+}
+reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+}
+if(((object)(message.ResInviteCustomRoom)value) == null) {
+message.ResInviteCustomRoom created = new message.ResInviteCustomRoom();
+ProtoReader.NoteObject((object)created, reader);
+value = created;
+}
+return value;
+    }private static void Write(message.ResInviteCustomRoomGuild value, ProtoWriter writer)
+{
+if (((object)((object)value).GetType())!=((object)(typeof(message.ResInviteCustomRoomGuild))))
+TypeModel.ThrowUnexpectedSubtype(typeof(message.ResInviteCustomRoomGuild), ((object)value).GetType());
+ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+}
+
+private static message.ResInviteCustomRoomGuild Read(message.ResInviteCustomRoomGuild value, ProtoReader reader)
+{
+int fieldNumber;
+while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+if(((object)(message.ResInviteCustomRoomGuild)value) == null) {
+message.ResInviteCustomRoomGuild created = new message.ResInviteCustomRoomGuild();
+ProtoReader.NoteObject((object)created, reader);
+value = created;
+}
+reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+}
+if(((object)(message.ResInviteCustomRoomGuild)value) == null) {
+message.ResInviteCustomRoomGuild created = new message.ResInviteCustomRoomGuild();
+ProtoReader.NoteObject((object)created, reader);
+value = created;
+}
+return value;
+    }private static void Write(message.ResJoinArenaRoom value, ProtoWriter writer)
+{
+if (((object)((object)value).GetType())!=((object)(typeof(message.ResJoinArenaRoom))))
+TypeModel.ThrowUnexpectedSubtype(typeof(message.ResJoinArenaRoom), ((object)value).GetType());
+{
+int arenaId = value.arenaId;
+if(arenaId != default(int)) {
+ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+ProtoWriter.WriteInt32((int)arenaId, writer);
+} else {
+}
+}
+{
+List<common.BattleRegulation.RegulationType> ngList = value.ngList;
+if(ngList == null) {
+} else {
+List<common.BattleRegulation.RegulationType> items = ngList;
+foreach(common.BattleRegulation.RegulationType item in items) {
+ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+common.BattleRegulation.RegulationType regulation = item;
+if(regulation != default(common.BattleRegulation.RegulationType)){} else {
+ProtoWriter.WriteInt32((int)0, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.NQUICK){} else {
+ProtoWriter.WriteInt32((int)1, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.NSOA){} else {
+ProtoWriter.WriteInt32((int)2, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.NPREVENT_REVIVE){} else {
+ProtoWriter.WriteInt32((int)3, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.NNO_SKILL_EQ){} else {
+ProtoWriter.WriteInt32((int)4, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.NNO_SKILL_SP){} else {
+ProtoWriter.WriteInt32((int)5, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.NNO_SKILL_PW){} else {
+ProtoWriter.WriteInt32((int)6, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.NNO_SKILL_CS){} else {
+ProtoWriter.WriteInt32((int)7, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.NPLAYABLE_ROBO_F){} else {
+ProtoWriter.WriteInt32((int)8, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.NPLAYABLE_ROBO_C){} else {
+ProtoWriter.WriteInt32((int)9, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.NPLAYABLE_ROBO_R){} else {
+ProtoWriter.WriteInt32((int)10, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.NPLAYABLE_ROBO_A){} else {
+ProtoWriter.WriteInt32((int)11, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.PENDLESS){} else {
+ProtoWriter.WriteInt32((int)12, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.PTIMELIMIT){} else {
+ProtoWriter.WriteInt32((int)13, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.PNO_REVIVE){} else {
+ProtoWriter.WriteInt32((int)14, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.PNO_MANUAL_OFF){} else {
+ProtoWriter.WriteInt32((int)15, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.PCUTIN_OFF){} else {
+ProtoWriter.WriteInt32((int)16, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.PMASTERAI_OFF){} else {
+ProtoWriter.WriteInt32((int)17, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.PNO_AI_MOVE){} else {
+ProtoWriter.WriteInt32((int)18, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.GNO_INVITEE){} else {
+ProtoWriter.WriteInt32((int)19, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.GNO_OBSERVER){} else {
+ProtoWriter.WriteInt32((int)20, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.GSTREAMER_OK){} else {
+ProtoWriter.WriteInt32((int)21, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.GDISABLE_SHARE_RECRUIT){} else {
+ProtoWriter.WriteInt32((int)22, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.CHARA_DEFAULT){} else {
+ProtoWriter.WriteInt32((int)23, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.STAGE_DEFAULT){} else {
+ProtoWriter.WriteInt32((int)24, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.CHARA_RANDOM){} else {
+ProtoWriter.WriteInt32((int)25, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.STAGE_RANDOM){} else {
+ProtoWriter.WriteInt32((int)26, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.CHARA_ALPHABETIC){} else {
+ProtoWriter.WriteInt32((int)27, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.STAGE_ALPHABETIC){} else {
+ProtoWriter.WriteInt32((int)28, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.STAGE_GIANT){} else {
+ProtoWriter.WriteInt32((int)29, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.CHARA_ID){} else {
+ProtoWriter.WriteInt32((int)101, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.CHARA_NAME){} else {
+ProtoWriter.WriteInt32((int)102, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.STAGE_ID){} else {
+ProtoWriter.WriteInt32((int)103, writer);
+continue; }
+if(regulation != common.BattleRegulation.RegulationType.STAGE_NAME){} else {
+ProtoWriter.WriteInt32((int)104, writer);
+continue; }
+if((int)regulation != 201){} else {
+ProtoWriter.WriteInt32((int)201, writer);
+continue; }
+if((int)regulation != 202){} else {
+ProtoWriter.WriteInt32((int)202, writer);
+continue; }
+if((int)regulation != 203){} else {
+ProtoWriter.WriteInt32((int)203, writer);
+continue; }
+if((int)regulation != 204){} else {
+ProtoWriter.WriteInt32((int)204, writer);
+continue; }
+if((int)regulation != 205){} else {
+ProtoWriter.WriteInt32((int)205, writer);
+continue; }
+if((int)regulation != 206){} else {
+ProtoWriter.WriteInt32((int)206, writer);
+continue; }
+if((int)regulation != 301){} else {
+ProtoWriter.WriteInt32((int)301, writer);
+continue; }
+if((int)regulation != 302){} else {
+ProtoWriter.WriteInt32((int)302, writer);
+continue; }
+if((int)regulation != 303){} else {
+ProtoWriter.WriteInt32((int)303, writer);
+continue; }
+ProtoWriter.ThrowEnumException( writer, (object)regulation);
+}
+}
+}
+ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+}
+}

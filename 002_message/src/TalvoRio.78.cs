@@ -1,0 +1,533 @@
+using ProtoBuf.Meta;
+
+public sealed partial class TalvoRio : TypeModel
+{
+  private static structure.User Read(structure.User value, ProtoBuf.ProtoReader reader)
+  {
+    common.OfficialPlayer official = default;
+    structure.BattleRank rank = default;
+    for (int field; (field = reader.ReadFieldHeader()) > 0;) switch (field)
+      {
+        case 1: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.userId = reader.ReadInt32(); break;
+        case 2: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } {
+            string obj;
+            if ((obj = reader.ReadString()) != null)
+            {
+              value.name = obj;
+              break;
+            }
+
+            break;
+          }
+        case 3: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } {
+            string obj;
+            if ((obj = reader.ReadString()) != null)
+            {
+              value.sno = obj;
+              break;
+            }
+
+            break;
+          }
+        case 6: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.lastLogin = reader.ReadInt32(); break;
+        case 7: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.mainDeckNo = reader.ReadInt32(); break;
+        case 8: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.friendDeckNo = reader.ReadInt32(); break;
+        case 9: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.mainHeroId = reader.ReadInt32(); break;
+        case 10: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.iconNo = reader.ReadInt32(); break;
+        case 11:
+          {
+            if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } int raw = reader.ReadInt32(); switch (raw)
+            {
+              case 0:
+                {
+                  official = common.OfficialPlayer.UCHU;
+                  break;
+                }
+              case 1:
+                {
+                  official = common.OfficialPlayer.BERRY;
+                  break;
+                }
+              default:
+                reader.ThrowEnumException(typeof(common.OfficialPlayer), raw);
+                return value;
+            }
+
+            value.official = official;
+            break;
+          }
+
+        case 21: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.level = reader.ReadInt32(); break;
+        case 22: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.exp = reader.ReadInt32(); break;
+        case 31: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.followNum = reader.ReadInt32(); break;
+        case 32: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.followerNum = reader.ReadInt32(); break;
+        case 41: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.win = reader.ReadInt32(); break;
+        case 42: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.lose = reader.ReadInt32(); break;
+        case 43: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.draw = reader.ReadInt32(); break;
+        case 44: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.battlePoint = reader.ReadInt32(); break;
+        case 45: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.battleExp = reader.ReadInt32(); break;
+        case 46:
+          {
+            if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } int raw = reader.ReadInt32(); switch (raw)
+            {
+              case 0:
+                {
+                  rank = structure.BattleRank.NEW;
+                  break;
+                }
+              case 1:
+                {
+                  rank = structure.BattleRank.BRONZE;
+                  break;
+                }
+              case 2:
+                {
+                  rank = structure.BattleRank.BRONZE2;
+                  break;
+                }
+              case 3:
+                {
+                  rank = structure.BattleRank.BRONZE3;
+                  break;
+                }
+              case 4:
+                {
+                  rank = structure.BattleRank.SILVER;
+                  break;
+                }
+              case 5:
+                {
+                  rank = structure.BattleRank.SILVER2;
+                  break;
+                }
+              case 6:
+                {
+                  rank = structure.BattleRank.SILVER3;
+                  break;
+                }
+              case 7:
+                {
+                  rank = structure.BattleRank.GOLD;
+                  break;
+                }
+              case 8:
+                {
+                  rank = structure.BattleRank.GOLD2;
+                  break;
+                }
+              case 9:
+                {
+                  rank = structure.BattleRank.GOLD3;
+                  break;
+                }
+              case 10:
+                {
+                  rank = structure.BattleRank.PLATINUM;
+                  break;
+                }
+              case 11:
+                {
+                  rank = structure.BattleRank.PLATINUM2;
+                  break;
+                }
+              case 12:
+                {
+                  rank = structure.BattleRank.PLATINUM3;
+                  break;
+                }
+              case 13:
+                {
+                  rank = structure.BattleRank.TITANIUM;
+                  break;
+                }
+              case 14:
+                {
+                  rank = structure.BattleRank.TITANIUM2;
+                  break;
+                }
+              default:
+                reader.ThrowEnumException(typeof(structure.BattleRank), raw);
+                return value;
+            }
+
+            value.battleRank = rank;
+            break;
+          }
+
+        case 47:
+          {
+            if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } int raw = reader.ReadInt32(); switch (raw)
+            {
+              case 0:
+                {
+                  rank = structure.BattleRank.NEW;
+                  break;
+                }
+              case 1:
+                {
+                  rank = structure.BattleRank.BRONZE;
+                  break;
+                }
+              case 2:
+                {
+                  rank = structure.BattleRank.BRONZE2;
+                  break;
+                }
+              case 3:
+                {
+                  rank = structure.BattleRank.BRONZE3;
+                  break;
+                }
+              case 4:
+                {
+                  rank = structure.BattleRank.SILVER;
+                  break;
+                }
+              case 5:
+                {
+                  rank = structure.BattleRank.SILVER2;
+                  break;
+                }
+              case 6:
+                {
+                  rank = structure.BattleRank.SILVER3;
+                  break;
+                }
+              case 7:
+                {
+                  rank = structure.BattleRank.GOLD;
+                  break;
+                }
+              case 8:
+                {
+                  rank = structure.BattleRank.GOLD2;
+                  break;
+                }
+              case 9:
+                {
+                  rank = structure.BattleRank.GOLD3;
+                  break;
+                }
+              case 10:
+                {
+                  rank = structure.BattleRank.PLATINUM;
+                  break;
+                }
+              case 11:
+                {
+                  rank = structure.BattleRank.PLATINUM2;
+                  break;
+                }
+              case 12:
+                {
+                  rank = structure.BattleRank.PLATINUM3;
+                  break;
+                }
+              case 13:
+                {
+                  rank = structure.BattleRank.TITANIUM;
+                  break;
+                }
+              case 14:
+                {
+                  rank = structure.BattleRank.TITANIUM2;
+                  break;
+                }
+              default:
+                reader.ThrowEnumException(typeof(structure.BattleRank), raw);
+                return value;
+            }
+
+            value.mostBattleRank = rank;
+            break;
+          }
+
+        case 61: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.moneyCharge = reader.ReadInt32(); break;
+        case 62: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.moneyFree = reader.ReadInt32(); break;
+        case 71: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.primeStartDate = reader.ReadInt32(); break;
+        case 72: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.primeDays = reader.ReadInt32(); break;
+        case 73: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.primeTemporary = reader.ReadBoolean(); break;
+        case 74: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.primeLastLoginReward = reader.ReadInt32(); break;
+        case 75: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.primeEndDate = reader.ReadInt32(); break;
+        case 76: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.isSubscription = reader.ReadBoolean(); break;
+        case 81: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.challengeCount = reader.ReadInt32(); break;
+        case 82: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.challengeLastTime = reader.ReadInt32(); break;
+        case 83: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.challengeCurrentCount = reader.ReadInt32(); break;
+        case 91: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.ticketHeroGacha = reader.ReadInt32(); break;
+        case 101:
+          {
+            if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+
+            System.Collections.Generic.List<int> phrases;
+            if ((phrases = value.phrase) == null)
+              phrases = new System.Collections.Generic.List<int>();
+
+            if (reader.WireType != ProtoBuf.WireType.String)
+            {
+              int fieldNumber = reader.FieldNumber;
+              do
+              {
+                phrases.Add(reader.ReadInt32());
+              }
+              while (reader.TryReadFieldHeader(fieldNumber));
+            }
+            else
+            {
+              var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+              while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
+              {
+                phrases.Add(reader.ReadInt32());
+              }
+
+              ProtoBuf.ProtoReader.EndSubItem(token, reader);
+            }
+
+            break;
+          }
+
+        case 110:
+          {
+            if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } {
+                string obj;
+                if ((obj = reader.ReadString()) != null)
+                {
+                  value.shardKey = obj;
+                  break;
+                }
+
+                break;
+              }
+          }
+
+        case 111: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.billingMoneyAndroid = reader.ReadInt32(); break;
+        case 112: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.billingMoneyIos = reader.ReadInt32(); break;
+        case 113: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.billingMoneyAmazon = reader.ReadInt32(); break;
+        case 120: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.tutorialState = reader.ReadInt32(); break;
+        case 121: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.tutorialFlag = reader.ReadInt32(); break;
+        case 130: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } {
+            string obj;
+            if ((obj = reader.ReadString()) != null)
+            {
+              value.friendCode = obj;
+              break;
+            }
+
+            break;
+          }
+        case 131: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } {
+            string obj;
+            if ((obj = reader.ReadString()) != null)
+            {
+              value.inquiryCode = obj;
+              break;
+            }
+
+            break;
+          }
+        case 132: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.reviewFlg = reader.ReadInt32(); break;
+        case 133: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.restrictStatus = reader.ReadInt32(); break;
+        case 141:
+          {
+            if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+
+            System.Collections.Generic.List<structure.Guild> guilds;
+            if ((guilds = value.guildList) == null)
+              guilds = new System.Collections.Generic.List<structure.Guild>();
+
+            int fieldNumber = reader.FieldNumber;
+            do
+            {
+              var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+              guilds.Add(Read((structure.Guild)null, reader));
+              ProtoBuf.ProtoReader.EndSubItem(token, reader);
+            }
+            while (reader.TryReadFieldHeader(fieldNumber));
+
+            break;
+          }
+
+        case 142:
+          {
+            if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+
+            System.Collections.Generic.List<structure.LimitedPurchase> purchases;
+            if ((purchases = value.limitedPurchaseList) == null)
+              purchases = new System.Collections.Generic.List<structure.LimitedPurchase>();
+
+            int fieldNumber = reader.FieldNumber;
+            do
+            {
+              var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+              purchases.Add(Read((structure.LimitedPurchase)null, reader));
+              ProtoBuf.ProtoReader.EndSubItem(token, reader);
+            }
+            while (reader.TryReadFieldHeader(fieldNumber));
+
+            break;
+          }
+
+        default:
+          if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+
+          reader.AppendExtensionData(value);
+          break;
+      }
+
+    if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+    return value;
+  }
+  private static void Write(structure.UserFollow value, ProtoBuf.ProtoWriter writer)
+  {
+    if ((object)value.GetType() != (object)typeof(structure.UserFollow))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(structure.UserFollow), value.GetType());
+    structure.User user = value.user;
+    if (user != null)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(user, writer);
+      Write(user, writer);
+      ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+    }
+
+    int followUserId = value.followUserId;
+    if (followUserId != 0)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(followUserId, writer);
+    }
+
+    int followFlg = value.followFlg;
+    if (followFlg != 0)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(followFlg, writer);
+    }
+
+    ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
+  }
+  private static structure.UserFollow Read(structure.UserFollow value, ProtoBuf.ProtoReader reader)
+  {
+    for (int field; (field = reader.ReadFieldHeader()) > 0;)
+      switch (field)
+      {
+        case 1:
+          {
+            if ((object)value == null) { var _ = new structure.UserFollow(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+            var current = value.user; var token = ProtoBuf.ProtoReader.StartSubItem(reader); var obj = Read(current, reader); ProtoBuf.ProtoReader.EndSubItem(token, reader);
+            structure.User user;
+            if ((user = obj) != null)
+            {
+              value.user = user;
+              break;
+            }
+
+            break;
+          }
+        case 2: if ((object)value == null) { var _ = new structure.UserFollow(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.followUserId = reader.ReadInt32(); break;
+        case 3: if ((object)value == null) { var _ = new structure.UserFollow(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.followFlg = reader.ReadInt32(); break;
+        default:
+          if ((object)value == null) { var _ = new structure.UserFollow(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+
+          reader.AppendExtensionData(value);
+          break;
+      }
+
+    if ((object)value == null) { var _ = new structure.UserFollow(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+    return value;
+  }
+  private static void Write(structure.UserFollowProfile value, ProtoBuf.ProtoWriter writer)
+  {
+    if ((object)value.GetType() != (object)typeof(structure.UserFollowProfile))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(structure.UserFollowProfile), value.GetType());
+    structure.Profile profile = value.profile;
+    if (profile != null)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(profile, writer);
+      Write(profile, writer);
+      ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+    }
+
+    bool favoriteFlg = value.favoriteFlg;
+    if (favoriteFlg)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteBoolean(favoriteFlg, writer);
+    }
+
+    ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
+  }
+  private static structure.UserFollowProfile Read(structure.UserFollowProfile value, ProtoBuf.ProtoReader reader)
+  {
+    for (int field; (field = reader.ReadFieldHeader()) > 0;)
+      switch (field)
+      {
+        case 1:
+          {
+            if ((object)value == null) { var _ = new structure.UserFollowProfile(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+            var current = value.profile; var token = ProtoBuf.ProtoReader.StartSubItem(reader); var obj = Read(current, reader); ProtoBuf.ProtoReader.EndSubItem(token, reader);
+            structure.Profile profile;
+            if ((profile = obj) != null)
+            {
+              value.profile = profile;
+              break;
+            }
+
+            break;
+          }
+        case 2: if ((object)value == null) { var _ = new structure.UserFollowProfile(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.favoriteFlg = reader.ReadBoolean(); break;
+        default:
+          if ((object)value == null) { var _ = new structure.UserFollowProfile(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+
+          reader.AppendExtensionData(value);
+          break;
+      }
+
+    if ((object)value == null) { var _ = new structure.UserFollowProfile(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+    return value;
+  }
+  private static void Write(structure.UserMedalInfo value, ProtoBuf.ProtoWriter writer)
+  {
+    if ((object)value.GetType() != (object)typeof(structure.UserMedalInfo))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(structure.UserMedalInfo), value.GetType());
+    int medalType = value.medalType;
+    if (medalType != 0)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(medalType, writer);
+    }
+
+    int count = value.count;
+    if (count != 0)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(count, writer);
+    }
+
+    ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
+  }
+  private static structure.UserMedalInfo Read(structure.UserMedalInfo value, ProtoBuf.ProtoReader reader)
+  {
+    for (int field; (field = reader.ReadFieldHeader()) > 0;)
+      switch (field)
+      {
+        case 1: if ((object)value == null) { var _ = new structure.UserMedalInfo(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.medalType = reader.ReadInt32(); break;
+        case 2: if ((object)value == null) { var _ = new structure.UserMedalInfo(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.count = reader.ReadInt32(); break;
+        default:
+          if ((object)value == null) { var _ = new structure.UserMedalInfo(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+
+          reader.AppendExtensionData(value);
+          break;
+      }
+
+    if ((object)value == null) { var _ = new structure.UserMedalInfo(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+    return value;
+  }
+  protected override int GetKeyImpl(System.Type type)
+  {
+    int key;
+    if (knownTypes.TryGetValue(type, out key))
+      return key;
+    return -1;
+  }
+}

@@ -1,0 +1,66 @@
+#pragma warning disable 1591, 0612, 3021
+using global::System;
+
+public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
+{
+    private static void Write(global::common.CompeGuildInfo obj, global::ProtoBuf.ProtoWriter dest)
+    {
+        if((object)obj.GetType() != typeof(global::common.CompeGuildInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::common.CompeGuildInfo), obj.GetType());
+        {
+            string val = obj.name;
+            if (val != default(string) && val != "")
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(val, dest);
+            }
+        }
+        {
+            string val = obj.shortName;
+            if (val != default(string) && val != "")
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(val, dest);
+            }
+        }
+        {
+            int val = obj.iconId;
+            if (val != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            }
+        }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+    private static global::common.CompeGuildInfo Read(global::common.CompeGuildInfo obj, global::ProtoBuf.ProtoReader source)
+    {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1:
+                    if(obj == null) {obj = new global::common.CompeGuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
+                    var name = source.ReadString();
+                    if (name != null) obj.name = name;
+                    break;
+                case 2:
+                    if(obj == null) {obj = new global::common.CompeGuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
+                    var shortName = source.ReadString();
+                    if (shortName != null) obj.shortName = shortName;
+                    break;
+                case 3:
+                    if(obj == null) {obj = new global::common.CompeGuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
+                    var iconId = source.ReadInt32();
+                    obj.iconId = iconId;
+                    break;
+                default:
+                    if(obj == null) {obj = new global::common.CompeGuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
+                    source.AppendExtensionData((global::ProtoBuf.IExtensible)obj); break;
+            }
+        }
+        if(obj == null) {obj = new global::common.CompeGuildInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
+        return obj;
+    }
+}
