@@ -36,6 +36,13 @@ namespace common
             get { return _winMember; }
         }
 
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+
         [ProtoContract(Name="WinMember")]
         [Serializable]
         public class WinMember : IExtensible

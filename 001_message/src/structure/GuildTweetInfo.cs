@@ -172,6 +172,11 @@ namespace structure
 				this._official = value;
 			}
 		}
+
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
 		[global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"GuildTweetReply")]
 		public class GuildTweetReply : IExtensible
 		{

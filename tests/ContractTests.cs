@@ -1,0 +1,40 @@
+using System.IO;
+using battle;
+using ProtoBuf;
+using structure;
+using Xunit;
+
+public class ContractTests
+{
+    [Fact]
+    public void BattleMessageRoundTripsThroughAttributeModel()
+    {
+        var damage = new MltDamage
+        {
+            to_id = new Target { type = 1, id = 42 },
+            from_id = new Target { type = 2, id = 7 },
+            damageId = 300,
+            hitPos = new Position { x = 1.5f, y = -2.25f, z = 3f },
+            value = -17,
+            isWeak = true,
+            repeatedHitRate = 0.5f,
+        };
+        damage.paramList.Add(0.25f);
+        damage.paramList.Add(4f);
+
+        var stream = new MemoryStream();
+        Serializer.Serialize(stream, damage);
+        stream.Position = 0;
+        var back = Serializer.Deserialize<MltDamage>(stream);
+
+        Assert.Equal((1, 42), (back.to_id.type, back.to_id.id));
+        Assert.Equal((2, 7), (back.from_id.type, back.from_id.id));
+        Assert.Equal(300, back.damageId);
+        Assert.Equal((1.5f, -2.25f, 3f), (back.hitPos.x, back.hitPos.y, back.hitPos.z));
+        Assert.Equal(-17, back.value);
+        Assert.True(back.isWeak);
+        Assert.Equal(0.5f, back.repeatedHitRate);
+        Assert.Equal(new[] { 0.25f, 4f }, back.paramList);
+        Assert.Null(back.from);
+    }
+}
