@@ -233,25 +233,25 @@ public sealed partial class TalvoRio : TypeModel
 		int compeRewardId = mission.compeRewardId;
 		if (compeRewardId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(compeRewardId, writer);
 		}
 		int current = mission.current;
 		if (current != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(current, writer);
 		}
 		int total = mission.total;
 		if (total != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(total, writer);
 		}
 		int rewardIndex = mission.rewardIndex;
 		if (rewardIndex != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(rewardIndex, writer);
 		}
 		ProtoWriter.AppendExtensionData(mission, writer);
@@ -328,7 +328,7 @@ public sealed partial class TalvoRio : TypeModel
 
 	private static void Write(global::common.CompeMissionState state, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		int stateValue = (int)state;
 		if (stateValue >= 0 && stateValue <= 3)
 		{
@@ -364,13 +364,13 @@ public sealed partial class TalvoRio : TypeModel
 		int userId = info.userId;
 		if (userId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(userId, writer);
 		}
 		int score = info.score;
 		if (score != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(score, writer);
 		}
 		ProtoWriter.AppendExtensionData(info, writer);
@@ -522,13 +522,13 @@ public sealed partial class TalvoRio : TypeModel
 		int userId = battle.userId;
 		if (userId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(userId, writer);
 		}
 		global::common.BattleResult result = battle.result;
 		if (result != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			int resultValue = (int)result;
 			if (resultValue >= 0 && resultValue <= 3)
 			{
@@ -550,31 +550,31 @@ public sealed partial class TalvoRio : TypeModel
 		int teamRank = battle.teamRank;
 		if (teamRank != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(teamRank, writer);
 		}
 		int useHeroId = battle.useHeroId;
 		if (useHeroId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(useHeroId, writer);
 		}
 		int useCostumeId = battle.useCostumeId;
 		if (useCostumeId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(useCostumeId, writer);
 		}
 		int blueTeamLandCount = battle.blueTeamLandCount;
 		if (blueTeamLandCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(blueTeamLandCount, writer);
 		}
 		int redTeamLandCount = battle.redTeamLandCount;
 		if (redTeamLandCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(redTeamLandCount, writer);
 		}
 		List<global::common.CompetitionBattle.Member> winMember = battle.winMember;
@@ -591,7 +591,7 @@ public sealed partial class TalvoRio : TypeModel
 		global::common.BattleType battleType = battle.battleType;
 		if (battleType != 0)
 		{
-			ProtoWriter.WriteFieldHeader(30, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(30, WireType.Variant, writer);
 			int battleTypeValue = (int)battleType;
 			if (battleTypeValue >= 0 && battleTypeValue <= 3)
 			{
@@ -605,13 +605,13 @@ public sealed partial class TalvoRio : TypeModel
 		int competitionRoomId = battle.competitionRoomId;
 		if (competitionRoomId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(31, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(competitionRoomId, writer);
 		}
 		int firstLandCaptureGroupId = battle.firstLandCaptureGroupId;
 		if (firstLandCaptureGroupId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(32, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(firstLandCaptureGroupId, writer);
 		}
 		ProtoWriter.AppendExtensionData(battle, writer);

@@ -9,17 +9,17 @@ public sealed partial class TalvoRio : TypeModel {
 		}
 		var first = obj.userId;
 		if (first != 0) { // field 1
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(first, dest);
 		}
 		var second = obj.mainHeroId;
 		if (second != 0) { // field 2
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(second, dest);
 		}
 		var third = obj.mainCostumeId;
 		if (third != 0) { // field 3
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(third, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -77,12 +77,12 @@ public sealed partial class TalvoRio : TypeModel {
 		}
 		var first = obj.id;
 		if (first != 0) { // field 1
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(first, dest);
 		}
 		var second = obj.rewardIndex;
 		if (second != 0) { // field 2
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(second, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -130,7 +130,7 @@ public sealed partial class TalvoRio : TypeModel {
 		}
 		var roomId = obj.roomId;
 		if (roomId != 0) { // field 1
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(roomId, dest);
 		}
 		var password = obj.password;
@@ -163,7 +163,7 @@ public sealed partial class TalvoRio : TypeModel {
 		}
 		var distType = obj.distType;
 		if (distType != 0) { // field 6
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 			switch ((int)distType) {
 			case 0:
 				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -184,12 +184,12 @@ public sealed partial class TalvoRio : TypeModel {
 		}
 		var createUserId = obj.createUserId;
 		if (createUserId != 0) { // field 7
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(createUserId, dest);
 		}
 		var competitionState = obj.competitionState;
 		if (competitionState != 0) { // field 8
-			ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
 			switch ((int)competitionState) {
 			case 0:
 				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -222,27 +222,27 @@ public sealed partial class TalvoRio : TypeModel {
 		}
 		var needPassword = obj.isNeedPassword;
 		if (needPassword) { // field 9
-			ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteBoolean(needPassword, dest);
 		}
 		var capacity = obj.capacity;
 		if (capacity != 0) { // field 10
-			ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(capacity, dest);
 		}
 		var joinHost = obj.isJoinHost;
 		if (joinHost) { // field 11
-			ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteBoolean(joinHost, dest);
 		}
 		var startTime = obj.competitionStartTime;
 		if (startTime != 0) { // field 12
-			ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(startTime, dest);
 		}
 		var termMinutes = obj.competitionTermMinutes;
 		if (termMinutes != 0) { // field 13
-			ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(termMinutes, dest);
 		}
 		var list = obj.rewardList;
@@ -256,7 +256,7 @@ public sealed partial class TalvoRio : TypeModel {
 		}
 		var joinRank = obj.joinRank;
 		if (joinRank != 0) { // field 15
-			ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(joinRank, dest);
 		}
 		var list2 = obj.ruleValue;
@@ -275,7 +275,7 @@ public sealed partial class TalvoRio : TypeModel {
 		}
 		var official = obj.isOfficial;
 		if (official) { // field 18
-			ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteBoolean(official, dest);
 		}
 		var sponsorUserName = obj.sponsorUserName;
@@ -287,17 +287,17 @@ public sealed partial class TalvoRio : TypeModel {
 		}
 		var joinedUserNum = obj.joinedUserNum;
 		if (joinedUserNum != 0) { // field 20
-			ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(joinedUserNum, dest);
 		}
 		var joined = obj.isJoined;
 		if (joined) { // field 21
-			ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteBoolean(joined, dest);
 		}
 		var userStatus = obj.userStatus;
 		if (userStatus != 0) { // field 22
-			ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
 			switch ((int)userStatus) {
 			case 0:
 				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -324,12 +324,12 @@ public sealed partial class TalvoRio : TypeModel {
 		}
 		var rankLimitLower = obj.rankLimitLower;
 		if (rankLimitLower != 0) { // field 31
-			ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(rankLimitLower, dest);
 		}
 		var rankLimitUpper = obj.rankLimitUpper;
 		if (rankLimitUpper != 0) { // field 32
-			ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(rankLimitUpper, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -647,7 +647,7 @@ public sealed partial class TalvoRio : TypeModel {
 		return obj;
 	}
 	private static void Write(common.CompetitionState value, ProtoWriter dest) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch ((int)value) {
 		case 0:
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -697,7 +697,7 @@ public sealed partial class TalvoRio : TypeModel {
 		return result;
 	}
 	private static void Write(common.CompetitionTeam value, ProtoWriter dest) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch ((int)value) {
 		case 0:
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);

@@ -85,7 +85,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 		{
 			// The header is written before the value is checked, so an out-of-range rank throws
 			// after field 1's header is already in the output.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			global::structure.BattleRank battleRank = rank;
 			// Ranks 0 through 14 are each written as the same integer. For example, rank 7
 			// produces the field-1 varint header followed by varint 7; the 0 branch cannot run
@@ -162,7 +162,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 		// stands for.
 		if (flag)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
 		}
 		// Extension data goes after the known fields, re-emitting fields kept from an earlier Read
@@ -427,7 +427,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 		// A tweetId of 0 is omitted, so absence of field 2 and 0 mean the same thing.
 		if (num != 0L)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 		}
 		global::System.Collections.Generic.List<int> list = instance.hashTag;
@@ -439,7 +439,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 			// produces two field-3 entries with values 5 and 9, in list order.
 			foreach (int num2 in obj)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 			}
 		}
@@ -502,7 +502,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 							// HasSubValue stays true while bytes remain, and EndSubItem returns
 							// the reader to the enclosing message.
 							ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(token);
-							while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, token))
+							while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, token))
 							{
 								list.Add(token.ReadInt32());
 							}
@@ -628,7 +628,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 		int num = instance.battleExp;
 		if (num != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -969,7 +969,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 		// addBattlePoint is written as field 4 only when nonzero.
 		if (num != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		}
 		global::message.DbgResFinishBattle.RankResult rankResult = instance.rankResult;
@@ -977,7 +977,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 		// value 1. Only 2 and 3 actually reach the wire through this path.
 		if (rankResult != (global::message.DbgResFinishBattle.RankResult)1)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 			global::message.DbgResFinishBattle.RankResult rankResult2 = rankResult;
 			// The header is already written at this point, so an unmapped value throws after field
 			// 5's header is in the output.
@@ -1004,7 +1004,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 		// isMostRankUp is written as field 6 only when true.
 		if (flag)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
 		}
 		// Extension data is appended last, after all six known fields, preserving any unknown

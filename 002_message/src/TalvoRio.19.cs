@@ -191,7 +191,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
     }
     private static void Write(message.PshArenaRoom.EventType obj, ProtoBuf.ProtoWriter writer)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         if (obj == message.PshArenaRoom.EventType.OptionDone)
         {
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -280,7 +280,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         message.PshCompeBattle.EventType prop1 = obj.type;
         if (prop1 != message.PshCompeBattle.EventType.Invite)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (prop1)
             {
                 case message.PshCompeBattle.EventType.Invite:
@@ -319,19 +319,19 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         long prop2 = obj.battleRoomId;
         if (prop2 != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(prop2, writer);
         }
         int prop3 = obj.compeRoomId;
         if (prop3 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(prop3, writer);
         }
         int prop4 = obj.hostId;
         if (prop4 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(prop4, writer);
         }
         List<structure.Player> prop5 = obj.team1;
@@ -376,13 +376,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         int prop9 = obj.stageId;
         if (prop9 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(prop9, writer);
         }
         int prop10 = obj.bgmId;
         if (prop10 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(prop10, writer);
         }
 
@@ -650,7 +650,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
     }
     private static void Write(message.PshCompeBattle.EventType obj, ProtoBuf.ProtoWriter writer)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         if (obj == message.PshCompeBattle.EventType.Invite)
         {
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);

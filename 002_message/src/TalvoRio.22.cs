@@ -42,12 +42,12 @@ public sealed partial class TalvoRio : TypeModel {
         }
         int val1 = instance.roomId;
         if (val1 != default(int)) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val1, dest);
         }
         bool val2 = instance.changeTeam;
         if (val2 != default(bool)) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(val2, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -101,12 +101,12 @@ public sealed partial class TalvoRio : TypeModel {
         }
         int val1 = instance.userId;
         if (val1 != default(int)) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val1, dest);
         }
         bool val2 = instance.favoriteFlg;
         if (val2 != default(bool)) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(val2, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -160,12 +160,12 @@ public sealed partial class TalvoRio : TypeModel {
         }
         long val1 = instance.missionSeq;
         if (val1 != default(long)) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(val1, dest);
         }
         int val2 = instance.missionId;
         if (val2 != default(int)) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val2, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -219,12 +219,12 @@ public sealed partial class TalvoRio : TypeModel {
         }
         int val1 = instance.purchaseId;
         if (val1 != default(int)) {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val1, dest);
         }
         long val2 = instance.delivery_tx_id;
         if (val2 != default(long)) {
-            ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
             ProtoWriter.WriteInt64(val2, dest);
         }
         string val3 = instance.delivery_recepit;
@@ -376,7 +376,7 @@ public sealed partial class TalvoRio : TypeModel {
         }
         int val1 = instance.roomId;
         if (val1 != default(int)) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val1, dest);
         }
         string val2 = instance.password;
@@ -437,12 +437,12 @@ public sealed partial class TalvoRio : TypeModel {
         }
         int val1 = instance.userId;
         if (val1 != default(int)) {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val1, dest);
         }
         int val2 = instance.purchaseId;
         if (val2 != default(int)) {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val2, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -559,7 +559,7 @@ public sealed partial class TalvoRio : TypeModel {
         }
         int val1 = instance.guildId;
         if (val1 != default(int)) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val1, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -603,22 +603,22 @@ public sealed partial class TalvoRio : TypeModel {
         }
         int val1 = instance.arenaId;
         if (val1 != default(int)) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val1, dest);
         }
         int val2 = instance.heroId;
         if (val2 != default(int)) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val2, dest);
         }
         int val3 = instance.deckNo;
         if (val3 != default(int)) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val3, dest);
         }
         int val4 = instance.costumeId;
         if (val4 != default(int)) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val4, dest);
         }
         float val5 = instance.deviceScore;
@@ -628,7 +628,7 @@ public sealed partial class TalvoRio : TypeModel {
         }
         structure.ArenaType val6 = instance.arenaType;
         if (val6 != default(structure.ArenaType)) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             switch (val6) {
                 case structure.ArenaType.ARENA_TYPE_BEGINNER:
                     ProtoWriter.WriteInt32((int) (0), dest);
@@ -780,7 +780,7 @@ public sealed partial class TalvoRio : TypeModel {
         }
         int val4 = instance.startAfterMinutes;
         if (val4 != default(int)) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val4, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);

@@ -30,13 +30,13 @@ public sealed partial class TalvoRio : TypeModel
 		int guildId = item.guildId;
 		if (guildId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(guildId, dest);
 		}
 		int toGuildMasterId = item.toGuildMasterId;
 		if (toGuildMasterId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(toGuildMasterId, dest);
 		}
 		// Re-emits the raw bytes that an earlier Read stored because their field numbers were
@@ -132,13 +132,13 @@ public sealed partial class TalvoRio : TypeModel
 		// full ten bytes because of sign extension.
 		if (tweetId != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tweetId, dest);
 		}
 		int guildId = item.guildId;
 		if (guildId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(guildId, dest);
 		}
 		ProtoWriter.AppendExtensionData(item, dest);
@@ -223,7 +223,7 @@ public sealed partial class TalvoRio : TypeModel
 		int seqNo = item.seqNo;
 		if (seqNo != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(seqNo, dest);
 		}
 		ProtoWriter.AppendExtensionData(item, dest);
@@ -277,7 +277,7 @@ public sealed partial class TalvoRio : TypeModel
 		int roomId = item.roomId;
 		if (roomId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(roomId, dest);
 		}
 		string text = item.message;
@@ -291,7 +291,7 @@ public sealed partial class TalvoRio : TypeModel
 		structure.ArenaType arenaType = item.arenaType;
 		if (arenaType != structure.ArenaType.ARENA_TYPE_UNSPECIFIED)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			structure.ArenaType arenaType2 = arenaType;
 			if (arenaType2 != structure.ArenaType.ARENA_TYPE_UNSPECIFIED)
 			{
@@ -321,7 +321,7 @@ public sealed partial class TalvoRio : TypeModel
 		int arenaId = item.arenaId;
 		if (arenaId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(arenaId, dest);
 		}
 		ProtoWriter.AppendExtensionData(item, dest);
@@ -451,13 +451,13 @@ public sealed partial class TalvoRio : TypeModel
 		int guildId = item.guildId;
 		if (guildId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(guildId, dest);
 		}
 		int roomId = item.roomId;
 		if (roomId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(roomId, dest);
 		}
 		string text = item.message;
@@ -471,7 +471,7 @@ public sealed partial class TalvoRio : TypeModel
 		structure.ArenaType arenaType = item.arenaType;
 		if (arenaType != structure.ArenaType.ARENA_TYPE_UNSPECIFIED)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			structure.ArenaType arenaType2 = arenaType;
 			if (arenaType2 != structure.ArenaType.ARENA_TYPE_UNSPECIFIED)
 			{
@@ -499,7 +499,7 @@ public sealed partial class TalvoRio : TypeModel
 		int arenaId = item.arenaId;
 		if (arenaId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(arenaId, dest);
 		}
 		ProtoWriter.AppendExtensionData(item, dest);
@@ -635,7 +635,7 @@ public sealed partial class TalvoRio : TypeModel
 		int roomId = item.roomId;
 		if (roomId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(roomId, dest);
 		}
 		string text = item.message;
@@ -717,13 +717,13 @@ public sealed partial class TalvoRio : TypeModel
 		int guildId = item.guildId;
 		if (guildId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(guildId, dest);
 		}
 		int roomId = item.roomId;
 		if (roomId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(roomId, dest);
 		}
 		string text = item.message;
@@ -817,25 +817,25 @@ public sealed partial class TalvoRio : TypeModel
 		int roomId = item.roomId;
 		if (roomId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(roomId, dest);
 		}
 		int heroId = item.heroId;
 		if (heroId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(heroId, dest);
 		}
 		int deckNo = item.deckNo;
 		if (deckNo != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(deckNo, dest);
 		}
 		int costumeId = item.costumeId;
 		if (costumeId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(costumeId, dest);
 		}
 		// The score is compared with 0f, so both 0 and negative zero are omitted, while NaN is not
@@ -853,7 +853,7 @@ public sealed partial class TalvoRio : TypeModel
 		structure.ArenaType arenaType = item.arenaType;
 		if (arenaType != structure.ArenaType.ARENA_TYPE_UNSPECIFIED)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			structure.ArenaType arenaType2 = arenaType;
 			if (arenaType2 != structure.ArenaType.ARENA_TYPE_UNSPECIFIED)
 			{
@@ -881,7 +881,7 @@ public sealed partial class TalvoRio : TypeModel
 		int arenaId = item.arenaId;
 		if (arenaId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(arenaId, dest);
 		}
 		ProtoWriter.AppendExtensionData(item, dest);
@@ -1043,7 +1043,7 @@ public sealed partial class TalvoRio : TypeModel
 		int roomId = item.roomId;
 		if (roomId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(roomId, dest);
 		}
 		ProtoWriter.AppendExtensionData(item, dest);
@@ -1100,7 +1100,7 @@ public sealed partial class TalvoRio : TypeModel
 		int roomId = item.roomId;
 		if (roomId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(roomId, dest);
 		}
 		string text = item.password;

@@ -101,7 +101,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         // of 5 encodes as the bytes 08 05, where header 08 is field 1 with wire type 0, computed
         // as (1 << 3) | 0.
         int num = obj.userId;
-        if (num != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
+        if (num != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
 
         // A null deviceInfo is omitted entirely. A non-null one is written even if all its own
         // fields are empty, and it then appears as a zero-length sub-item.
@@ -240,7 +240,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             for (int i = 0; i < values.Count; i++)
             {
                 var item = values[i];
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 // WriteInt64 writes a varint, so a negative id takes ten bytes.
                 ProtoBuf.ProtoWriter.WriteInt64(item, dest);
             }
@@ -263,7 +263,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     if (source.WireType == ProtoBuf.WireType.String)
                     {
                         var token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) rewardBoxIdListList.Add(source.ReadInt64());
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) rewardBoxIdListList.Add(source.ReadInt64());
                         ProtoBuf.ProtoReader.EndSubItem(token2, source);
                     }
                     else
@@ -293,10 +293,10 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         // Both index and useMoney use the zero-is-omitted rule. For example, index 2 with useMoney
         // 0 encodes as just 08 02.
         int num = obj.index;
-        if (num != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
+        if (num != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
 
         num = obj.useMoney;
-        if (num != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
+        if (num != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
 
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -333,16 +333,16 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         // Fields 1 to 4 are varint ints that are omitted when zero. For example, gachaId 1 with
         // playNum 10 encodes as 08 01 18 0A, since field 3's header is (3 << 3) | 0 = 0x18.
         int num = obj.gachaId;
-        if (num != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
+        if (num != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
 
         num = obj.pattern;
-        if (num != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
+        if (num != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
 
         num = obj.playNum;
-        if (num != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
+        if (num != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
 
         num = obj.cost;
-        if (num != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
+        if (num != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
 
         // Unlike the string fields, only null is skipped here. An empty array is still written as
         // field 5 with length zero (2A 00).
@@ -400,16 +400,16 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(global::message.ReqPlayHeroGacha)) ThrowUnexpectedSubtype(typeof(global::message.ReqPlayHeroGacha), obj.GetType());
         int num = obj.gachaId;
-        if (num != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
+        if (num != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
 
         num = obj.pattern;
-        if (num != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
+        if (num != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
 
         num = obj.playNum;
-        if (num != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
+        if (num != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
 
         num = obj.cost;
-        if (num != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
+        if (num != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
 
         var binary = obj.userPrint;
         if (binary is not null) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteBytes(binary, dest); }
@@ -464,7 +464,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         // to 3.
         if (battleType != (global::common.BattleType)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (battleType)
             {
                 case 0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
@@ -478,7 +478,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         }
 
         var num = obj.sourceId;
-        if (num != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
+        if (num != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
 
         // Null and empty battleIds are both omitted, and either one reads back as an absent field.
         var str = obj.battleId;
@@ -567,7 +567,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             for (int i = 0; i < values.Count; i++)
             {
                 var item = values[i];
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(item, dest);
             }
         }
@@ -579,7 +579,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             for (int i = 0; i < values.Count; i++)
             {
                 var item = values[i];
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(item, dest);
             }
         }
@@ -592,14 +592,14 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             for (int i = 0; i < values.Count; i++)
             {
                 var item = values[i];
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(item, dest);
             }
         }
 
         bool flag = obj.isCustom;
         // Only true is written, as 20 01. False is indistinguishable from absent.
-        if (flag) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteBoolean(flag, dest); }
+        if (flag) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteBoolean(flag, dest); }
 
         var battleType = obj.battleType;
         // Field 5 uses the same enum rule as ReqPrepareBattle: 0 is omitted, values 1 to 3 are
@@ -607,7 +607,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         // written.
         if (battleType != (global::common.BattleType)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             switch (battleType)
             {
                 case 0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;

@@ -128,7 +128,7 @@ public sealed partial class TalvoRio : TypeModel {
 		if (type != typeof(ReqStartTimeReward)) ThrowUnexpectedSubtype(typeof(ReqStartTimeReward), type);
 		int valueField = instance.index;
 		if (valueField != default(int)) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(valueField, writer);
 		}
 		ProtoWriter.AppendExtensionData(instance, writer);
@@ -237,7 +237,7 @@ public sealed partial class TalvoRio : TypeModel {
 		if (type != typeof(ReqTerminateRankMatching)) ThrowUnexpectedSubtype(typeof(ReqTerminateRankMatching), type);
 		ArenaType valueField = instance.arenaType;
 		if (valueField != default(ArenaType)) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (valueField) {
 				case ArenaType.SOLO: ProtoWriter.WriteInt32(((int)ArenaType.SOLO), writer); break;
 				case ArenaType.DUO: ProtoWriter.WriteInt32(((int)ArenaType.DUO), writer); break;
@@ -308,7 +308,7 @@ public sealed partial class TalvoRio : TypeModel {
 		}
 		bool valueField3 = instance.disableLocationCheck;
 		if (valueField3 != default(bool)) {
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(valueField3, writer);
 		}
 		ProtoWriter.AppendExtensionData(instance, writer);
@@ -408,7 +408,7 @@ public sealed partial class TalvoRio : TypeModel {
 		}
 		bool valueField4 = instance.disableLocationCheck;
 		if (valueField4 != default(bool)) {
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(valueField4, writer);
 		}
 		ProtoWriter.AppendExtensionData(instance, writer);
@@ -492,7 +492,7 @@ public sealed partial class TalvoRio : TypeModel {
 		if (type != typeof(ReqTransferCodeIssue)) ThrowUnexpectedSubtype(typeof(ReqTransferCodeIssue), type);
 		int valueField = instance.user_id;
 		if (valueField != default(int)) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(valueField, writer);
 		}
 		string valueField0 = instance.sno;
@@ -512,7 +512,7 @@ public sealed partial class TalvoRio : TypeModel {
 		}
 		bool valueField3 = instance.disableLocationCheck;
 		if (valueField3 != default(bool)) {
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(valueField3, writer);
 		}
 		ProtoWriter.AppendExtensionData(instance, writer);
@@ -592,7 +592,7 @@ public sealed partial class TalvoRio : TypeModel {
 		}
 		long valueField0 = instance.tweetId;
 		if (valueField0 != default(long)) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(valueField0, writer);
 		}
 		List<int> valueField1 = instance.hashTag;
@@ -600,7 +600,7 @@ public sealed partial class TalvoRio : TypeModel {
 			List<int>.Enumerator e = valueField1.GetEnumerator();
 			while (e.MoveNext()) {
 				int value = e.Current;
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(value, writer);
 			}
 		}
@@ -644,7 +644,7 @@ public sealed partial class TalvoRio : TypeModel {
 					}
 					else {
 						SubItemToken token = ProtoReader.StartSubItem(source);
-						while (ProtoReader.HasSubValue(WireType.Varint, source)) {
+						while (ProtoReader.HasSubValue(WireType.Variant, source)) {
 							valueField0.Add(source.ReadInt32());
 						}
 						ProtoReader.EndSubItem(token, source);
@@ -678,7 +678,7 @@ public sealed partial class TalvoRio : TypeModel {
 		}
 		bool valueField = instance.useMoney;
 		if (valueField != default(bool)) {
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(valueField, writer);
 		}
 		byte[] valueField0 = instance.userPrint;

@@ -83,7 +83,7 @@ public sealed partial class TalvoRio : TypeModel
             var acc0 = obj.userId;
             if (acc0 != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(acc0, writer);
             }
         }
@@ -142,7 +142,7 @@ public sealed partial class TalvoRio : TypeModel
             var acc0 = obj.isRegisterd;
             if (acc0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(acc0, writer);
             }
         }
@@ -150,7 +150,7 @@ public sealed partial class TalvoRio : TypeModel
             var acc0 = obj.userId;
             if (acc0 != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(acc0, writer);
             }
         }
@@ -210,7 +210,7 @@ public sealed partial class TalvoRio : TypeModel
             var acc0 = obj.assetBundleSizeThreshold;
             if (acc0 != 52428800L)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(acc0, writer);
             }
         }
@@ -218,7 +218,7 @@ public sealed partial class TalvoRio : TypeModel
             var acc0 = obj.serverRevision;
             if (acc0 != 0)
             {
-                ProtoWriter.WriteFieldHeader(999, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(999, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(acc0, writer);
             }
         }
@@ -226,7 +226,7 @@ public sealed partial class TalvoRio : TypeModel
             var acc0 = obj.compeServerRevision;
             if (acc0 != 0)
             {
-                ProtoWriter.WriteFieldHeader(1001, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1001, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(acc0, writer);
             }
         }
@@ -463,7 +463,7 @@ public sealed partial class TalvoRio : TypeModel
             var acc0 = obj.errorCode;
             if (acc0 != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(acc0, writer);
             }
         }
@@ -665,7 +665,7 @@ public sealed partial class TalvoRio : TypeModel
             var acc0 = obj.oldMissionSeq;
             if (acc0 != 0L)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(acc0, writer);
             }
         }
@@ -761,7 +761,7 @@ public sealed partial class TalvoRio : TypeModel
             var acc0 = obj.primeEndDate;
             if (acc0 != 0)
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(acc0, writer);
             }
         }
@@ -769,7 +769,7 @@ public sealed partial class TalvoRio : TypeModel
             var acc0 = obj.addMoney;
             if (acc0 != 0)
             {
-                ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(acc0, writer);
             }
         }
@@ -777,7 +777,7 @@ public sealed partial class TalvoRio : TypeModel
             var acc0 = obj.addMoneyBonus;
             if (acc0 != 0)
             {
-                ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(acc0, writer);
             }
         }
@@ -812,7 +812,7 @@ public sealed partial class TalvoRio : TypeModel
             {
                 foreach (var x__ in lst__)
                 {
-                    ProtoWriter.WriteFieldHeader(27, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(27, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(x__, writer);
                 }
             }
@@ -824,7 +824,7 @@ public sealed partial class TalvoRio : TypeModel
             {
                 foreach (var x__ in lst__)
                 {
-                    ProtoWriter.WriteFieldHeader(28, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(28, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(x__, writer);
                 }
             }
@@ -949,7 +949,7 @@ public sealed partial class TalvoRio : TypeModel
                         else
                         {
                             var token__ = ProtoReader.StartSubItem(reader);
-                            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
                                 x__.Add(reader.ReadInt32());
                             }
@@ -980,7 +980,7 @@ public sealed partial class TalvoRio : TypeModel
                         else
                         {
                             var token__ = ProtoReader.StartSubItem(reader);
-                            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
                                 x__.Add(reader.ReadInt32());
                             }

@@ -3,17 +3,17 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         if (value.GetType() != typeof(message.ResCreateCompetition)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResCreateCompetition), value.GetType());
         int roomId = value.roomId;
         if (roomId != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(roomId, writer);
         }
         int moneyCharge = value.moneyCharge;
         if (moneyCharge != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(moneyCharge, writer);
         }
         int moneyFree = value.moneyFree;
         if (moneyFree != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(moneyFree, writer);
         }
         string searchId = value.searchId;
@@ -23,7 +23,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         }
         common.CompetitionTeam team = value.team;
         if (team != default(common.CompetitionTeam)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             switch ((int)team) {
                 case 0: case 1: case 2: case 3:
                     ProtoBuf.ProtoWriter.WriteInt32((int)team, writer);
@@ -87,13 +87,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         if (value.GetType() != typeof(message.ResCreateCustomRoom)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResCreateCustomRoom), value.GetType());
         int roomId = value.roomId;
         if (roomId != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(roomId, writer);
         }
         System.Collections.Generic.List<common.BattleRegulation.RegulationType> ngList = value.ngList;
         if (null != ngList) {
             foreach (common.BattleRegulation.RegulationType regulation in ngList) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 switch ((int)regulation) {
                     case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7: case 8: case 9:
                     case 10: case 11: case 12: case 13: case 14: case 15: case 16: case 17: case 18: case 19:
@@ -154,7 +154,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
                         } while (reader.TryReadFieldHeader(fieldNumber));
                     } else {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) {
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
                             int regulation = reader.ReadInt32();
                             switch (regulation) {
                                 case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7: case 8: case 9:
@@ -200,7 +200,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         if (value.GetType() != typeof(message.ResCreateCustomRoomAsAudience)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResCreateCustomRoomAsAudience), value.GetType());
         int roomId = value.roomId;
         if (roomId != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(roomId, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);

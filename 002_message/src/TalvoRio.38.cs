@@ -69,7 +69,7 @@ public sealed partial class TalvoRio : TypeModel
         int userId = obj.userId;
         if (userId != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(userId, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -199,13 +199,13 @@ public sealed partial class TalvoRio : TypeModel
         int moneyCharge = obj.moneyCharge;
         if (moneyCharge != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(moneyCharge, dest);
         }
         int moneyFree = obj.moneyFree;
         if (moneyFree != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(moneyFree, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -363,7 +363,7 @@ public sealed partial class TalvoRio : TypeModel
         {
             foreach (BattleRegulation.RegulationType item in ngList)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 switch ((int)item)
                 {
                     case 0:

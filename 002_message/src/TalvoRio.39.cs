@@ -115,7 +115,7 @@ public sealed partial class TalvoRio : TypeModel {
             // Packed form: StartSubItem reads the length prefix and limits the reader to that
             // block, and HasSubValue stays true while varints remain inside it.
             SubItemToken token = ProtoReader.StartSubItem(reader);
-            while(ProtoReader.HasSubValue(WireType.Varint, reader)) {
+            while(ProtoReader.HasSubValue(WireType.Variant, reader)) {
               List<global::common.BattleRegulation.RegulationType> target = list;
               int raw = reader.ReadInt32();
               // This is the same table as the unpacked branch, so a new or changed member must be
@@ -295,14 +295,14 @@ public sealed partial class TalvoRio : TypeModel {
     // Zero is the protobuf default for integers and is omitted. For example, an addBattlePoint of
     // 0 writes nothing, while 15 writes a field 4 header followed by the varint 15.
     if(value.addBattlePoint != 0) {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32((int)value.addBattlePoint, writer);
     }
     // BATTLE_SUCCESS counts as the default and is not written, so a reader keeps whatever
     // rankResult its object already held. BATTLE_LOSE writes field 5 followed by the varint 2, and
     // BATTLE_DRAW writes it followed by 3.
     if(value.rankResult != global::message.ResFinishBattle.RankResult.BATTLE_SUCCESS) {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       global::message.ResFinishBattle.RankResult rank = (global::message.ResFinishBattle.RankResult)value.rankResult;
       switch(rank) {
         case global::message.ResFinishBattle.RankResult.BATTLE_SUCCESS: ProtoWriter.WriteInt32(1, writer); break;
@@ -314,19 +314,19 @@ public sealed partial class TalvoRio : TypeModel {
     }
     // Booleans are written only when true; false is the default and produces no bytes.
     if(value.isMostRankUp) {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(value.isMostRankUp, writer);
     }
     if(value.rewardCardEnergy != 0) {
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
       ProtoWriter.WriteInt32((int)value.rewardCardEnergy, writer);
     }
     if(value.rewardCardEnergyCount != 0) {
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
       ProtoWriter.WriteInt32((int)value.rewardCardEnergyCount, writer);
     }
     if(value.isMostSeasonRankUp) {
-      ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(value.isMostSeasonRankUp, writer);
     }
     // Flags are written unpacked, each with its own field 10 header. A list of [true, false]
@@ -334,7 +334,7 @@ public sealed partial class TalvoRio : TypeModel {
     if(value.isAiPlayers != null) {
       List<bool> list = value.isAiPlayers;
       foreach(bool item in list) {
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(item, writer);
       }
     }
@@ -507,7 +507,7 @@ public sealed partial class TalvoRio : TypeModel {
             // The packed block is bounded by StartSubItem, and HasSubValue ends the loop when its
             // bytes run out.
             SubItemToken token = ProtoReader.StartSubItem(reader);
-            while(ProtoReader.HasSubValue(WireType.Varint, reader)) list.Add(reader.ReadBoolean());
+            while(ProtoReader.HasSubValue(WireType.Variant, reader)) list.Add(reader.ReadBoolean());
             ProtoReader.EndSubItem(token, reader);
           }
           break;
@@ -538,7 +538,7 @@ public sealed partial class TalvoRio : TypeModel {
   /// </summary>
   private static void Write(global::message.ResFinishBattle.RankResult value, ProtoWriter writer)
   {
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     global::message.ResFinishBattle.RankResult rank = (global::message.ResFinishBattle.RankResult)value;
     switch(rank) {
       case global::message.ResFinishBattle.RankResult.BATTLE_SUCCESS: ProtoWriter.WriteInt32(1, writer); break;
@@ -607,13 +607,13 @@ public sealed partial class TalvoRio : TypeModel {
   {
     if(value.GetType() != typeof(global::message.ResFinishHeroChallenge)) TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ResFinishHeroChallenge), value.GetType());
     if(value.bingo) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(value.bingo, writer);
     }
     if(value.challengeLineNo != null) {
       List<int> list = value.challengeLineNo;
       foreach(int item in list) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         // WriteInt32 uses plain varint encoding rather than zigzag, so a negative line number
         // takes ten bytes on the wire.
         ProtoWriter.WriteInt32((int)item, writer);
@@ -658,7 +658,7 @@ public sealed partial class TalvoRio : TypeModel {
             } while(reader.TryReadFieldHeader(listField));
           } else {
             SubItemToken token = ProtoReader.StartSubItem(reader);
-            while(ProtoReader.HasSubValue(WireType.Varint, reader)) list.Add(reader.ReadInt32());
+            while(ProtoReader.HasSubValue(WireType.Variant, reader)) list.Add(reader.ReadInt32());
             ProtoReader.EndSubItem(token, reader);
           }
           break;

@@ -19,7 +19,7 @@ public sealed partial class TalvoRio : TypeModel {
           if (source.WireType == global::ProtoBuf.WireType.String) {
             var __pbn__ReaderSubItem = global::ProtoBuf.ProtoReader.StartSubItem(source);
 global::common.BattleRegulation.RegulationType parsed;
-while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) {
+while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {
 var tmpPackedParsed = source.ReadInt32();
 switch (tmpPackedParsed) {
 case 0:
@@ -425,7 +425,7 @@ break;
     if (instance.ngList != null) {
       foreach (global::common.BattleRegulation.RegulationType nglistItem in instance.ngList) {
 
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (nglistItem) {
 case (global::common.BattleRegulation.RegulationType)0: ProtoWriter.WriteInt32(0, dest); break;
 case (global::common.BattleRegulation.RegulationType)1: ProtoWriter.WriteInt32(1, dest); break;

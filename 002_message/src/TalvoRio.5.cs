@@ -127,7 +127,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         // by 3 with varint wire type 0, followed by the byte 5.
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
 
@@ -136,7 +136,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         num = ((ReqLoginGame)obj).costumeId;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
 
@@ -258,7 +258,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         int num = ((ReqPlayerReturn)obj).userId;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
 
@@ -363,7 +363,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         int num = ((ResAltPlayer)obj).userId;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
 
@@ -470,7 +470,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         // by the value 1, and a false value costs nothing.
         if (flag)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(flag, writer);
         }
 
@@ -479,7 +479,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         // keeps the status the object already had.
         if (val != ResCheckRoomAlive.RoomAliveStatus.STATUS_NONE)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // Each enum member is mapped to a fixed wire number from 0 to 4, so the wire format
             // stays fixed even if the enum's numeric values in code are ever reordered.
             switch (val)
@@ -621,7 +621,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
     {
         // Unlike the message writer, this writes the header and value even for STATUS_NONE, giving
         // the tag 8 followed by 0.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (val)
         {
             default:
@@ -814,7 +814,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         // extension data produces zero bytes.
         if (val != ResJoinGame.ResultType.RESULT_NONE)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (val)
             {
                 default:
@@ -924,7 +924,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(ResJoinGame.ResultType val, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (val)
         {
             default:
@@ -993,7 +993,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         int num = ((ResJoinGameAudience)obj).result;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
 
@@ -1060,7 +1060,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         // keeps false.
         if (flag)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(flag, writer);
         }
 

@@ -5,11 +5,6 @@ using ProtoBuf;
 using packet;
 using common;
 using structure;
-using mcp.authenticationserver;
-using mcp.chatserver;
-using events.common;
-using structure.quest;
-using mcp;
 
 public sealed partial class TalvoRio : TypeModel
 {

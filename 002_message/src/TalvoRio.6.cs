@@ -136,21 +136,21 @@ public sealed partial class TalvoRio : TypeModel {
 		{
 			int value = obj.userId;
 			if (value != default(int)) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(value, dest);
 			}
 		}
 		{
 			int value = obj.packetIndex;
 			if (value != default(int)) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(value, dest);
 			}
 		}
 		{
 			int value = obj.guaranteePacketIndex;
 			if (value != default(int)) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(value, dest);
 			}
 		}
@@ -226,7 +226,7 @@ public sealed partial class TalvoRio : TypeModel {
 		return obj;
 	}
 	private static void Write(common.BattleMatchingType value, ProtoWriter dest) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (value) {
 			case common.BattleMatchingType.Normal: ProtoWriter.WriteInt32(0, dest); break;
 			case common.BattleMatchingType.Rate: ProtoWriter.WriteInt32(1, dest); break;
@@ -245,7 +245,7 @@ public sealed partial class TalvoRio : TypeModel {
 		return value;
 	}
 	private static void Write(common.BattleRank value, ProtoWriter dest) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (value) {
 			case common.BattleRank.Pawn: ProtoWriter.WriteInt32(0, dest); break;
 			case common.BattleRank.Bishop: ProtoWriter.WriteInt32(1, dest); break;
@@ -294,7 +294,7 @@ public sealed partial class TalvoRio : TypeModel {
 		{
 			common.BattleRegulation.RegulationType value = obj.type;
 			if (value != default(common.BattleRegulation.RegulationType)) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				switch (value) {
 					case common.BattleRegulation.RegulationType.None: ProtoWriter.WriteInt32(0, dest); break;
 					case common.BattleRegulation.RegulationType.NitroRush: ProtoWriter.WriteInt32(1, dest); break;
@@ -346,14 +346,14 @@ public sealed partial class TalvoRio : TypeModel {
 		{
 			bool value = obj.enabled;
 			if (value) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(value, dest);
 			}
 		}
 		{
 			int value = obj.valueInt;
 			if (value != default(int)) {
-				ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(value, dest);
 			}
 		}
@@ -367,7 +367,7 @@ public sealed partial class TalvoRio : TypeModel {
 		{
 			bool value = obj.valueBool;
 			if (value) {
-				ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(value, dest);
 			}
 		}
@@ -377,7 +377,7 @@ public sealed partial class TalvoRio : TypeModel {
 				List<int>.Enumerator en;
 				en = value.GetEnumerator();
 				while (en.MoveNext()) {
-					ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(en.Current, dest);
 				}
 			}

@@ -53,7 +53,7 @@ public sealed partial class TalvoRio : TypeModel {
                 }
                 else { // packed
                     var token0 = ProtoReader.StartSubItem(source);
-                    while(ProtoReader.HasSubValue(WireType.Varint, source)) {
+                    while(ProtoReader.HasSubValue(WireType.Variant, source)) {
                         obj0.Add(source.ReadInt32());
                     }
                     ProtoReader.EndSubItem(token0, source);
@@ -74,7 +74,7 @@ public sealed partial class TalvoRio : TypeModel {
                 }
                 else { // packed
                     var token0 = ProtoReader.StartSubItem(source);
-                    while(ProtoReader.HasSubValue(WireType.Varint, source)) {
+                    while(ProtoReader.HasSubValue(WireType.Variant, source)) {
                         obj1.Add(source.ReadInt64());
                     }
                     ProtoReader.EndSubItem(token0, source);
@@ -138,7 +138,7 @@ public sealed partial class TalvoRio : TypeModel {
         }
         int tmp1 = instance.heroId;
         if(tmp1 != 0) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp1, dest);
         }
         global::structure.Position args = instance.position;
@@ -150,12 +150,12 @@ public sealed partial class TalvoRio : TypeModel {
         }
         long tmp2 = instance.elapsedTimeMilliseconds;
         if(tmp2 != 0) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt64(tmp2, dest);
         }
         int tmp3 = instance.stageId;
         if(tmp3 != 0) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp3, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -230,7 +230,7 @@ public sealed partial class TalvoRio : TypeModel {
     }
 
     private static void Write(structure.BattleEvent.Type instance, ProtoWriter dest) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch(instance) {
             case structure.BattleEvent.Type.MovementStart: ProtoWriter.WriteInt32(0, dest); break;
             case structure.BattleEvent.Type.MovementStop: ProtoWriter.WriteInt32(1, dest); break;
@@ -255,18 +255,18 @@ public sealed partial class TalvoRio : TypeModel {
         if(instance.GetType() != typeof(global::structure.BattleHeroInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::structure.BattleHeroInfo), instance.GetType());
         int tmp0 = instance.heroId;
         if(tmp0 != 0) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp0, dest);
         }
         int tmp1 = instance.costumeNo;
         if(tmp1 != 0) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp1, dest);
         }
         var tmp2 = instance.challengeList;
         if(tmp2 != null) {
             foreach(var item in tmp2) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(item, dest);
             }
         }
@@ -309,7 +309,7 @@ public sealed partial class TalvoRio : TypeModel {
                 }
                 else { // packed
                     var token0 = ProtoReader.StartSubItem(source);
-                    while(ProtoReader.HasSubValue(WireType.Varint, source)) {
+                    while(ProtoReader.HasSubValue(WireType.Variant, source)) {
                         obj0.Add(source.ReadInt32());
                     }
                     ProtoReader.EndSubItem(token0, source);
@@ -332,7 +332,7 @@ public sealed partial class TalvoRio : TypeModel {
     }
 
     private static void Write(structure.BattlePlayerStatus instance, ProtoWriter dest) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch(instance) {
             case structure.BattlePlayerStatus.BpsInvalid: ProtoWriter.WriteInt32(0, dest); break;
             case structure.BattlePlayerStatus.Alive: ProtoWriter.WriteInt32(1, dest); break;
@@ -358,7 +358,7 @@ public sealed partial class TalvoRio : TypeModel {
     }
 
     private static void Write(structure.BattleRank instance, ProtoWriter dest) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch(instance) {
             case structure.BattleRank.BrInvalid: ProtoWriter.WriteInt32(0, dest); break;
             case structure.BattleRank.BrC: ProtoWriter.WriteInt32(1, dest); break;
@@ -514,37 +514,37 @@ public sealed partial class TalvoRio : TypeModel {
         if(instance.GetType() != typeof(global::structure.BattleReplayHeader)) TypeModel.ThrowUnexpectedSubtype(typeof(global::structure.BattleReplayHeader), instance.GetType());
         int tmp0 = instance.timeDiff;
         if(tmp0 != 0) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp0, dest);
         }
         int tmp1 = instance.userId;
         if(tmp1 != 0) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp1, dest);
         }
         int tmp2 = instance.packetId;
         if(tmp2 != 0) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp2, dest);
         }
         int tmp3 = instance.toId;
         if(tmp3 != 0) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp3, dest);
         }
         bool tmp4 = instance.isGuarantee;
         if(tmp4) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(tmp4, dest);
         }
         int tmp5 = instance.senderId;
         if(tmp5 != 0) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp5, dest);
         }
         global::structure.BattleReplayHeader.PublishStatus tmp6 = instance.publishStatus;
         if(tmp6 != global::structure.BattleReplayHeader.PublishStatus.Success) {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             switch(tmp6) {
                 case structure.BattleReplayHeader.PublishStatus.Success: ProtoWriter.WriteInt32(0, dest); break;
                 case structure.BattleReplayHeader.PublishStatus.Wait: ProtoWriter.WriteInt32(1, dest); break;
@@ -564,7 +564,7 @@ public sealed partial class TalvoRio : TypeModel {
         }
         int tmp7 = instance.localHostId;
         if(tmp7 != 0) {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp7, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);

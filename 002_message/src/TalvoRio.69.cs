@@ -13,25 +13,25 @@ public sealed partial class TalvoRio : TypeModel
 		int heroId = obj.heroId;
 		if (heroId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(heroId, dest);
 		}
 		int num = obj.costumeNo;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		int num2 = obj.medalIndex;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
 		structure.HeroMedalInfo.Color color = obj.medalColor;
 		if (color != structure.HeroMedalInfo.Color.None)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			switch (color)
 			{
 			case structure.HeroMedalInfo.Color.None:
@@ -57,7 +57,7 @@ public sealed partial class TalvoRio : TypeModel
 		int num3 = obj.medalId;
 		if (num3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num3, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -198,7 +198,7 @@ public sealed partial class TalvoRio : TypeModel
 
 	private static void Write(structure.HeroMedalInfo.Color obj, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (obj)
 		{
 		case structure.HeroMedalInfo.Color.None:
@@ -274,31 +274,31 @@ public sealed partial class TalvoRio : TypeModel
 		int landId = obj.landId;
 		if (landId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(landId, dest);
 		}
 		int groupId = obj.groupId;
 		if (groupId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(groupId, dest);
 		}
 		bool isCapturing = obj.isCapturing;
 		if (isCapturing)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(isCapturing, dest);
 		}
 		int capturingId = obj.capturingId;
 		if (capturingId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(capturingId, dest);
 		}
 		bool isGuarding = obj.isGuarding;
 		if (isGuarding)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(isGuarding, dest);
 		}
 		float areaSize = obj.areaSize;
@@ -316,7 +316,7 @@ public sealed partial class TalvoRio : TypeModel
 		int completeGroupId = obj.completeGroupId;
 		if (completeGroupId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(completeGroupId, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -469,7 +469,7 @@ public sealed partial class TalvoRio : TypeModel
 		int userId = obj.userId;
 		if (userId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(userId, dest);
 		}
 		string itemId = obj.itemId;
@@ -481,13 +481,13 @@ public sealed partial class TalvoRio : TypeModel
 		int count = obj.count;
 		if (count != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(count, dest);
 		}
 		int purchaseId = obj.purchaseId;
 		if (purchaseId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(purchaseId, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -580,7 +580,7 @@ public sealed partial class TalvoRio : TypeModel
 
 	private static void Write(structure.LobbyRoomEventType obj, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (obj)
 		{
 		case structure.LobbyRoomEventType.None:
@@ -679,7 +679,7 @@ public sealed partial class TalvoRio : TypeModel
 
 	private static void Write(structure.MedalColorBonus obj, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (obj)
 		{
 		case structure.MedalColorBonus.Bronze:
@@ -735,13 +735,13 @@ public sealed partial class TalvoRio : TypeModel
 		int targetId = obj.targetId;
 		if (targetId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(targetId, dest);
 		}
 		structure.Mission.Type type = obj.missionType;
 		if (type != structure.Mission.Type.Daily)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			switch (type)
 			{
 			case structure.Mission.Type.Daily:
@@ -764,31 +764,31 @@ public sealed partial class TalvoRio : TypeModel
 		int missionId = obj.missionId;
 		if (missionId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(missionId, dest);
 		}
 		int accept_date = obj.accept_date;
 		if (accept_date != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(accept_date, dest);
 		}
 		bool isReceived = obj.isReceived;
 		if (isReceived)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(isReceived, dest);
 		}
 		bool isCompleted = obj.isCompleted;
 		if (isCompleted)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(isCompleted, dest);
 		}
 		structure.Mission.State state = obj.state;
 		if (state != structure.Mission.State.Locked)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			switch (state)
 			{
 			case structure.Mission.State.Locked:
@@ -814,31 +814,31 @@ public sealed partial class TalvoRio : TypeModel
 		int total = obj.total;
 		if (total != 0)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(total, dest);
 		}
 		int num = obj.add;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		long missionSeq = obj.missionSeq;
 		if (missionSeq != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(missionSeq, dest);
 		}
 		int clearLimitDt = obj.clearLimitDt;
 		if (clearLimitDt != 0)
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(clearLimitDt, dest);
 		}
 		structure.Mission.TabType tabType = obj.missionTabType;
 		if (tabType != structure.Mission.TabType.Daily)
 		{
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 			switch (tabType)
 			{
 			case structure.Mission.TabType.Daily:
@@ -861,7 +861,7 @@ public sealed partial class TalvoRio : TypeModel
 		bool isNew = obj.isNew;
 		if (isNew)
 		{
-			ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(isNew, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);

@@ -67,7 +67,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
     private static void Write(structure.Server.Environment next, ProtoBuf.ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch(next)
         {
             case structure.Server.Environment.Debug:
@@ -117,7 +117,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         }
         if(typedInstance.heroId != (int)0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(typedInstance.heroId, dest);
         }
         var list = typedInstance.challengeList;
@@ -174,17 +174,17 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         }
         if(typedInstance.challengeNo != (int)0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(typedInstance.challengeNo, dest);
         }
         if(typedInstance.isClear != false)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(typedInstance.isClear, dest);
         }
         if(typedInstance.state != structure.SingleChallenge.State.None)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             switch(typedInstance.state)
             {
                 case structure.SingleChallenge.State.None:
@@ -250,7 +250,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
     private static void Write(structure.SingleChallenge.State next, ProtoBuf.ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch(next)
         {
             case structure.SingleChallenge.State.None:
@@ -300,12 +300,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         }
         if(typedInstance.id != (int)0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(typedInstance.id, dest);
         }
         if(typedInstance.rot != (int)0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(typedInstance.rot, dest);
         }
         if(typedInstance.x != 0F)
@@ -320,7 +320,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         }
         if(typedInstance.isDash != false)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(typedInstance.isDash, dest);
         }
         if(typedInstance.timer != 0F)
@@ -382,12 +382,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         }
         if(typedInstance.isStarted != false)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(typedInstance.isStarted, dest);
         }
         if(typedInstance.isEnded != false)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(typedInstance.isEnded, dest);
         }
         if(typedInstance.time != 0F)
@@ -397,7 +397,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         }
         if(typedInstance.result != structure.SyncGame.BattleResult.None)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             switch(typedInstance.result)
             {
                 case structure.SyncGame.BattleResult.None:
@@ -419,7 +419,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         }
         if(typedInstance.firstLandCaptureGroupId != (int)0)
         {
-            ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
             ProtoWriter.WriteInt32(typedInstance.firstLandCaptureGroupId, dest);
         }
         ProtoWriter.AppendExtensionData(typedInstance, dest);
@@ -482,7 +482,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
     private static void Write(structure.SyncGame.BattleResult next, ProtoBuf.ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch(next)
         {
             case structure.SyncGame.BattleResult.None:
@@ -538,12 +538,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         }
         if(typedInstance.userId != (int)0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(typedInstance.userId, dest);
         }
         if(typedInstance.buffDebuffCount != (int)0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(typedInstance.buffDebuffCount, dest);
         }
         var list = typedInstance.buffList;

@@ -3,7 +3,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 public sealed partial class TalvoRio : TypeModel {
-	protected internal void Serialize(int key, object value, ProtoWriter dest) {
+	protected override void Serialize(int key, object value, ProtoWriter dest) {
 		switch(key) {
 		case 0: Write((global::battle.MltAction) value, dest); break;
 		case 1: Write((global::battle.MltCaptureLand) value, dest); break;

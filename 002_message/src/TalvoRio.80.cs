@@ -4,7 +4,7 @@ using common;
 
 public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 {
-    protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
     {
         switch(key) {
         case 0: return Read((battle.MltAction)value, source);

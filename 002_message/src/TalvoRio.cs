@@ -36,13 +36,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		intValue = obj.actionId;
 		if (intValue != (default(int)))
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(intValue, writer);
 		}
 		intValue = obj.subId;
 		if (intValue != (default(int)))
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(intValue, writer);
 		}
 		global::structure.Position position;
@@ -199,7 +199,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		intValue = obj.landId;
 		if (intValue != (default(int)))
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(intValue, writer);
 		}
 		global::structure.Target target;
@@ -385,7 +385,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		intValue = obj.sendCount;
 		if (intValue != (default(int)))
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(intValue, writer);
 		}
 		string text;
@@ -551,19 +551,19 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		intValue = obj.damageId;
 		if (intValue != (default(int)))
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(intValue, writer);
 		}
 		intValue = obj.toObjectId;
 		if (intValue != (default(int)))
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(intValue, writer);
 		}
 		intValue = obj.fromObjectId;
 		if (intValue != (default(int)))
 		{
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(intValue, writer);
 		}
 		global::structure.Position position;
@@ -594,38 +594,38 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		intValue = obj.value;
 		if (intValue != (default(int)))
 		{
-			ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(intValue, writer);
 		}
 		intValue = obj.attr;
 		if (intValue != (default(int)))
 		{
-			ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(intValue, writer);
 		}
 		bool flag;
 		flag = obj.isWeak;
 		if (flag)
 		{
-			ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(flag, writer);
 		}
 		flag = obj.isMuteki;
 		if (flag)
 		{
-			ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(flag, writer);
 		}
 		intValue = obj.cardId;
 		if (intValue != (default(int)))
 		{
-			ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(intValue, writer);
 		}
 		intValue = obj.repeatedHitCnt;
 		if (intValue != (default(int)))
 		{
-			ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(intValue, writer);
 		}
 		float floatValue;
@@ -645,7 +645,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		intValue = obj.attr2;
 		if (intValue != (default(int)))
 		{
-			ProtoWriter.WriteFieldHeader(31, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(intValue, writer);
 		}
 		

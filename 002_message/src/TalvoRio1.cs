@@ -5,7 +5,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
 {
     private static void Write(global::common.BattleType value, global::ProtoBuf.ProtoWriter writer)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
             case global::common.BattleType.tutorial:

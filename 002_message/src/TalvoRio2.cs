@@ -10,7 +10,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
             int val = obj.userId;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -26,7 +26,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
             int val = obj.iconNo;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -34,7 +34,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
             int val = obj.date;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -50,7 +50,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
             global::common.CompetitionTeam val = obj.team;
             if (val != default(global::common.CompetitionTeam))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 switch (val)
                 {
                     case global::common.CompetitionTeam.none:
@@ -75,7 +75,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
             global::common.ChatSendType val = obj.sendType;
             if (val != default(global::common.ChatSendType))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 switch (val)
                 {
                     case global::common.ChatSendType.none:
@@ -97,7 +97,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
             int val = obj.seq;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }

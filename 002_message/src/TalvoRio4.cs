@@ -10,7 +10,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
             int val = obj.blueTeamLandCount;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -18,7 +18,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
             int val = obj.redTeamLandCount;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }

@@ -18,7 +18,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
             int val = obj.mainHeroId;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -26,7 +26,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
             int val = obj.variationNo;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -34,7 +34,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
             int val = obj.userId;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }

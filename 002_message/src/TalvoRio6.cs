@@ -26,7 +26,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
             int val = obj.iconId;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }

@@ -2,7 +2,7 @@ using System;
 
 public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 {
-    internal static object _51(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey51(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -13,7 +13,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(battle.ResCheckRoomAlive.RoomAliveStatus), reader);
         }
     }
-    internal static object _54(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey54(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -24,7 +24,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(battle.ResJoinGame.ResultType), reader);
         }
     }
-    internal static object _60(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey60(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -35,7 +35,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(common.BattleMatchingType), reader);
         }
     }
-    internal static object _61(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey61(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -46,7 +46,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(common.BattleRank), reader);
         }
     }
-    internal static object _63(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey63(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -57,7 +57,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(common.BattleRegulation.RegulationType), reader);
         }
     }
-    internal static object _65(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey65(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -68,7 +68,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(common.BattleResult), reader);
         }
     }
-    internal static object _67(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey67(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -79,7 +79,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(common.BattleType), reader);
         }
     }
-    internal static object _69(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey69(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -90,7 +90,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(common.ChatSendType), reader);
         }
     }
-    internal static object _74(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey74(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -101,7 +101,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(common.CompeMatchingEventInfo.EventType), reader);
         }
     }
-    internal static object _78(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey78(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -112,7 +112,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(common.CompeMissionState), reader);
         }
     }
-    internal static object _85(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey85(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -123,7 +123,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(common.CompetitionState), reader);
         }
     }
-    internal static object _86(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey86(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -134,7 +134,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(common.CompetitionTeam), reader);
         }
     }
-    internal static object _87(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey87(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -145,7 +145,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(common.CompeUserStatus), reader);
         }
     }
-    internal static object _90(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey90(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -156,7 +156,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(common.OfficialPlayer), reader);
         }
     }
-    internal static object _91(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey91(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -167,7 +167,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(common.OsType), reader);
         }
     }
-    internal static object _93(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey93(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -178,7 +178,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(common.PushOptionInfo.Option), reader);
         }
     }
-    internal static object _95(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey95(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -189,7 +189,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(common.ServerInfo.Type), reader);
         }
     }
-    internal static object _96(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey96(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -200,7 +200,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(common.TeamDistributeType), reader);
         }
     }
-    internal static object _128(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey128(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -211,7 +211,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(message.DbgResFinishBattle.RankResult), reader);
         }
     }
-    internal static object _144(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey144(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -222,7 +222,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(message.PshArenaRoom.EventType), reader);
         }
     }
-    internal static object _146(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey146(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -233,7 +233,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(message.PshCompeBattle.EventType), reader);
         }
     }
-    internal static object _150(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey150(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -244,7 +244,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(message.PshCustomRoom.EventType), reader);
         }
     }
-    internal static object _152(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey152(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -255,7 +255,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(message.PshDbgCompeServerRestart.EventType), reader);
         }
     }
-    internal static object _155(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey155(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -266,7 +266,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(message.PshMemberListUpdate.EventType), reader);
         }
     }
-    internal static object _157(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey157(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -277,7 +277,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(message.PshRankMatch.EventType), reader);
         }
     }
-    internal static object _161(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey161(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -288,7 +288,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(message.ReqAuth.ProtocolVersion), reader);
         }
     }
-    internal static object _284(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey284(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -299,7 +299,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(message.ReqSearchGuild.SearchBy), reader);
         }
     }
-    internal static object _338(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey338(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -310,7 +310,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(message.ResFinishBattle.RankResult), reader);
         }
     }
-    internal static object _376(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey376(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -321,7 +321,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(message.ResGetHighlight.PenaltyState), reader);
         }
     }
-    internal static object _428(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey428(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -332,7 +332,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(message.ResPlayCardGacha.FixedResult), reader);
         }
     }
-    internal static object _465(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey465(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -343,7 +343,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(packet.Result), reader);
         }
     }
-    internal static object _468(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey468(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -354,7 +354,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(structure.ArenaType), reader);
         }
     }
-    internal static object _473(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey473(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -365,7 +365,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(structure.AttributeType), reader);
         }
     }
-    internal static object _476(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey476(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -376,7 +376,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(structure.BattleBuffParam.AreaType), reader);
         }
     }
-    internal static object _480(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey480(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -387,7 +387,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(structure.BattleEvent.Type), reader);
         }
     }
-    internal static object _482(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey482(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -398,7 +398,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(structure.BattlePlayerStatus), reader);
         }
     }
-    internal static object _483(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey483(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -409,7 +409,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(structure.BattleRank), reader);
         }
     }
-    internal static object _487(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey487(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -420,7 +420,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(structure.BattleReplayHeader.PublishStatus), reader);
         }
     }
-    internal static object _493(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey493(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -431,7 +431,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(structure.BattleRoomStatus.RoomStatus), reader);
         }
     }
-    internal static object _498(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey498(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -442,7 +442,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(structure.BattleSkillParam.Type), reader);
         }
     }
-    internal static object _506(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey506(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -453,7 +453,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(structure.EventLog.Type), reader);
         }
     }
-    internal static object _509(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey509(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -464,7 +464,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(structure.FriendInformation.Type), reader);
         }
     }
-    internal static object _514(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey514(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -475,7 +475,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(structure.Guild.JoinStatus), reader);
         }
     }
-    internal static object _515(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey515(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -486,7 +486,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(structure.Guild.JoinType), reader);
         }
     }
-    internal static object _519(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey519(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -497,7 +497,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(structure.HeaderPlayerState), reader);
         }
     }
-    internal static object _523(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey523(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -508,7 +508,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(structure.HeroMedalInfo.Color), reader);
         }
     }
-    internal static object _526(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey526(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -519,7 +519,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(structure.LobbyRoomEventType), reader);
         }
     }
-    internal static object _527(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey527(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -530,7 +530,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(structure.MedalColorBonus), reader);
         }
     }
-    internal static object _529(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey529(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -541,7 +541,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(structure.Mission.State), reader);
         }
     }
-    internal static object _530(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey530(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -552,7 +552,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(structure.Mission.TabType), reader);
         }
     }
-    internal static object _531(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey531(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -563,7 +563,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(structure.Mission.Type), reader);
         }
     }
-    internal static object _535(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey535(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -574,7 +574,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(structure.PlayMode), reader);
         }
     }
-    internal static object _544(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey544(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -585,7 +585,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(structure.RoomChangeType), reader);
         }
     }
-    internal static object _548(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey548(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -596,7 +596,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(structure.Server.Environment), reader);
         }
     }
-    internal static object _551(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey551(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -607,7 +607,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(structure.SingleChallenge.State), reader);
         }
     }
-    internal static object _554(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey554(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -618,7 +618,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(structure.SyncGame.BattleResult), reader);
         }
     }
-    internal static object _564(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey564(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -629,7 +629,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(structure.TimeReward.ObtainBy), reader);
         }
     }
-    internal static object _565(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey565(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -640,7 +640,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(structure.TimeReward.State), reader);
         }
     }
-    internal static object _566(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey566(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {
@@ -651,7 +651,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             return Read(default(structure.TimeReward.Type), reader);
         }
     }
-    internal static object _567(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadKey567(object value, ProtoBuf.ProtoReader reader)
     {
         if ((value != null))
         {

@@ -27,12 +27,12 @@ public sealed partial class TalvoRio : TypeModel {
       TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleRoomStatus), key.GetType());
     int num = key.hostIndex;
     if (num != 0) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
     }
     structure.BattleRoomStatus.RoomStatus roomStatus = key.roomStatus;
     if ((int) roomStatus != 0) {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       // Each known member is mapped explicitly to wire number 0 to 3 rather than cast. This keeps
       // the wire values fixed regardless of the enum's declared integers.
       switch (roomStatus) {
@@ -57,7 +57,7 @@ public sealed partial class TalvoRio : TypeModel {
     }
     int startedTime = key.startedTime;
     if (startedTime != 0) {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       ProtoWriter.WriteInt32(startedTime, dest);
     }
     // Lists are written unpacked: every element gets its own field-10 header followed by a
@@ -92,7 +92,7 @@ public sealed partial class TalvoRio : TypeModel {
     }
     int customRuleBattleTime = key.customRuleBattleTime;
     if (customRuleBattleTime != 0) {
-      ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
       ProtoWriter.WriteInt32(customRuleBattleTime, dest);
     }
     // Re-emits the fields that an earlier Read stored as extension data because their numbers were
@@ -218,7 +218,7 @@ public sealed partial class TalvoRio : TypeModel {
   /// Unlike that writer it has no zero check, so every member is written.
   /// </summary>
   private static void Write(structure.BattleRoomStatus.RoomStatus obj, ProtoWriter dest) {
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     switch (obj) {
       case structure.BattleRoomStatus.RoomStatus.IN_ROOM:
         ProtoWriter.WriteInt32(0, dest);
@@ -282,7 +282,7 @@ public sealed partial class TalvoRio : TypeModel {
       TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleScoreInfo), key.GetType());
     int userId = key.userId;
     if (userId != 0) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(userId, dest);
     }
     common.BattleScore score = key.score;
@@ -344,62 +344,62 @@ public sealed partial class TalvoRio : TypeModel {
       TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleScoreSystem), key.GetType());
     int heroId = key.heroId;
     if (heroId != 0) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(heroId, dest);
     }
     long battleCount = key.battleCount;
     if (battleCount != 0L) {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt64(battleCount, dest);
     }
     long winCount = key.winCount;
     if (winCount != 0L) {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       ProtoWriter.WriteInt64(winCount, dest);
     }
     long loseCount = key.loseCount;
     if (loseCount != 0L) {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       ProtoWriter.WriteInt64(loseCount, dest);
     }
     long killCount = key.killCount;
     if (killCount != 0L) {
-      ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
       ProtoWriter.WriteInt64(killCount, dest);
     }
     long deathCount = key.deathCount;
     if (deathCount != 0L) {
-      ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
       ProtoWriter.WriteInt64(deathCount, dest);
     }
     long assistCount = key.assistCount;
     if (assistCount != 0L) {
-      ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
       ProtoWriter.WriteInt64(assistCount, dest);
     }
     long battleScore = key.battleScore;
     if (battleScore != 0L) {
-      ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
       ProtoWriter.WriteInt64(battleScore, dest);
     }
     long captureCount = key.captureCount;
     if (captureCount != 0L) {
-      ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
       ProtoWriter.WriteInt64(captureCount, dest);
     }
     long sentDamage = key.sentDamage;
     if (sentDamage != 0L) {
-      ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
       ProtoWriter.WriteInt64(sentDamage, dest);
     }
     long receivedDamage = key.receivedDamage;
     if (receivedDamage != 0L) {
-      ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
       ProtoWriter.WriteInt64(receivedDamage, dest);
     }
     long heal = key.heal;
     if (heal != 0L) {
-      ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
       ProtoWriter.WriteInt64(heal, dest);
     }
     // The float is widened to double only for the zero test. NaN is not equal to zero, so it is
@@ -411,12 +411,12 @@ public sealed partial class TalvoRio : TypeModel {
     }
     long cardSkillCount = key.cardSkillCount;
     if (cardSkillCount != 0L) {
-      ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
       ProtoWriter.WriteInt64(cardSkillCount, dest);
     }
     long specialSkillCount = key.specialSkillCount;
     if (specialSkillCount != 0L) {
-      ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
       ProtoWriter.WriteInt64(specialSkillCount, dest);
     }
     float expandingAreaTimeSeconds = key.expandingAreaTimeSeconds;
@@ -426,32 +426,32 @@ public sealed partial class TalvoRio : TypeModel {
     }
     long killAssistCount = key.killAssistCount;
     if (killAssistCount != 0L) {
-      ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
       ProtoWriter.WriteInt64(killAssistCount, dest);
     }
     long cardHealCount = key.cardHealCount;
     if (cardHealCount != 0L) {
-      ProtoWriter.WriteFieldHeader(23, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
       ProtoWriter.WriteInt64(cardHealCount, dest);
     }
     long actionHealCount = key.actionHealCount;
     if (actionHealCount != 0L) {
-      ProtoWriter.WriteFieldHeader(24, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
       ProtoWriter.WriteInt64(actionHealCount, dest);
     }
     int heroSkillHealCount = key.heroSkillHealCount;
     if (heroSkillHealCount != 0) {
-      ProtoWriter.WriteFieldHeader(25, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
       ProtoWriter.WriteInt32(heroSkillHealCount, dest);
     }
     long sentDamageRaw = key.sentDamageRaw;
     if (sentDamageRaw != 0L) {
-      ProtoWriter.WriteFieldHeader(26, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
       ProtoWriter.WriteInt64(sentDamageRaw, dest);
     }
     long receivedDamageRaw = key.receivedDamageRaw;
     if (receivedDamageRaw != 0L) {
-      ProtoWriter.WriteFieldHeader(27, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
       ProtoWriter.WriteInt64(receivedDamageRaw, dest);
     }
     // Unknown fields captured by Read come last, as in the room writer.

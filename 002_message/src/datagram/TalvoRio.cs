@@ -4,8 +4,6 @@ using System;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
 
-namespace datagram
-{
     public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
     {
         private static void Write(datagram.Data obj, global::ProtoBuf.ProtoWriter writer)
@@ -13,7 +11,7 @@ namespace datagram
             if (!object.ReferenceEquals(obj.GetType(), typeof(datagram.Data))) { TypeModel.ThrowUnexpectedSubtype(typeof(datagram.Data), obj.GetType()); }
             var field = obj.protocolId;
             if (field != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(field, writer);
             }
             var subObj2 = obj.reqJoinGame;
@@ -425,5 +423,4 @@ namespace datagram
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     } // END TalvoRio
-} // end namespace
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
