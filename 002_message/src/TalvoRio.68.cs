@@ -128,7 +128,7 @@ public sealed partial class TalvoRio: TypeModel {
                                                         // that message's end; EndSubItem then returns the
                                                         // reader to the enclosing message.
                                                         SubItemToken token = ProtoReader.StartSubItem(source);
-                                                        global::structure.RoomInfo item = Read(null, source);
+                                                        global::structure.RoomInfo item = Read((global::structure.RoomInfo)null, source);
                                                         ProtoReader.EndSubItem(token, source);
                                                         list.Add(item);
                                                     }
@@ -155,7 +155,7 @@ public sealed partial class TalvoRio: TypeModel {
                                                 {
                                                     global::System.Collections.Generic.List<global::structure.RoomInfo> list = arenaRoom;
                                                     SubItemToken token = ProtoReader.StartSubItem(source);
-                                                    global::structure.RoomInfo item = Read(null, source);
+                                                    global::structure.RoomInfo item = Read((global::structure.RoomInfo)null, source);
                                                     ProtoReader.EndSubItem(token, source);
                                                     list.Add(item);
                                                 }
@@ -184,7 +184,7 @@ public sealed partial class TalvoRio: TypeModel {
                                                 // Passing null makes the inner Read build a fresh
                                                 // reply for each item instead of refilling an
                                                 // existing one.
-                                                global::structure.GuildTweetInfo.GuildTweetReply item = Read(null, source);
+                                                global::structure.GuildTweetInfo.GuildTweetReply item = Read((global::structure.GuildTweetInfo.GuildTweetReply)null, source);
                                                 ProtoReader.EndSubItem(token, source);
                                                 list.Add(item);
                                             }
@@ -988,7 +988,7 @@ public sealed partial class TalvoRio: TypeModel {
                                     // overload, given null, builds exactly one instance per
                                     // occurrence.
                                     SubItemToken token = ProtoReader.StartSubItem(source);
-                                    global::structure.HeroMedalInfo item = Read(null, source);
+                                    global::structure.HeroMedalInfo item = Read((global::structure.HeroMedalInfo)null, source);
                                     ProtoReader.EndSubItem(token, source);
                                     list.Add(item);
                                 }
