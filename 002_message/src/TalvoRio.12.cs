@@ -8,22 +8,22 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
   {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     switch(value) {
-    case common.CompeUserStatus.UNMATCHED:
+    case common.CompeUserStatus.STATUS_NONE:
       global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
       break;
-    case common.CompeUserStatus.MATCHMAKING:
+    case common.CompeUserStatus.STATUS_JOINED:
       global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
       break;
-    case common.CompeUserStatus.MATCHING:
+    case common.CompeUserStatus.STATUS_JOIN_CANCEL:
       global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
       break;
-    case common.CompeUserStatus.WIN:
+    case common.CompeUserStatus.STATUS_REWARD_RECEIVED:
       global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
       break;
-    case common.CompeUserStatus.LOSE:
+    case common.CompeUserStatus.STATUS_COMPE_DISSOLVED:
       global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
       break;
-    case common.CompeUserStatus.DRAW:
+    case common.CompeUserStatus.STATUS_EXPIRED:
       global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
       break;
     default:
@@ -35,12 +35,12 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
   {
     int raw = reader.ReadInt32();
     switch(raw) {
-    case (int)0: return common.CompeUserStatus.UNMATCHED;
-    case (int)1: return common.CompeUserStatus.MATCHMAKING;
-    case (int)2: return common.CompeUserStatus.MATCHING;
-    case (int)3: return common.CompeUserStatus.WIN;
-    case (int)4: return common.CompeUserStatus.LOSE;
-    case (int)5: return common.CompeUserStatus.DRAW;
+    case (int)0: return common.CompeUserStatus.STATUS_NONE;
+    case (int)1: return common.CompeUserStatus.STATUS_JOINED;
+    case (int)2: return common.CompeUserStatus.STATUS_JOIN_CANCEL;
+    case (int)3: return common.CompeUserStatus.STATUS_REWARD_RECEIVED;
+    case (int)4: return common.CompeUserStatus.STATUS_COMPE_DISSOLVED;
+    case (int)5: return common.CompeUserStatus.STATUS_EXPIRED;
     }
     reader.ThrowEnumException(typeof(common.CompeUserStatus), raw);
     return default(common.CompeUserStatus);
@@ -201,10 +201,10 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
   {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     switch(value) {
-    case common.OfficialPlayer.OFF:
+    case common.OfficialPlayer.NONE:
       global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
       break;
-    case common.OfficialPlayer.ON:
+    case common.OfficialPlayer.COMMON:
       global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
       break;
     default:
@@ -216,8 +216,8 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
   {
     int raw = reader.ReadInt32();
     switch(raw) {
-    case (int)0: return common.OfficialPlayer.OFF;
-    case (int)1: return common.OfficialPlayer.ON;
+    case (int)0: return common.OfficialPlayer.NONE;
+    case (int)1: return common.OfficialPlayer.COMMON;
     }
     reader.ThrowEnumException(typeof(common.OfficialPlayer), raw);
     return default(common.OfficialPlayer);
@@ -226,13 +226,13 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
   {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     switch(value) {
-    case common.OsType.NONE:
+    case common.OsType.OS_TYPE_ANDROID:
       global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
       break;
-    case common.OsType.ANDROID:
+    case common.OsType.OS_TYPE_IOS:
       global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
       break;
-    case common.OsType.IOS:
+    case common.OsType.OS_TYPE_AMAZON:
       global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
       break;
     default:
@@ -244,9 +244,9 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
   {
     int raw = reader.ReadInt32();
     switch(raw) {
-    case (int)0: return common.OsType.NONE;
-    case (int)1: return common.OsType.ANDROID;
-    case (int)2: return common.OsType.IOS;
+    case (int)0: return common.OsType.OS_TYPE_ANDROID;
+    case (int)1: return common.OsType.OS_TYPE_IOS;
+    case (int)2: return common.OsType.OS_TYPE_AMAZON;
     }
     reader.ThrowEnumException(typeof(common.OsType), raw);
     return default(common.OsType);
@@ -260,10 +260,10 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch(option) {
-      case common.PushOptionInfo.Option.CHALLENGE:
+      case common.PushOptionInfo.Option.OPTION_NONE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
         break;
-      case common.PushOptionInfo.Option.LIMIT:
+      case common.PushOptionInfo.Option.OPTION_TWEETREPLY:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
         break;
       default:
@@ -290,8 +290,8 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
       {
         int raw = reader.ReadInt32();
         switch(raw) {
-        case (int)0: option = common.PushOptionInfo.Option.CHALLENGE; break;
-        case (int)1: option = common.PushOptionInfo.Option.LIMIT; break;
+        case (int)0: option = common.PushOptionInfo.Option.OPTION_NONE; break;
+        case (int)1: option = common.PushOptionInfo.Option.OPTION_TWEETREPLY; break;
         default: reader.ThrowEnumException(typeof(common.PushOptionInfo.Option), raw); break;
         }
         obj.option = option;
@@ -313,10 +313,10 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
   {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     switch(value) {
-    case common.PushOptionInfo.Option.CHALLENGE:
+    case common.PushOptionInfo.Option.OPTION_NONE:
       global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
       break;
-    case common.PushOptionInfo.Option.LIMIT:
+    case common.PushOptionInfo.Option.OPTION_TWEETREPLY:
       global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
       break;
     default:
@@ -328,8 +328,8 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
   {
     int raw = reader.ReadInt32();
     switch(raw) {
-    case (int)0: return common.PushOptionInfo.Option.CHALLENGE;
-    case (int)1: return common.PushOptionInfo.Option.LIMIT;
+    case (int)0: return common.PushOptionInfo.Option.OPTION_NONE;
+    case (int)1: return common.PushOptionInfo.Option.OPTION_TWEETREPLY;
     }
     reader.ThrowEnumException(typeof(common.PushOptionInfo.Option), raw);
     return default(common.PushOptionInfo.Option);
@@ -343,13 +343,13 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch(type) {
-      case common.ServerInfo.Type.COMPE:
+      case common.ServerInfo.Type.GAME_SERVER:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
         break;
-      case common.ServerInfo.Type.UTIL:
+      case common.ServerInfo.Type.BATTLE_SERVER_PROXY:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
         break;
-      case common.ServerInfo.Type.LIMIT:
+      case common.ServerInfo.Type.BATTLE_SERVER:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
         break;
       default:
@@ -389,9 +389,9 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
       {
         int raw = reader.ReadInt32();
         switch(raw) {
-        case (int)0: type = common.ServerInfo.Type.COMPE; break;
-        case (int)1: type = common.ServerInfo.Type.UTIL; break;
-        case (int)2: type = common.ServerInfo.Type.LIMIT; break;
+        case (int)0: type = common.ServerInfo.Type.GAME_SERVER; break;
+        case (int)1: type = common.ServerInfo.Type.BATTLE_SERVER_PROXY; break;
+        case (int)2: type = common.ServerInfo.Type.BATTLE_SERVER; break;
         default: reader.ThrowEnumException(typeof(common.ServerInfo.Type), raw); break;
         }
         obj.type = type;
@@ -424,13 +424,13 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
   {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     switch(value) {
-    case common.ServerInfo.Type.COMPE:
+    case common.ServerInfo.Type.GAME_SERVER:
       global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
       break;
-    case common.ServerInfo.Type.UTIL:
+    case common.ServerInfo.Type.BATTLE_SERVER_PROXY:
       global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
       break;
-    case common.ServerInfo.Type.LIMIT:
+    case common.ServerInfo.Type.BATTLE_SERVER:
       global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
       break;
     default:
@@ -442,9 +442,9 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
   {
     int raw = reader.ReadInt32();
     switch(raw) {
-    case (int)0: return common.ServerInfo.Type.COMPE;
-    case (int)1: return common.ServerInfo.Type.UTIL;
-    case (int)2: return common.ServerInfo.Type.LIMIT;
+    case (int)0: return common.ServerInfo.Type.GAME_SERVER;
+    case (int)1: return common.ServerInfo.Type.BATTLE_SERVER_PROXY;
+    case (int)2: return common.ServerInfo.Type.BATTLE_SERVER;
     }
     reader.ThrowEnumException(typeof(common.ServerInfo.Type), raw);
     return default(common.ServerInfo.Type);
@@ -453,16 +453,16 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
   {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     switch(value) {
-    case common.TeamDistributeType.RANDOM:
+    case common.TeamDistributeType.DIST_NONE:
       global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
       break;
-    case common.TeamDistributeType.STRENGTH:
+    case common.TeamDistributeType.DIST_RANDOM:
       global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
       break;
-    case common.TeamDistributeType.AGILITY:
+    case common.TeamDistributeType.DIST_POSSIBLE_GUILD:
       global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
       break;
-    case common.TeamDistributeType.INTELLECT:
+    case common.TeamDistributeType.DIST_ONLY_GUILD:
       global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
       break;
     default:
@@ -474,10 +474,10 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
   {
     int raw = reader.ReadInt32();
     switch(raw) {
-    case (int)0: return common.TeamDistributeType.RANDOM;
-    case (int)1: return common.TeamDistributeType.STRENGTH;
-    case (int)2: return common.TeamDistributeType.AGILITY;
-    case (int)3: return common.TeamDistributeType.INTELLECT;
+    case (int)0: return common.TeamDistributeType.DIST_NONE;
+    case (int)1: return common.TeamDistributeType.DIST_RANDOM;
+    case (int)2: return common.TeamDistributeType.DIST_POSSIBLE_GUILD;
+    case (int)3: return common.TeamDistributeType.DIST_ONLY_GUILD;
     }
     reader.ThrowEnumException(typeof(common.TeamDistributeType), raw);
     return default(common.TeamDistributeType);

@@ -164,31 +164,31 @@ public sealed partial class TalvoRio : TypeModel
             ProtoWriter.WriteBoolean(isCustomBattle, writer);
         }
         structure.HeaderPlayerState playerState = obj.playerState;
-        if (playerState != structure.HeaderPlayerState.None)
+        if (playerState != structure.HeaderPlayerState.UNKNOWN)
         {
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             structure.HeaderPlayerState stateValue = playerState;
-            if (stateValue == structure.HeaderPlayerState.None)
+            if (stateValue == structure.HeaderPlayerState.UNKNOWN)
             {
                 ProtoWriter.WriteInt32(0, writer);
             }
-            else if (stateValue == structure.HeaderPlayerState.Normal)
+            else if (stateValue == structure.HeaderPlayerState.LOADING)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
-            else if (stateValue == structure.HeaderPlayerState.Lost)
+            else if (stateValue == structure.HeaderPlayerState.WAIT_START)
             {
                 ProtoWriter.WriteInt32(2, writer);
             }
-            else if (stateValue == structure.HeaderPlayerState.Host)
+            else if (stateValue == structure.HeaderPlayerState.IN_BATTLE)
             {
                 ProtoWriter.WriteInt32(4, writer);
             }
-            else if (stateValue == structure.HeaderPlayerState.Relay)
+            else if (stateValue == structure.HeaderPlayerState.GAME_END)
             {
                 ProtoWriter.WriteInt32(5, writer);
             }
-            else if (stateValue == structure.HeaderPlayerState.Disbanded)
+            else if (stateValue == structure.HeaderPlayerState.FINISH_BATTLE)
             {
                 ProtoWriter.WriteInt32(6, writer);
             }
@@ -198,23 +198,23 @@ public sealed partial class TalvoRio : TypeModel
             }
         }
         common.BattleType battleType = obj.battleType;
-        if (battleType != common.BattleType.None)
+        if (battleType != common.BattleType.BATTLE_TYPE_RANKING)
         {
             ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             common.BattleType battleTypeValue = battleType;
-            if (battleTypeValue == common.BattleType.None)
+            if (battleTypeValue == common.BattleType.BATTLE_TYPE_RANKING)
             {
                 ProtoWriter.WriteInt32(0, writer);
             }
-            else if (battleTypeValue == common.BattleType.VS)
+            else if (battleTypeValue == common.BattleType.BATTLE_TYPE_CUSTOM)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
-            else if (battleTypeValue == common.BattleType.Coop)
+            else if (battleTypeValue == common.BattleType.BATTLE_TYPE_ENJOY)
             {
                 ProtoWriter.WriteInt32(2, writer);
             }
-            else if (battleTypeValue == common.BattleType.Tutorial)
+            else if (battleTypeValue == common.BattleType.BATTLE_TYPE_COMPETITION)
             {
                 ProtoWriter.WriteInt32(3, writer);
             }
@@ -336,27 +336,27 @@ public sealed partial class TalvoRio : TypeModel
                 int rawPlayerState = reader.ReadInt32();
                 if (rawPlayerState == 0)
                 {
-                    playerStateValue = structure.HeaderPlayerState.None;
+                    playerStateValue = structure.HeaderPlayerState.UNKNOWN;
                 }
                 else if (rawPlayerState == 1)
                 {
-                    playerStateValue = structure.HeaderPlayerState.Normal;
+                    playerStateValue = structure.HeaderPlayerState.LOADING;
                 }
                 else if (rawPlayerState == 2)
                 {
-                    playerStateValue = structure.HeaderPlayerState.Lost;
+                    playerStateValue = structure.HeaderPlayerState.WAIT_START;
                 }
                 else if (rawPlayerState == 4)
                 {
-                    playerStateValue = structure.HeaderPlayerState.Host;
+                    playerStateValue = structure.HeaderPlayerState.IN_BATTLE;
                 }
                 else if (rawPlayerState == 5)
                 {
-                    playerStateValue = structure.HeaderPlayerState.Relay;
+                    playerStateValue = structure.HeaderPlayerState.GAME_END;
                 }
                 else if (rawPlayerState == 6)
                 {
-                    playerStateValue = structure.HeaderPlayerState.Disbanded;
+                    playerStateValue = structure.HeaderPlayerState.FINISH_BATTLE;
                 }
                 else
                 {
@@ -375,19 +375,19 @@ public sealed partial class TalvoRio : TypeModel
                 int rawBattleType = reader.ReadInt32();
                 if (rawBattleType == 0)
                 {
-                    battleTypeValue = common.BattleType.None;
+                    battleTypeValue = common.BattleType.BATTLE_TYPE_RANKING;
                 }
                 else if (rawBattleType == 1)
                 {
-                    battleTypeValue = common.BattleType.VS;
+                    battleTypeValue = common.BattleType.BATTLE_TYPE_CUSTOM;
                 }
                 else if (rawBattleType == 2)
                 {
-                    battleTypeValue = common.BattleType.Coop;
+                    battleTypeValue = common.BattleType.BATTLE_TYPE_ENJOY;
                 }
                 else if (rawBattleType == 3)
                 {
-                    battleTypeValue = common.BattleType.Tutorial;
+                    battleTypeValue = common.BattleType.BATTLE_TYPE_COMPETITION;
                 }
                 else
                 {
@@ -750,23 +750,23 @@ public sealed partial class TalvoRio : TypeModel
             ProtoWriter.WriteBoolean(isHost, writer);
         }
         common.BattleResult result = obj.result;
-        if (result != common.BattleResult.None)
+        if (result != common.BattleResult.BATTLE_RESULT_NONE)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             common.BattleResult resultValue = result;
-            if (resultValue == common.BattleResult.None)
+            if (resultValue == common.BattleResult.BATTLE_RESULT_NONE)
             {
                 ProtoWriter.WriteInt32(0, writer);
             }
-            else if (resultValue == common.BattleResult.Lose)
+            else if (resultValue == common.BattleResult.BATTLE_RESULT_WIN)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
-            else if (resultValue == common.BattleResult.Tie)
+            else if (resultValue == common.BattleResult.BATTLE_RESULT_LOSE)
             {
                 ProtoWriter.WriteInt32(2, writer);
             }
-            else if (resultValue == common.BattleResult.Win)
+            else if (resultValue == common.BattleResult.BATTLE_RESULT_DRAW)
             {
                 ProtoWriter.WriteInt32(3, writer);
             }

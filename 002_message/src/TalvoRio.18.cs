@@ -11,13 +11,13 @@ public sealed partial class TalvoRio : TypeModel
 		List<common.CompeMemberProfile> c3 = a.memberList;
 		if (c3 != null) { foreach (var item in c3) { ProtoWriter.WriteFieldHeader(2, WireType.String, b); var t1 = ProtoWriter.StartSubItem(item, b); Write(item, b); ProtoWriter.EndSubItem(t1, b); } }
 		common.CompetitionTeam c4 = a.team;
-		if (c4 != common.CompetitionTeam.TENTATIVE_NOTHING) {
+		if (c4 != common.CompetitionTeam.TEAM_NONE) {
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 			switch (c4) {
-				case common.CompetitionTeam.TENTATIVE_NOTHING: ProtoWriter.WriteInt32((int)0, b); break;
-					case common.CompetitionTeam.TEAM_1: ProtoWriter.WriteInt32((int)1, b); break;
-					case common.CompetitionTeam.TEAM_2: ProtoWriter.WriteInt32((int)2, b); break;
-					case common.CompetitionTeam.READY_FOR_MATCHING: ProtoWriter.WriteInt32((int)3, b); break;
+				case common.CompetitionTeam.TEAM_NONE: ProtoWriter.WriteInt32((int)0, b); break;
+					case common.CompetitionTeam.TEAM_BLUE: ProtoWriter.WriteInt32((int)1, b); break;
+					case common.CompetitionTeam.TEAM_RED: ProtoWriter.WriteInt32((int)2, b); break;
+					case common.CompetitionTeam.TEAM_ALL: ProtoWriter.WriteInt32((int)3, b); break;
 				default: ProtoWriter.ThrowEnumException(b, c4); break;
 			}
 		}
@@ -32,14 +32,14 @@ public sealed partial class TalvoRio : TypeModel
 					if (c4 != null) a.room = c4; break;
 				case 2: if ((object)a == null) { a = new message.DbgResJoinCompetitionRoom(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
 					List<common.CompeMemberProfile> c3_ = a.memberList; if (c3_ == null) c3_ = new List<common.CompeMemberProfile>();
-					int num_ = b.FieldNumber; do { var t1 = ProtoReader.StartSubItem(b); common.CompeMemberProfile x1 = Read(null, b); ProtoReader.EndSubItem(t1, b); c3_.Add(x1); } while (b.TryReadFieldHeader(num_)); break;
+					int num_ = b.FieldNumber; do { var t1 = ProtoReader.StartSubItem(b); common.CompeMemberProfile x1 = Read((common.CompeMemberProfile)null, b); ProtoReader.EndSubItem(t1, b); c3_.Add(x1); } while (b.TryReadFieldHeader(num_)); break;
 				case 3: if ((object)a == null) { a = new message.DbgResJoinCompetitionRoom(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
 					num = b.ReadInt32(); switch (num)
 					{
-						case 0: c3 = common.CompetitionTeam.TENTATIVE_NOTHING; break;
-							case 1: c3 = common.CompetitionTeam.TEAM_1; break;
-							case 2: c3 = common.CompetitionTeam.TEAM_2; break;
-							case 3: c3 = common.CompetitionTeam.READY_FOR_MATCHING; break;
+						case 0: c3 = common.CompetitionTeam.TEAM_NONE; break;
+							case 1: c3 = common.CompetitionTeam.TEAM_BLUE; break;
+							case 2: c3 = common.CompetitionTeam.TEAM_RED; break;
+							case 3: c3 = common.CompetitionTeam.TEAM_ALL; break;
 						default: b.ThrowEnumException(typeof(common.CompetitionTeam), num); break;
 					}
 					c3 = (common.CompetitionTeam)(c3); a.team = c3; break;
@@ -67,24 +67,24 @@ public sealed partial class TalvoRio : TypeModel
 	private static void Write(message.DbgResRankChange a, ProtoBuf.ProtoWriter b) {
 		if (a.GetType() != typeof(message.DbgResRankChange)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgResRankChange), a.GetType());
 		structure.BattleRank c2 = a.rank;
-		if (c2 != structure.BattleRank.BTR_BLOCK) {
+		if (c2 != structure.BattleRank.BATTLE_RANK_F) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			switch (c2) {
-				case structure.BattleRank.BTR_BLOCK: ProtoWriter.WriteInt32((int)0, b); break;
-					case structure.BattleRank.BTR_LV1: ProtoWriter.WriteInt32((int)1, b); break;
-					case structure.BattleRank.BTR_LV2: ProtoWriter.WriteInt32((int)2, b); break;
-					case structure.BattleRank.BTR_LV3: ProtoWriter.WriteInt32((int)3, b); break;
-					case structure.BattleRank.BTR_LV4: ProtoWriter.WriteInt32((int)4, b); break;
-					case structure.BattleRank.BTR_LV5: ProtoWriter.WriteInt32((int)5, b); break;
-					case structure.BattleRank.BTR_LV6: ProtoWriter.WriteInt32((int)6, b); break;
-					case structure.BattleRank.BTR_LV7: ProtoWriter.WriteInt32((int)7, b); break;
-					case structure.BattleRank.BTR_LV8: ProtoWriter.WriteInt32((int)8, b); break;
-					case structure.BattleRank.BTR_LV9: ProtoWriter.WriteInt32((int)9, b); break;
-					case structure.BattleRank.BTR_LV10: ProtoWriter.WriteInt32((int)10, b); break;
-					case structure.BattleRank.BTR_LV11: ProtoWriter.WriteInt32((int)11, b); break;
-					case structure.BattleRank.BTR_LV12: ProtoWriter.WriteInt32((int)12, b); break;
-					case structure.BattleRank.BTR_LV13: ProtoWriter.WriteInt32((int)13, b); break;
-					case structure.BattleRank.BTR_LV14: ProtoWriter.WriteInt32((int)14, b); break;
+				case structure.BattleRank.BATTLE_RANK_F: ProtoWriter.WriteInt32((int)0, b); break;
+					case structure.BattleRank.BATTLE_RANK_E: ProtoWriter.WriteInt32((int)1, b); break;
+					case structure.BattleRank.BATTLE_RANK_D: ProtoWriter.WriteInt32((int)2, b); break;
+					case structure.BattleRank.BATTLE_RANK_C: ProtoWriter.WriteInt32((int)3, b); break;
+					case structure.BattleRank.BATTLE_RANK_B: ProtoWriter.WriteInt32((int)4, b); break;
+					case structure.BattleRank.BATTLE_RANK_A: ProtoWriter.WriteInt32((int)5, b); break;
+					case structure.BattleRank.BATTLE_RANK_S1: ProtoWriter.WriteInt32((int)6, b); break;
+					case structure.BattleRank.BATTLE_RANK_S2: ProtoWriter.WriteInt32((int)7, b); break;
+					case structure.BattleRank.BATTLE_RANK_S3: ProtoWriter.WriteInt32((int)8, b); break;
+					case structure.BattleRank.BATTLE_RANK_S4: ProtoWriter.WriteInt32((int)9, b); break;
+					case structure.BattleRank.BATTLE_RANK_S5: ProtoWriter.WriteInt32((int)10, b); break;
+					case structure.BattleRank.BATTLE_RANK_S6: ProtoWriter.WriteInt32((int)11, b); break;
+					case structure.BattleRank.BATTLE_RANK_S7: ProtoWriter.WriteInt32((int)12, b); break;
+					case structure.BattleRank.BATTLE_RANK_S8: ProtoWriter.WriteInt32((int)13, b); break;
+					case structure.BattleRank.BATTLE_RANK_S9: ProtoWriter.WriteInt32((int)14, b); break;
 				default: ProtoWriter.ThrowEnumException(b, c2); break;
 			}
 		}
@@ -99,21 +99,21 @@ public sealed partial class TalvoRio : TypeModel
 				case 1: if ((object)a == null) { a = new message.DbgResRankChange(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
 					num = b.ReadInt32(); switch (num)
 					{
-						case 0: c3 = structure.BattleRank.BTR_BLOCK; break;
-							case 1: c3 = structure.BattleRank.BTR_LV1; break;
-							case 2: c3 = structure.BattleRank.BTR_LV2; break;
-							case 3: c3 = structure.BattleRank.BTR_LV3; break;
-							case 4: c3 = structure.BattleRank.BTR_LV4; break;
-							case 5: c3 = structure.BattleRank.BTR_LV5; break;
-							case 6: c3 = structure.BattleRank.BTR_LV6; break;
-							case 7: c3 = structure.BattleRank.BTR_LV7; break;
-							case 8: c3 = structure.BattleRank.BTR_LV8; break;
-							case 9: c3 = structure.BattleRank.BTR_LV9; break;
-							case 10: c3 = structure.BattleRank.BTR_LV10; break;
-							case 11: c3 = structure.BattleRank.BTR_LV11; break;
-							case 12: c3 = structure.BattleRank.BTR_LV12; break;
-							case 13: c3 = structure.BattleRank.BTR_LV13; break;
-							case 14: c3 = structure.BattleRank.BTR_LV14; break;
+						case 0: c3 = structure.BattleRank.BATTLE_RANK_F; break;
+							case 1: c3 = structure.BattleRank.BATTLE_RANK_E; break;
+							case 2: c3 = structure.BattleRank.BATTLE_RANK_D; break;
+							case 3: c3 = structure.BattleRank.BATTLE_RANK_C; break;
+							case 4: c3 = structure.BattleRank.BATTLE_RANK_B; break;
+							case 5: c3 = structure.BattleRank.BATTLE_RANK_A; break;
+							case 6: c3 = structure.BattleRank.BATTLE_RANK_S1; break;
+							case 7: c3 = structure.BattleRank.BATTLE_RANK_S2; break;
+							case 8: c3 = structure.BattleRank.BATTLE_RANK_S3; break;
+							case 9: c3 = structure.BattleRank.BATTLE_RANK_S4; break;
+							case 10: c3 = structure.BattleRank.BATTLE_RANK_S5; break;
+							case 11: c3 = structure.BattleRank.BATTLE_RANK_S6; break;
+							case 12: c3 = structure.BattleRank.BATTLE_RANK_S7; break;
+							case 13: c3 = structure.BattleRank.BATTLE_RANK_S8; break;
+							case 14: c3 = structure.BattleRank.BATTLE_RANK_S9; break;
 						default: b.ThrowEnumException(typeof(structure.BattleRank), num); break;
 					}
 					c3 = (structure.BattleRank)(c3); a.rank = c3; break;
@@ -138,7 +138,7 @@ public sealed partial class TalvoRio : TypeModel
 		while ((num = b.ReadFieldHeader()) > 0) { switch (num) {
 				case 1: if ((object)a == null) { a = new message.DbgResSetAllUserMedal(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
 					List<structure.UserMedalInfo> c2 = a.userMedalInfoList; if (c2 == null) c2 = new List<structure.UserMedalInfo>();
-					int num_ = b.FieldNumber; do { var t0 = ProtoReader.StartSubItem(b); structure.UserMedalInfo x0 = Read(null, b); ProtoReader.EndSubItem(t0, b); c2.Add(x0); } while (b.TryReadFieldHeader(num_)); break;
+					int num_ = b.FieldNumber; do { var t0 = ProtoReader.StartSubItem(b); structure.UserMedalInfo x0 = Read((structure.UserMedalInfo)null, b); ProtoReader.EndSubItem(t0, b); c2.Add(x0); } while (b.TryReadFieldHeader(num_)); break;
 				default: if ((object)a == null) { a = new message.DbgResSetAllUserMedal(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
 					b.AppendExtensionData(a); break;
 			} }
@@ -274,12 +274,12 @@ public sealed partial class TalvoRio : TypeModel
 		int c4 = a.userId;
 		if (c4 != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, b); ProtoWriter.WriteInt32(c4, b); }
 		structure.ArenaType c5 = a.arenaType;
-		if (c5 != structure.ArenaType.ArenaType_NONE) {
+		if (c5 != structure.ArenaType.ARENA_TYPE_RANK) {
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
 			switch (c5) {
-				case structure.ArenaType.ArenaType_NONE: ProtoWriter.WriteInt32((int)0, b); break;
-					case structure.ArenaType.ArenaType_EXERCISE: ProtoWriter.WriteInt32((int)1, b); break;
-					case structure.ArenaType.ArenaType_RUNNING_LEADER: ProtoWriter.WriteInt32((int)2, b); break;
+				case structure.ArenaType.ARENA_TYPE_RANK: ProtoWriter.WriteInt32((int)0, b); break;
+					case structure.ArenaType.ARENA_TYPE_ENJOY: ProtoWriter.WriteInt32((int)1, b); break;
+					case structure.ArenaType.ARENA_TYPE_COMPETITION: ProtoWriter.WriteInt32((int)2, b); break;
 				default: ProtoWriter.ThrowEnumException(b, c5); break;
 			}
 		}

@@ -91,19 +91,19 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     num = reader.ReadInt32();
                     if (num == 0)
                     {
-                        prop4 = structure.ArenaType.PvP;
+                        prop4 = structure.ArenaType.ARENA_TYPE_RANK;
                     }
                     else
                     {
                         if (num == 1)
                         {
-                            prop4 = structure.ArenaType.Guild;
+                            prop4 = structure.ArenaType.ARENA_TYPE_ENJOY;
                         }
                         else
                         {
                             if (num == 2)
                             {
-                                prop4 = structure.ArenaType.EventShort;
+                                prop4 = structure.ArenaType.ARENA_TYPE_COMPETITION;
                             }
                             else
                             {

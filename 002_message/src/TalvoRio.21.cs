@@ -38,18 +38,18 @@ public sealed partial class TalvoRio : TypeModel
             }
         }
         structure.ArenaType arenaType = a.arenaType;
-        if (arenaType != structure.ArenaType.ARENA_TYPE_NONE)
+        if (arenaType != structure.ArenaType.ARENA_TYPE_RANK)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             switch (arenaType)
             {
-            case structure.ArenaType.ARENA_TYPE_NONE:
+            case structure.ArenaType.ARENA_TYPE_RANK:
                 ProtoWriter.WriteInt32(0, b);
                 break;
-            case structure.ArenaType.ARENA_TYPE_TRAINING:
+            case structure.ArenaType.ARENA_TYPE_ENJOY:
                 ProtoWriter.WriteInt32(1, b);
                 break;
-            case structure.ArenaType.ARENA_TYPE_MINIGAME:
+            case structure.ArenaType.ARENA_TYPE_COMPETITION:
                 ProtoWriter.WriteInt32(2, b);
                 break;
             default:
@@ -171,13 +171,13 @@ public sealed partial class TalvoRio : TypeModel
                 switch (arenaValue)
                 {
                 case 0:
-                    arenaType = structure.ArenaType.ARENA_TYPE_NONE;
+                    arenaType = structure.ArenaType.ARENA_TYPE_RANK;
                     break;
                 case 1:
-                    arenaType = structure.ArenaType.ARENA_TYPE_TRAINING;
+                    arenaType = structure.ArenaType.ARENA_TYPE_ENJOY;
                     break;
                 case 2:
-                    arenaType = structure.ArenaType.ARENA_TYPE_MINIGAME;
+                    arenaType = structure.ArenaType.ARENA_TYPE_COMPETITION;
                     break;
                 default:
                     b.ThrowEnumException(typeof(structure.ArenaType), arenaValue);
@@ -266,7 +266,7 @@ public sealed partial class TalvoRio : TypeModel
                 {
                     List<structure.Player> list2 = team;
                     SubItemToken token = ProtoReader.StartSubItem(b);
-                    structure.Player item = Read(null, b);
+                    structure.Player item = Read((structure.Player)null, b);
                     ProtoReader.EndSubItem(token, b);
                     list2.Add(item);
                 } while (b.TryReadFieldHeader(num2));
@@ -290,7 +290,7 @@ public sealed partial class TalvoRio : TypeModel
                 {
                     List<structure.Player> list2 = team2;
                     SubItemToken token = ProtoReader.StartSubItem(b);
-                    structure.Player item = Read(null, b);
+                    structure.Player item = Read((structure.Player)null, b);
                     ProtoReader.EndSubItem(token, b);
                     list2.Add(item);
                 } while (b.TryReadFieldHeader(num2));
@@ -461,7 +461,7 @@ public sealed partial class TalvoRio : TypeModel
                 {
                     List<common.ChatMessage> list2 = chatMessageList;
                     SubItemToken token = ProtoReader.StartSubItem(b);
-                    common.ChatMessage item = Read(null, b);
+                    common.ChatMessage item = Read((common.ChatMessage)null, b);
                     ProtoReader.EndSubItem(token, b);
                     list2.Add(item);
                 } while (b.TryReadFieldHeader(num));

@@ -311,7 +311,7 @@ public sealed partial class TalvoRio : TypeModel {
                     do {
                         List<message.HspItemInfo> list = item_list;
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        message.HspItemInfo elem = Read(null, source);
+                        message.HspItemInfo elem = Read((message.HspItemInfo)null, source);
                         ProtoReader.EndSubItem(token, source);
                         list.Add(elem);
                     } while (source.TryReadFieldHeader(num));
@@ -630,15 +630,15 @@ public sealed partial class TalvoRio : TypeModel {
         if (val6 != default(structure.ArenaType)) {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             switch (val6) {
-                case structure.ArenaType.ARENA_TYPE_BEGINNER:
+                case structure.ArenaType.ARENA_TYPE_RANK:
                     ProtoWriter.WriteInt32((int) (0), dest);
                     break;
 
-                case structure.ArenaType.ARENA_TYPE_NORMAL:
+                case structure.ArenaType.ARENA_TYPE_ENJOY:
                     ProtoWriter.WriteInt32((int) (1), dest);
                     break;
 
-                case structure.ArenaType.ARENA_TYPE_LEAGUE:
+                case structure.ArenaType.ARENA_TYPE_COMPETITION:
                     ProtoWriter.WriteInt32((int) (2), dest);
                     break;
 
@@ -716,15 +716,15 @@ public sealed partial class TalvoRio : TypeModel {
                     arenaType = source.ReadInt32();
                     switch (arenaType) {
                         case 0:
-                            val8 = structure.ArenaType.ARENA_TYPE_BEGINNER;
+                            val8 = structure.ArenaType.ARENA_TYPE_RANK;
                             break;
 
                         case 1:
-                            val8 = structure.ArenaType.ARENA_TYPE_NORMAL;
+                            val8 = structure.ArenaType.ARENA_TYPE_ENJOY;
                             break;
 
                         case 2:
-                            val8 = structure.ArenaType.ARENA_TYPE_LEAGUE;
+                            val8 = structure.ArenaType.ARENA_TYPE_COMPETITION;
                             break;
 
                         default:

@@ -360,20 +360,20 @@ public sealed partial class TalvoRio : TypeModel
         structure.ArenaType
         typed_arenaType =
         instance.arenaType;
-        if(typed_arenaType == structure.ArenaType.NONE) {} else
+        if(typed_arenaType == structure.ArenaType.ARENA_TYPE_RANK) {} else
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant,dest);
             {
                 structure.ArenaType tmp = typed_arenaType;
                 switch(tmp)
                 {
-                case structure.ArenaType.NONE:
+                case structure.ArenaType.ARENA_TYPE_RANK:
                     ProtoWriter.WriteInt32(0,dest);
                     break;
-                case structure.ArenaType.INDIVIDUAL:
+                case structure.ArenaType.ARENA_TYPE_ENJOY:
                     ProtoWriter.WriteInt32(1,dest);
                     break;
-                case structure.ArenaType.GUILD:
+                case structure.ArenaType.ARENA_TYPE_COMPETITION:
                     ProtoWriter.WriteInt32(2,dest);
                     break;
 
@@ -405,13 +405,13 @@ public sealed partial class TalvoRio : TypeModel
                 switch (tmp)
                 {
                 case 0:
-                    typed_arenaType = structure.ArenaType.NONE;
+                    typed_arenaType = structure.ArenaType.ARENA_TYPE_RANK;
                     break;
                 case 1:
-                    typed_arenaType = structure.ArenaType.INDIVIDUAL;
+                    typed_arenaType = structure.ArenaType.ARENA_TYPE_ENJOY;
                     break;
                 case 2:
-                    typed_arenaType = structure.ArenaType.GUILD;
+                    typed_arenaType = structure.ArenaType.ARENA_TYPE_COMPETITION;
                     break;
 
                     default :

@@ -214,13 +214,13 @@ public sealed partial class TalvoRio : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch (__pb_arenaType)
             {
-                case global::structure.ArenaType.ADVENTURE
+                case global::structure.ArenaType.ARENA_TYPE_RANK
                     : ProtoWriter.WriteInt32(0, writer);
                     break;
-                case global::structure.ArenaType.PODIUMS
+                case global::structure.ArenaType.ARENA_TYPE_ENJOY
                     : ProtoWriter.WriteInt32(1, writer);
                     break;
-                case global::structure.ArenaType.DESERT_STRUCTURE
+                case global::structure.ArenaType.ARENA_TYPE_COMPETITION
                     : ProtoWriter.WriteInt32(2, writer);
                     break;
                 default
@@ -255,13 +255,13 @@ public sealed partial class TalvoRio : TypeModel
                     switch (___pb_arenaType)
                     {
                         case 0
-                        : obj.arenaType = global::structure.ArenaType.ADVENTURE;
+                        : obj.arenaType = global::structure.ArenaType.ARENA_TYPE_RANK;
                             break;
                         case 1
-                        : obj.arenaType = global::structure.ArenaType.PODIUMS;
+                        : obj.arenaType = global::structure.ArenaType.ARENA_TYPE_ENJOY;
                             break;
                         case 2
-                        : obj.arenaType = global::structure.ArenaType.DESERT_STRUCTURE;
+                        : obj.arenaType = global::structure.ArenaType.ARENA_TYPE_COMPETITION;
                             break;
                         default: reader.ThrowEnumException(typeof(global::structure.ArenaType), ___pb_arenaType); break;
                     }
@@ -302,16 +302,16 @@ public sealed partial class TalvoRio : TypeModel
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             switch (__pb_result)
             {
-                case global::common.BattleResult.LOSE
+                case global::common.BattleResult.BATTLE_RESULT_NONE
                     : ProtoWriter.WriteInt32(0, writer);
                     break;
-                case global::common.BattleResult.WIN
+                case global::common.BattleResult.BATTLE_RESULT_WIN
                     : ProtoWriter.WriteInt32(1, writer);
                     break;
-                case global::common.BattleResult.DRAW
+                case global::common.BattleResult.BATTLE_RESULT_LOSE
                     : ProtoWriter.WriteInt32(2, writer);
                     break;
-                case global::common.BattleResult.SUSPEND
+                case global::common.BattleResult.BATTLE_RESULT_DRAW
                     : ProtoWriter.WriteInt32(3, writer);
                     break;
                 default
@@ -473,16 +473,16 @@ public sealed partial class TalvoRio : TypeModel
             ProtoWriter.WriteFieldHeader(50, WireType.Variant, writer);
             switch (__pb_battleType)
             {
-                case global::common.BattleType.QUEST
+                case global::common.BattleType.BATTLE_TYPE_RANKING
                     : ProtoWriter.WriteInt32(0, writer);
                     break;
-                case global::common.BattleType.PVP
+                case global::common.BattleType.BATTLE_TYPE_CUSTOM
                     : ProtoWriter.WriteInt32(1, writer);
                     break;
-                case global::common.BattleType.ARENA
+                case global::common.BattleType.BATTLE_TYPE_ENJOY
                     : ProtoWriter.WriteInt32(2, writer);
                     break;
-                case global::common.BattleType.LOTTERY
+                case global::common.BattleType.BATTLE_TYPE_COMPETITION
                     : ProtoWriter.WriteInt32(3, writer);
                     break;
                 default

@@ -675,20 +675,20 @@ public sealed partial class TalvoRio : TypeModel
             {
             }
             common.BattleType val = value.suspendBattleType;
-            if(val != common.BattleType.SOLO)
+            if(val != common.BattleType.BATTLE_TYPE_RANKING)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
                 switch(val) {
-                    case common.BattleType.SOLO:
+                    case common.BattleType.BATTLE_TYPE_RANKING:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                         break;
-                    case common.BattleType.DUO:
+                    case common.BattleType.BATTLE_TYPE_CUSTOM:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                         break;
-                    case common.BattleType.TRIO:
+                    case common.BattleType.BATTLE_TYPE_ENJOY:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                         break;
-                    case common.BattleType.QUARTET:
+                    case common.BattleType.BATTLE_TYPE_COMPETITION:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                         break;
                     default:
@@ -747,16 +747,16 @@ public sealed partial class TalvoRio : TypeModel
                 int tmp2 = source.ReadInt32();
                 switch(tmp2) {
                     case 0:
-                        val = common.BattleType.SOLO;
+                        val = common.BattleType.BATTLE_TYPE_RANKING;
                         break;
                     case 1:
-                        val = common.BattleType.DUO;
+                        val = common.BattleType.BATTLE_TYPE_CUSTOM;
                         break;
                     case 2:
-                        val = common.BattleType.TRIO;
+                        val = common.BattleType.BATTLE_TYPE_ENJOY;
                         break;
                     case 3:
-                        val = common.BattleType.QUARTET;
+                        val = common.BattleType.BATTLE_TYPE_COMPETITION;
                         break;
                     default:
                         source.ThrowEnumException(typeof(common.BattleType), tmp2);

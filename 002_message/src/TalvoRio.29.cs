@@ -289,15 +289,15 @@ public sealed partial class TalvoRio : TypeModel
 		// ARENA_TYPE_UNSPECIFIED is the zero value and this check keeps it off the wire. STANDARD
 		// goes out as 1 and PRO as 2; for example, PRO produces tag 0x18 followed by 0x02.
 		structure.ArenaType arenaType = item.arenaType;
-		if (arenaType != structure.ArenaType.ARENA_TYPE_UNSPECIFIED)
+		if (arenaType != structure.ArenaType.ARENA_TYPE_RANK)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			structure.ArenaType arenaType2 = arenaType;
-			if (arenaType2 != structure.ArenaType.ARENA_TYPE_UNSPECIFIED)
+			if (arenaType2 != structure.ArenaType.ARENA_TYPE_RANK)
 			{
-				if (arenaType2 != structure.ArenaType.ARENA_TYPE_STANDARD)
+				if (arenaType2 != structure.ArenaType.ARENA_TYPE_ENJOY)
 				{
-					if (arenaType2 != structure.ArenaType.ARENA_TYPE_PRO)
+					if (arenaType2 != structure.ArenaType.ARENA_TYPE_COMPETITION)
 					{
 						// Any other value, such as an integer cast to the enum outside its named
 						// members, throws. The field header is already in dest when this happens.
@@ -389,17 +389,17 @@ public sealed partial class TalvoRio : TypeModel
 						}
 						else
 						{
-							arenaType = structure.ArenaType.ARENA_TYPE_PRO;
+							arenaType = structure.ArenaType.ARENA_TYPE_COMPETITION;
 						}
 					}
 					else
 					{
-						arenaType = structure.ArenaType.ARENA_TYPE_STANDARD;
+						arenaType = structure.ArenaType.ARENA_TYPE_ENJOY;
 					}
 				}
 				else
 				{
-					arenaType = structure.ArenaType.ARENA_TYPE_UNSPECIFIED;
+					arenaType = structure.ArenaType.ARENA_TYPE_RANK;
 				}
 				item.arenaType = arenaType;
 				break;
@@ -469,15 +469,15 @@ public sealed partial class TalvoRio : TypeModel
 		// Same enum rule as the single-room invite, but under field 4 with tag 0x20; STANDARD
 		// writes 0x20 0x01.
 		structure.ArenaType arenaType = item.arenaType;
-		if (arenaType != structure.ArenaType.ARENA_TYPE_UNSPECIFIED)
+		if (arenaType != structure.ArenaType.ARENA_TYPE_RANK)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			structure.ArenaType arenaType2 = arenaType;
-			if (arenaType2 != structure.ArenaType.ARENA_TYPE_UNSPECIFIED)
+			if (arenaType2 != structure.ArenaType.ARENA_TYPE_RANK)
 			{
-				if (arenaType2 != structure.ArenaType.ARENA_TYPE_STANDARD)
+				if (arenaType2 != structure.ArenaType.ARENA_TYPE_ENJOY)
 				{
-					if (arenaType2 != structure.ArenaType.ARENA_TYPE_PRO)
+					if (arenaType2 != structure.ArenaType.ARENA_TYPE_COMPETITION)
 					{
 						ProtoWriter.ThrowEnumException(dest, arenaType2);
 					}
@@ -575,17 +575,17 @@ public sealed partial class TalvoRio : TypeModel
 						}
 						else
 						{
-							arenaType = structure.ArenaType.ARENA_TYPE_PRO;
+							arenaType = structure.ArenaType.ARENA_TYPE_COMPETITION;
 						}
 					}
 					else
 					{
-						arenaType = structure.ArenaType.ARENA_TYPE_STANDARD;
+						arenaType = structure.ArenaType.ARENA_TYPE_ENJOY;
 					}
 				}
 				else
 				{
-					arenaType = structure.ArenaType.ARENA_TYPE_UNSPECIFIED;
+					arenaType = structure.ArenaType.ARENA_TYPE_RANK;
 				}
 				item.arenaType = arenaType;
 				break;
@@ -851,15 +851,15 @@ public sealed partial class TalvoRio : TypeModel
 		// Arena type sits at field 6 here, tag 0x30, with the same rule that only STANDARD (1) and
 		// PRO (2) are written.
 		structure.ArenaType arenaType = item.arenaType;
-		if (arenaType != structure.ArenaType.ARENA_TYPE_UNSPECIFIED)
+		if (arenaType != structure.ArenaType.ARENA_TYPE_RANK)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			structure.ArenaType arenaType2 = arenaType;
-			if (arenaType2 != structure.ArenaType.ARENA_TYPE_UNSPECIFIED)
+			if (arenaType2 != structure.ArenaType.ARENA_TYPE_RANK)
 			{
-				if (arenaType2 != structure.ArenaType.ARENA_TYPE_STANDARD)
+				if (arenaType2 != structure.ArenaType.ARENA_TYPE_ENJOY)
 				{
-					if (arenaType2 != structure.ArenaType.ARENA_TYPE_PRO)
+					if (arenaType2 != structure.ArenaType.ARENA_TYPE_COMPETITION)
 					{
 						ProtoWriter.ThrowEnumException(dest, arenaType2);
 					}
@@ -982,17 +982,17 @@ public sealed partial class TalvoRio : TypeModel
 						}
 						else
 						{
-							arenaType = structure.ArenaType.ARENA_TYPE_PRO;
+							arenaType = structure.ArenaType.ARENA_TYPE_COMPETITION;
 						}
 					}
 					else
 					{
-						arenaType = structure.ArenaType.ARENA_TYPE_STANDARD;
+						arenaType = structure.ArenaType.ARENA_TYPE_ENJOY;
 					}
 				}
 				else
 				{
-					arenaType = structure.ArenaType.ARENA_TYPE_UNSPECIFIED;
+					arenaType = structure.ArenaType.ARENA_TYPE_RANK;
 				}
 				item.arenaType = arenaType;
 				break;

@@ -323,9 +323,9 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
 				// out as 0x40, which is field 8 with wire type 0, then 0x01.
 				switch(val)
 				{
-					case global::structure.ArenaType.ARENA_NORMAL: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-					case global::structure.ArenaType.ARENA_CHAMP: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-					case global::structure.ArenaType.ARENA_WIN3: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+					case global::structure.ArenaType.ARENA_TYPE_RANK: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+					case global::structure.ArenaType.ARENA_TYPE_ENJOY: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+					case global::structure.ArenaType.ARENA_TYPE_COMPETITION: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
 					default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
 				}
 			}
@@ -404,9 +404,9 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
 					int val = reader.ReadInt32();
 					switch(val)
 					{
-						case 0: obj.arenaType = global::structure.ArenaType.ARENA_NORMAL; break;
-						case 1: obj.arenaType = global::structure.ArenaType.ARENA_CHAMP; break;
-						case 2: obj.arenaType = global::structure.ArenaType.ARENA_WIN3; break;
+						case 0: obj.arenaType = global::structure.ArenaType.ARENA_TYPE_RANK; break;
+						case 1: obj.arenaType = global::structure.ArenaType.ARENA_TYPE_ENJOY; break;
+						case 2: obj.arenaType = global::structure.ArenaType.ARENA_TYPE_COMPETITION; break;
 						default: reader.ThrowEnumException(typeof(global::structure.ArenaType), val); break;
 					}
 				}
@@ -489,9 +489,9 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
 				// throws.
 				switch(val)
 				{
-					case global::structure.ArenaType.ARENA_NORMAL: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-					case global::structure.ArenaType.ARENA_CHAMP: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-					case global::structure.ArenaType.ARENA_WIN3: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+					case global::structure.ArenaType.ARENA_TYPE_RANK: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+					case global::structure.ArenaType.ARENA_TYPE_ENJOY: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+					case global::structure.ArenaType.ARENA_TYPE_COMPETITION: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
 					default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
 				}
 			}
@@ -528,9 +528,9 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
 					// Unknown arena numbers throw here too, which ends the read of this message.
 					switch(val)
 					{
-						case 0: obj.arenaType = global::structure.ArenaType.ARENA_NORMAL; break;
-						case 1: obj.arenaType = global::structure.ArenaType.ARENA_CHAMP; break;
-						case 2: obj.arenaType = global::structure.ArenaType.ARENA_WIN3; break;
+						case 0: obj.arenaType = global::structure.ArenaType.ARENA_TYPE_RANK; break;
+						case 1: obj.arenaType = global::structure.ArenaType.ARENA_TYPE_ENJOY; break;
+						case 2: obj.arenaType = global::structure.ArenaType.ARENA_TYPE_COMPETITION; break;
 						default: reader.ThrowEnumException(typeof(global::structure.ArenaType), val); break;
 					}
 				}
@@ -771,9 +771,9 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
 				// ThrowEnumException instead of being written as a number.
 				switch(val)
 				{
-					case global::structure.ArenaType.ARENA_NORMAL: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-					case global::structure.ArenaType.ARENA_CHAMP: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-					case global::structure.ArenaType.ARENA_WIN3: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+					case global::structure.ArenaType.ARENA_TYPE_RANK: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+					case global::structure.ArenaType.ARENA_TYPE_ENJOY: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+					case global::structure.ArenaType.ARENA_TYPE_COMPETITION: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
 					default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
 				}
 			}

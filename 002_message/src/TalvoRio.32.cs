@@ -135,16 +135,16 @@ public sealed partial class TalvoRio: TypeModel {
             // is not returned.
             switch (battleTypeValue) {
             case 0:
-                battleType = common.BattleType.NEWMAN;
+                battleType = common.BattleType.BATTLE_TYPE_RANKING;
                 break;
             case 1:
-                battleType = common.BattleType.SOLO;
+                battleType = common.BattleType.BATTLE_TYPE_CUSTOM;
                 break;
             case 2:
-                battleType = common.BattleType.SOLO_DOUBLE;
+                battleType = common.BattleType.BATTLE_TYPE_ENJOY;
                 break;
             case 3:
-                battleType = common.BattleType.MULTI;
+                battleType = common.BattleType.BATTLE_TYPE_COMPETITION;
                 break;
             default:
                 reader.ThrowEnumException(typeof(common.BattleType), battleTypeValue);
@@ -756,16 +756,16 @@ public sealed partial class TalvoRio: TypeModel {
         // WORLD maps to wire 0 and is skipped here, so only LOCAL (1) and GUILD (2) reach the
         // wire; for example, GUILD gives header 0x20 followed by 0x02. Any other member throws
         // from ThrowEnumException.
-        if (chatSendType != common.ChatSendType.WORLD) {
+        if (chatSendType != common.ChatSendType.TYPE_NONE) {
             ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             switch (chatSendType) {
-            case common.ChatSendType.WORLD:
+            case common.ChatSendType.TYPE_NONE:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case common.ChatSendType.LOCAL:
+            case common.ChatSendType.TYPE_ALL:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case common.ChatSendType.GUILD:
+            case common.ChatSendType.TYPE_TEAM:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
@@ -826,13 +826,13 @@ public sealed partial class TalvoRio: TypeModel {
             // any other number throws.
             switch (chatSendTypeValue) {
             case 0:
-                chatSendType = common.ChatSendType.WORLD;
+                chatSendType = common.ChatSendType.TYPE_NONE;
                 break;
             case 1:
-                chatSendType = common.ChatSendType.LOCAL;
+                chatSendType = common.ChatSendType.TYPE_ALL;
                 break;
             case 2:
-                chatSendType = common.ChatSendType.GUILD;
+                chatSendType = common.ChatSendType.TYPE_TEAM;
                 break;
             default:
                 reader.ThrowEnumException(typeof(common.ChatSendType), chatSendTypeValue);

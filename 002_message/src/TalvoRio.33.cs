@@ -704,19 +704,19 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 			// Members map to fixed wire numbers 0 to 3 here, so the bytes depend on this switch
 			// and not on the enum's numeric values; EVENT always goes out as 2.
 			switch(battleType) {
-				case global::common.BattleType.DUMMY: {
+				case global::common.BattleType.BATTLE_TYPE_RANKING: {
 					ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 					break;
 				}
-				case global::common.BattleType.MAIN_QUEST: {
+				case global::common.BattleType.BATTLE_TYPE_CUSTOM: {
 					ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 					break;
 				}
-				case global::common.BattleType.EVENT: {
+				case global::common.BattleType.BATTLE_TYPE_ENJOY: {
 					ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 					break;
 				}
-				case global::common.BattleType.BOSS_BATTLE: {
+				case global::common.BattleType.BATTLE_TYPE_COMPETITION: {
 					ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 					break;
 				}

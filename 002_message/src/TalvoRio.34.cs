@@ -19,10 +19,10 @@ public sealed partial class TalvoRio : TypeModel {
 					}
 					int rawValue = source.ReadInt32();
 					switch (rawValue) {
-						case 0: valueType = BattleType.TUTORIAL; break;
-						case 1: valueType = BattleType.STORY; break;
-						case 2: valueType = BattleType.COOP; break;
-						case 3: valueType = BattleType.BREAK_THROUGH; break;
+						case 0: valueType = BattleType.BATTLE_TYPE_RANKING; break;
+						case 1: valueType = BattleType.BATTLE_TYPE_CUSTOM; break;
+						case 2: valueType = BattleType.BATTLE_TYPE_ENJOY; break;
+						case 3: valueType = BattleType.BATTLE_TYPE_COMPETITION; break;
 						default: source.ThrowEnumException(typeof(BattleType), rawValue); break;
 					}
 					instance.battleType = valueType;
@@ -239,9 +239,9 @@ public sealed partial class TalvoRio : TypeModel {
 		if (valueField != default(ArenaType)) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (valueField) {
-				case ArenaType.SOLO: ProtoWriter.WriteInt32(((int)ArenaType.SOLO), writer); break;
-				case ArenaType.DUO: ProtoWriter.WriteInt32(((int)ArenaType.DUO), writer); break;
-				case ArenaType.TRIO: ProtoWriter.WriteInt32(((int)ArenaType.TRIO), writer); break;
+				case ArenaType.ARENA_TYPE_RANK: ProtoWriter.WriteInt32(((int)ArenaType.ARENA_TYPE_RANK), writer); break;
+				case ArenaType.ARENA_TYPE_ENJOY: ProtoWriter.WriteInt32(((int)ArenaType.ARENA_TYPE_ENJOY), writer); break;
+				case ArenaType.ARENA_TYPE_COMPETITION: ProtoWriter.WriteInt32(((int)ArenaType.ARENA_TYPE_COMPETITION), writer); break;
 				default: ProtoWriter.ThrowEnumException(writer, valueField); break;
 			}
 		}
@@ -260,9 +260,9 @@ public sealed partial class TalvoRio : TypeModel {
 					}
 					int rawValue = source.ReadInt32();
 					switch (rawValue) {
-						case 0: valueType = ArenaType.SOLO; break;
-						case 1: valueType = ArenaType.DUO; break;
-						case 2: valueType = ArenaType.TRIO; break;
+						case 0: valueType = ArenaType.ARENA_TYPE_RANK; break;
+						case 1: valueType = ArenaType.ARENA_TYPE_ENJOY; break;
+						case 2: valueType = ArenaType.ARENA_TYPE_COMPETITION; break;
 						default: source.ThrowEnumException(typeof(ArenaType), rawValue); break;
 					}
 					instance.arenaType = valueType;

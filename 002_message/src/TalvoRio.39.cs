@@ -60,49 +60,49 @@ public sealed partial class TalvoRio : TypeModel {
               // 301 to 303 to the RANK_ members. For example, a raw 202 becomes EQUIP_NUM_1.
               int raw = reader.ReadInt32();
               switch(raw) {
-                case 0: key = global::common.BattleRegulation.RegulationType.WEAPON_MACHINE_GUN_LV_2ONLY; break;
-                case 1: key = global::common.BattleRegulation.RegulationType.WEAPON_MACHINE_GUN_LV_2ONLY_DISP; break;
-                case 2: key = global::common.BattleRegulation.RegulationType.WEAPON_UNDER_BARREL_GRANADE_LAUNCHER; break;
-                case 3: key = global::common.BattleRegulation.RegulationType.WEAPON_UNDER_BARREL_GRANADE_LAUNCHER_DISP; break;
-                case 4: key = global::common.BattleRegulation.RegulationType.WEAPON_FLAG_GUN; break;
-                case 5: key = global::common.BattleRegulation.RegulationType.WEAPON_FLAG_GUN_DISP; break;
-                case 6: key = global::common.BattleRegulation.RegulationType.WEAPON_SHOTGUN; break;
-                case 7: key = global::common.BattleRegulation.RegulationType.WEAPON_SHOTGUN_DISP; break;
-                case 8: key = global::common.BattleRegulation.RegulationType.WEAPON_SNIPER_RIFLE; break;
-                case 9: key = global::common.BattleRegulation.RegulationType.WEAPON_SNIPER_RIFLE_DISP; break;
-                case 10: key = global::common.BattleRegulation.RegulationType.WEAPON_MACHINE_GUN; break;
-                case 11: key = global::common.BattleRegulation.RegulationType.WEAPON_MACHINE_GUN_DISP; break;
-                case 12: key = global::common.BattleRegulation.RegulationType.WEAPON_ASSULT_RIFLE_LV_2ONLY; break;
-                case 13: key = global::common.BattleRegulation.RegulationType.WEAPON_ASSULT_RIFLE_LV_2ONLY_DISP; break;
-                case 14: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN2_DEPLOY; break;
-                case 15: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN2_DEPLOY_DISP; break;
-                case 16: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN1_DEPLOY; break;
-                case 17: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN1_DEPLOY_DISP; break;
-                case 18: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN2_LV2; break;
-                case 19: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN2_LV2_DISP; break;
-                case 20: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN2_LV1; break;
-                case 21: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN2_LV1_DISP; break;
-                case 22: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN1_LV2; break;
-                case 23: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN1_LV2_DISP; break;
-                case 24: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN1_LV1; break;
-                case 25: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN1_LV1_DISP; break;
-                case 26: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN2_2ONLY; break;
-                case 27: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN2_2ONLY_DISP; break;
-                case 28: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN1_2ONLY; break;
-                case 29: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN1_2ONLY_DISP; break;
-                case 101: key = global::common.BattleRegulation.RegulationType.ASSIST_PM_H; break;
-                case 102: key = global::common.BattleRegulation.RegulationType.ASSIST_PM_ONLY; break;
-                case 103: key = global::common.BattleRegulation.RegulationType.ASSIST_PM_H_DISP; break;
-                case 104: key = global::common.BattleRegulation.RegulationType.ASSIST_PM_ONLY_DISP; break;
-                case 201: key = global::common.BattleRegulation.RegulationType.EQUIP_NUM_2; break;
-                case 202: key = global::common.BattleRegulation.RegulationType.EQUIP_NUM_1; break;
-                case 203: key = global::common.BattleRegulation.RegulationType.OVER_HEAT_DISP; break;
-                case 204: key = global::common.BattleRegulation.RegulationType.EQUIP_NUM_2_DISP; break;
-                case 205: key = global::common.BattleRegulation.RegulationType.EQUIP_NUM_1_DISP; break;
-                case 206: key = global::common.BattleRegulation.RegulationType.DISP_AMMOBONUS; break;
-                case 301: key = global::common.BattleRegulation.RegulationType.RANK_SER1; break;
-                case 302: key = global::common.BattleRegulation.RegulationType.RANK_SER2; break;
-                case 303: key = global::common.BattleRegulation.RegulationType.RANK_SER3; break;
+                case 0: key = global::common.BattleRegulation.RegulationType.CARD_LEVEL_MIN; break;
+                case 1: key = global::common.BattleRegulation.RegulationType.CARD_LEVEL_MAX; break;
+                case 2: key = global::common.BattleRegulation.RegulationType.BATTLE_TIME; break;
+                case 3: key = global::common.BattleRegulation.RegulationType.GAME_SPEED; break;
+                case 4: key = global::common.BattleRegulation.RegulationType.ATTRIBUTE_DAMEGE; break;
+                case 5: key = global::common.BattleRegulation.RegulationType.HERO_SKILL_POWER; break;
+                case 6: key = global::common.BattleRegulation.RegulationType.HERO_ATTACK; break;
+                case 7: key = global::common.BattleRegulation.RegulationType.HERO_DEFENSE; break;
+                case 8: key = global::common.BattleRegulation.RegulationType.HERO_LIFE; break;
+                case 9: key = global::common.BattleRegulation.RegulationType.TEAM_MEMBERS; break;
+                case 10: key = global::common.BattleRegulation.RegulationType.HERO_MEDAL; break;
+                case 11: key = global::common.BattleRegulation.RegulationType.RAND_CAPTURE; break;
+                case 12: key = global::common.BattleRegulation.RegulationType.RESIST_STAN; break;
+                case 13: key = global::common.BattleRegulation.RegulationType.ATTACKER_SKILL_POWER; break;
+                case 14: key = global::common.BattleRegulation.RegulationType.ATTACKER_ATTACK; break;
+                case 15: key = global::common.BattleRegulation.RegulationType.ATTACKER_DEFENSE; break;
+                case 16: key = global::common.BattleRegulation.RegulationType.ATTACKER_LIFE; break;
+                case 17: key = global::common.BattleRegulation.RegulationType.TANK_SKILL_POWER; break;
+                case 18: key = global::common.BattleRegulation.RegulationType.TANK_ATTACK; break;
+                case 19: key = global::common.BattleRegulation.RegulationType.TANK_DEFENSE; break;
+                case 20: key = global::common.BattleRegulation.RegulationType.TANK_LIFE; break;
+                case 21: key = global::common.BattleRegulation.RegulationType.SPRINTER_SKILL_POWER; break;
+                case 22: key = global::common.BattleRegulation.RegulationType.SPRINTER_ATTACK; break;
+                case 23: key = global::common.BattleRegulation.RegulationType.SPRINTER_DEFENSE; break;
+                case 24: key = global::common.BattleRegulation.RegulationType.SPRINTER_LIFE; break;
+                case 25: key = global::common.BattleRegulation.RegulationType.GUNNER_SKILL_POWER; break;
+                case 26: key = global::common.BattleRegulation.RegulationType.GUNNER_ATTACK; break;
+                case 27: key = global::common.BattleRegulation.RegulationType.GUNNER_DEFENSE; break;
+                case 28: key = global::common.BattleRegulation.RegulationType.GUNNER_LIFE; break;
+                case 29: key = global::common.BattleRegulation.RegulationType.AC_GAME_RULE_LENGTH; break;
+                case 101: key = global::common.BattleRegulation.RegulationType.CARD_UR_NUM; break;
+                case 102: key = global::common.BattleRegulation.RegulationType.CARD_SR_NUM; break;
+                case 103: key = global::common.BattleRegulation.RegulationType.CARD_R_NUM; break;
+                case 104: key = global::common.BattleRegulation.RegulationType.CARD_TYPE; break;
+                case 201: key = global::common.BattleRegulation.RegulationType.HERO_ATTCKER_LIMITED; break;
+                case 202: key = global::common.BattleRegulation.RegulationType.HERO_TANK_LIMITED; break;
+                case 203: key = global::common.BattleRegulation.RegulationType.HERO_SPRINTER_LIMITED; break;
+                case 204: key = global::common.BattleRegulation.RegulationType.HERO_GUNNER_LIMITED; break;
+                case 205: key = global::common.BattleRegulation.RegulationType.HERO_GENGER; break;
+                case 206: key = global::common.BattleRegulation.RegulationType.HERO_LIMITED; break;
+                case 301: key = global::common.BattleRegulation.RegulationType.SYSTEM_BOT; break;
+                case 302: key = global::common.BattleRegulation.RegulationType.SYSTEM_MAX_AUDIENCE; break;
+                case 303: key = global::common.BattleRegulation.RegulationType.SYSTEM_HIDE_ROOM_USER_INFO; break;
                 // Any number outside the table, including gaps such as 30, 100 or 207, goes to
                 // ThrowEnumException rather than being mapped.
                 default:
@@ -121,49 +121,49 @@ public sealed partial class TalvoRio : TypeModel {
               // This is the same table as the unpacked branch, so a new or changed member must be
               // edited in both places for both encodings to decode alike.
               switch(raw) {
-                case 0: key = global::common.BattleRegulation.RegulationType.WEAPON_MACHINE_GUN_LV_2ONLY; break;
-                case 1: key = global::common.BattleRegulation.RegulationType.WEAPON_MACHINE_GUN_LV_2ONLY_DISP; break;
-                case 2: key = global::common.BattleRegulation.RegulationType.WEAPON_UNDER_BARREL_GRANADE_LAUNCHER; break;
-                case 3: key = global::common.BattleRegulation.RegulationType.WEAPON_UNDER_BARREL_GRANADE_LAUNCHER_DISP; break;
-                case 4: key = global::common.BattleRegulation.RegulationType.WEAPON_FLAG_GUN; break;
-                case 5: key = global::common.BattleRegulation.RegulationType.WEAPON_FLAG_GUN_DISP; break;
-                case 6: key = global::common.BattleRegulation.RegulationType.WEAPON_SHOTGUN; break;
-                case 7: key = global::common.BattleRegulation.RegulationType.WEAPON_SHOTGUN_DISP; break;
-                case 8: key = global::common.BattleRegulation.RegulationType.WEAPON_SNIPER_RIFLE; break;
-                case 9: key = global::common.BattleRegulation.RegulationType.WEAPON_SNIPER_RIFLE_DISP; break;
-                case 10: key = global::common.BattleRegulation.RegulationType.WEAPON_MACHINE_GUN; break;
-                case 11: key = global::common.BattleRegulation.RegulationType.WEAPON_MACHINE_GUN_DISP; break;
-                case 12: key = global::common.BattleRegulation.RegulationType.WEAPON_ASSULT_RIFLE_LV_2ONLY; break;
-                case 13: key = global::common.BattleRegulation.RegulationType.WEAPON_ASSULT_RIFLE_LV_2ONLY_DISP; break;
-                case 14: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN2_DEPLOY; break;
-                case 15: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN2_DEPLOY_DISP; break;
-                case 16: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN1_DEPLOY; break;
-                case 17: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN1_DEPLOY_DISP; break;
-                case 18: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN2_LV2; break;
-                case 19: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN2_LV2_DISP; break;
-                case 20: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN2_LV1; break;
-                case 21: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN2_LV1_DISP; break;
-                case 22: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN1_LV2; break;
-                case 23: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN1_LV2_DISP; break;
-                case 24: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN1_LV1; break;
-                case 25: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN1_LV1_DISP; break;
-                case 26: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN2_2ONLY; break;
-                case 27: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN2_2ONLY_DISP; break;
-                case 28: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN1_2ONLY; break;
-                case 29: key = global::common.BattleRegulation.RegulationType.WEAPON_GUN1_2ONLY_DISP; break;
-                case 101: key = global::common.BattleRegulation.RegulationType.ASSIST_PM_H; break;
-                case 102: key = global::common.BattleRegulation.RegulationType.ASSIST_PM_ONLY; break;
-                case 103: key = global::common.BattleRegulation.RegulationType.ASSIST_PM_H_DISP; break;
-                case 104: key = global::common.BattleRegulation.RegulationType.ASSIST_PM_ONLY_DISP; break;
-                case 201: key = global::common.BattleRegulation.RegulationType.EQUIP_NUM_2; break;
-                case 202: key = global::common.BattleRegulation.RegulationType.EQUIP_NUM_1; break;
-                case 203: key = global::common.BattleRegulation.RegulationType.OVER_HEAT_DISP; break;
-                case 204: key = global::common.BattleRegulation.RegulationType.EQUIP_NUM_2_DISP; break;
-                case 205: key = global::common.BattleRegulation.RegulationType.EQUIP_NUM_1_DISP; break;
-                case 206: key = global::common.BattleRegulation.RegulationType.DISP_AMMOBONUS; break;
-                case 301: key = global::common.BattleRegulation.RegulationType.RANK_SER1; break;
-                case 302: key = global::common.BattleRegulation.RegulationType.RANK_SER2; break;
-                case 303: key = global::common.BattleRegulation.RegulationType.RANK_SER3; break;
+                case 0: key = global::common.BattleRegulation.RegulationType.CARD_LEVEL_MIN; break;
+                case 1: key = global::common.BattleRegulation.RegulationType.CARD_LEVEL_MAX; break;
+                case 2: key = global::common.BattleRegulation.RegulationType.BATTLE_TIME; break;
+                case 3: key = global::common.BattleRegulation.RegulationType.GAME_SPEED; break;
+                case 4: key = global::common.BattleRegulation.RegulationType.ATTRIBUTE_DAMEGE; break;
+                case 5: key = global::common.BattleRegulation.RegulationType.HERO_SKILL_POWER; break;
+                case 6: key = global::common.BattleRegulation.RegulationType.HERO_ATTACK; break;
+                case 7: key = global::common.BattleRegulation.RegulationType.HERO_DEFENSE; break;
+                case 8: key = global::common.BattleRegulation.RegulationType.HERO_LIFE; break;
+                case 9: key = global::common.BattleRegulation.RegulationType.TEAM_MEMBERS; break;
+                case 10: key = global::common.BattleRegulation.RegulationType.HERO_MEDAL; break;
+                case 11: key = global::common.BattleRegulation.RegulationType.RAND_CAPTURE; break;
+                case 12: key = global::common.BattleRegulation.RegulationType.RESIST_STAN; break;
+                case 13: key = global::common.BattleRegulation.RegulationType.ATTACKER_SKILL_POWER; break;
+                case 14: key = global::common.BattleRegulation.RegulationType.ATTACKER_ATTACK; break;
+                case 15: key = global::common.BattleRegulation.RegulationType.ATTACKER_DEFENSE; break;
+                case 16: key = global::common.BattleRegulation.RegulationType.ATTACKER_LIFE; break;
+                case 17: key = global::common.BattleRegulation.RegulationType.TANK_SKILL_POWER; break;
+                case 18: key = global::common.BattleRegulation.RegulationType.TANK_ATTACK; break;
+                case 19: key = global::common.BattleRegulation.RegulationType.TANK_DEFENSE; break;
+                case 20: key = global::common.BattleRegulation.RegulationType.TANK_LIFE; break;
+                case 21: key = global::common.BattleRegulation.RegulationType.SPRINTER_SKILL_POWER; break;
+                case 22: key = global::common.BattleRegulation.RegulationType.SPRINTER_ATTACK; break;
+                case 23: key = global::common.BattleRegulation.RegulationType.SPRINTER_DEFENSE; break;
+                case 24: key = global::common.BattleRegulation.RegulationType.SPRINTER_LIFE; break;
+                case 25: key = global::common.BattleRegulation.RegulationType.GUNNER_SKILL_POWER; break;
+                case 26: key = global::common.BattleRegulation.RegulationType.GUNNER_ATTACK; break;
+                case 27: key = global::common.BattleRegulation.RegulationType.GUNNER_DEFENSE; break;
+                case 28: key = global::common.BattleRegulation.RegulationType.GUNNER_LIFE; break;
+                case 29: key = global::common.BattleRegulation.RegulationType.AC_GAME_RULE_LENGTH; break;
+                case 101: key = global::common.BattleRegulation.RegulationType.CARD_UR_NUM; break;
+                case 102: key = global::common.BattleRegulation.RegulationType.CARD_SR_NUM; break;
+                case 103: key = global::common.BattleRegulation.RegulationType.CARD_R_NUM; break;
+                case 104: key = global::common.BattleRegulation.RegulationType.CARD_TYPE; break;
+                case 201: key = global::common.BattleRegulation.RegulationType.HERO_ATTCKER_LIMITED; break;
+                case 202: key = global::common.BattleRegulation.RegulationType.HERO_TANK_LIMITED; break;
+                case 203: key = global::common.BattleRegulation.RegulationType.HERO_SPRINTER_LIMITED; break;
+                case 204: key = global::common.BattleRegulation.RegulationType.HERO_GUNNER_LIMITED; break;
+                case 205: key = global::common.BattleRegulation.RegulationType.HERO_GENGER; break;
+                case 206: key = global::common.BattleRegulation.RegulationType.HERO_LIMITED; break;
+                case 301: key = global::common.BattleRegulation.RegulationType.SYSTEM_BOT; break;
+                case 302: key = global::common.BattleRegulation.RegulationType.SYSTEM_MAX_AUDIENCE; break;
+                case 303: key = global::common.BattleRegulation.RegulationType.SYSTEM_HIDE_ROOM_USER_INFO; break;
                 default:
                   reader.ThrowEnumException(typeof(global::common.BattleRegulation.RegulationType), raw);
                   break;
@@ -301,13 +301,13 @@ public sealed partial class TalvoRio : TypeModel {
     // BATTLE_SUCCESS counts as the default and is not written, so a reader keeps whatever
     // rankResult its object already held. BATTLE_LOSE writes field 5 followed by the varint 2, and
     // BATTLE_DRAW writes it followed by 3.
-    if(value.rankResult != global::message.ResFinishBattle.RankResult.BATTLE_SUCCESS) {
+    if(value.rankResult != global::message.ResFinishBattle.RankResult.None) {
       ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       global::message.ResFinishBattle.RankResult rank = (global::message.ResFinishBattle.RankResult)value.rankResult;
       switch(rank) {
-        case global::message.ResFinishBattle.RankResult.BATTLE_SUCCESS: ProtoWriter.WriteInt32(1, writer); break;
-        case global::message.ResFinishBattle.RankResult.BATTLE_LOSE: ProtoWriter.WriteInt32(2, writer); break;
-        case global::message.ResFinishBattle.RankResult.BATTLE_DRAW: ProtoWriter.WriteInt32(3, writer); break;
+        case global::message.ResFinishBattle.RankResult.None: ProtoWriter.WriteInt32(1, writer); break;
+        case global::message.ResFinishBattle.RankResult.Up: ProtoWriter.WriteInt32(2, writer); break;
+        case global::message.ResFinishBattle.RankResult.Down: ProtoWriter.WriteInt32(3, writer); break;
         // An unlisted enum value throws only after the field 5 header has been written.
         default: ProtoWriter.ThrowEnumException(writer, rank); break;
       }
@@ -435,9 +435,9 @@ public sealed partial class TalvoRio : TypeModel {
           // is BATTLE_DRAW. A 0 or anything above 3 goes to ThrowEnumException.
           int raw = reader.ReadInt32();
           switch(raw) {
-            case 1: rank = global::message.ResFinishBattle.RankResult.BATTLE_SUCCESS; break;
-            case 2: rank = global::message.ResFinishBattle.RankResult.BATTLE_LOSE; break;
-            case 3: rank = global::message.ResFinishBattle.RankResult.BATTLE_DRAW; break;
+            case 1: rank = global::message.ResFinishBattle.RankResult.None; break;
+            case 2: rank = global::message.ResFinishBattle.RankResult.Up; break;
+            case 3: rank = global::message.ResFinishBattle.RankResult.Down; break;
             default: reader.ThrowEnumException(typeof(global::message.ResFinishBattle.RankResult), raw); break;
           }
           value.rankResult = rank;
@@ -541,9 +541,9 @@ public sealed partial class TalvoRio : TypeModel {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     global::message.ResFinishBattle.RankResult rank = (global::message.ResFinishBattle.RankResult)value;
     switch(rank) {
-      case global::message.ResFinishBattle.RankResult.BATTLE_SUCCESS: ProtoWriter.WriteInt32(1, writer); break;
-      case global::message.ResFinishBattle.RankResult.BATTLE_LOSE: ProtoWriter.WriteInt32(2, writer); break;
-      case global::message.ResFinishBattle.RankResult.BATTLE_DRAW: ProtoWriter.WriteInt32(3, writer); break;
+      case global::message.ResFinishBattle.RankResult.None: ProtoWriter.WriteInt32(1, writer); break;
+      case global::message.ResFinishBattle.RankResult.Up: ProtoWriter.WriteInt32(2, writer); break;
+      case global::message.ResFinishBattle.RankResult.Down: ProtoWriter.WriteInt32(3, writer); break;
       default: ProtoWriter.ThrowEnumException(writer, rank); break;
     }
   }
@@ -556,9 +556,9 @@ public sealed partial class TalvoRio : TypeModel {
     global::message.ResFinishBattle.RankResult result = default(global::message.ResFinishBattle.RankResult);
     int num = (int)reader.ReadInt32();
     switch(num) {
-      case 1: result = global::message.ResFinishBattle.RankResult.BATTLE_SUCCESS; break;
-      case 2: result = global::message.ResFinishBattle.RankResult.BATTLE_LOSE; break;
-      case 3: result = global::message.ResFinishBattle.RankResult.BATTLE_DRAW; break;
+      case 1: result = global::message.ResFinishBattle.RankResult.None; break;
+      case 2: result = global::message.ResFinishBattle.RankResult.Up; break;
+      case 3: result = global::message.ResFinishBattle.RankResult.Down; break;
       default: reader.ThrowEnumException(typeof(global::message.ResFinishBattle.RankResult), num); break;
     }
     return result;

@@ -46,16 +46,16 @@ public sealed partial class TalvoRio : TypeModel
                     switch (value)
                     {
                         case 0:
-                            team = global::common.CompetitionTeam.COMPETITION_TEAM_LAND;
+                            team = global::common.CompetitionTeam.TEAM_NONE;
                             break;
                         case 1:
-                            team = global::common.CompetitionTeam.COMPETITION_TEAM_BLUE;
+                            team = global::common.CompetitionTeam.TEAM_BLUE;
                             break;
                         case 2:
-                            team = global::common.CompetitionTeam.COMPETITION_TEAM_RED;
+                            team = global::common.CompetitionTeam.TEAM_RED;
                             break;
                         case 3:
-                            team = global::common.CompetitionTeam.COMPETITION_TEAM_YELLOW;
+                            team = global::common.CompetitionTeam.TEAM_ALL;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(global::common.CompetitionTeam), value);
@@ -96,28 +96,28 @@ public sealed partial class TalvoRio : TypeModel
                     switch (value)
                     {
                         case 0:
-                            state = global::common.CompetitionState.COMPETITION_STATE_PREPARE_BEGIN;
+                            state = global::common.CompetitionState.STATE_NONE;
                             break;
                         case 1:
-                            state = global::common.CompetitionState.COMPETITION_STATE_PREPARE_END;
+                            state = global::common.CompetitionState.STATE_RECRUIT;
                             break;
                         case 2:
-                            state = global::common.CompetitionState.COMPETITION_STATE_AWARD;
+                            state = global::common.CompetitionState.STATE_BATTLE;
                             break;
                         case 3:
-                            state = global::common.CompetitionState.COMPETITION_STATE_RESERVE;
+                            state = global::common.CompetitionState.STATE_AGGREGATE;
                             break;
                         case 4:
-                            state = global::common.CompetitionState.COMPETITION_STATE_ACCEPT;
+                            state = global::common.CompetitionState.STATE_FINISH;
                             break;
                         case 5:
-                            state = global::common.CompetitionState.COMPETITION_STATE_BEGIN;
+                            state = global::common.CompetitionState.STATE_CANCEL;
                             break;
                         case 6:
-                            state = global::common.CompetitionState.COMPETITION_STATE_MIDDLE;
+                            state = global::common.CompetitionState.STATE_CANCEL_FOR_MAINTENANCE;
                             break;
                         case 7:
-                            state = global::common.CompetitionState.COMPETITION_STATE_END;
+                            state = global::common.CompetitionState.STATE_COMPE_INVALID;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(global::common.CompetitionState), value);

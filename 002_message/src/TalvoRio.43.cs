@@ -647,18 +647,18 @@ public sealed partial class TalvoRio : TypeModel
 			}
 		}
 		ResGetHighlight.PenaltyState penaltyState = a.penaltyState;
-		if (penaltyState != ResGetHighlight.PenaltyState.no_penalty)
+		if (penaltyState != ResGetHighlight.PenaltyState.None)
 		{
 			ProtoWriter.WriteFieldHeader(81, WireType.Variant, b);
 			switch (penaltyState)
 			{
-			case ResGetHighlight.PenaltyState.no_penalty:
+			case ResGetHighlight.PenaltyState.None:
 				ProtoWriter.WriteInt32(0, b);
 				break;
-			case ResGetHighlight.PenaltyState.light:
+			case ResGetHighlight.PenaltyState.Notice:
 				ProtoWriter.WriteInt32(1, b);
 				break;
-			case ResGetHighlight.PenaltyState.heavy:
+			case ResGetHighlight.PenaltyState.Penalty1:
 				ProtoWriter.WriteInt32(2, b);
 				break;
 			default:
@@ -673,54 +673,54 @@ public sealed partial class TalvoRio : TypeModel
 			ProtoWriter.WriteInt32(battlePoint, b);
 		}
 		structure.BattleRank battleRank = a.battleRank;
-		if (battleRank != structure.BattleRank.NON_BATTLE)
+		if (battleRank != structure.BattleRank.BATTLE_RANK_F)
 		{
 			ProtoWriter.WriteFieldHeader(83, WireType.Variant, b);
 			switch (battleRank)
 			{
-			case structure.BattleRank.NON_BATTLE:
+			case structure.BattleRank.BATTLE_RANK_F:
 				ProtoWriter.WriteInt32(0, b);
 				break;
-			case structure.BattleRank.TOMB:
+			case structure.BattleRank.BATTLE_RANK_E:
 				ProtoWriter.WriteInt32(1, b);
 				break;
-			case structure.BattleRank.BRONZE_V:
+			case structure.BattleRank.BATTLE_RANK_D:
 				ProtoWriter.WriteInt32(2, b);
 				break;
-			case structure.BattleRank.BRONZE_IV:
+			case structure.BattleRank.BATTLE_RANK_C:
 				ProtoWriter.WriteInt32(3, b);
 				break;
-			case structure.BattleRank.BRONZE_III:
+			case structure.BattleRank.BATTLE_RANK_B:
 				ProtoWriter.WriteInt32(4, b);
 				break;
-			case structure.BattleRank.BRONZE_II:
+			case structure.BattleRank.BATTLE_RANK_A:
 				ProtoWriter.WriteInt32(5, b);
 				break;
-			case structure.BattleRank.BRONZE_I:
+			case structure.BattleRank.BATTLE_RANK_S1:
 				ProtoWriter.WriteInt32(6, b);
 				break;
-			case structure.BattleRank.PLATINUM_V:
+			case structure.BattleRank.BATTLE_RANK_S2:
 				ProtoWriter.WriteInt32(7, b);
 				break;
-			case structure.BattleRank.PLATINUM_IV:
+			case structure.BattleRank.BATTLE_RANK_S3:
 				ProtoWriter.WriteInt32(8, b);
 				break;
-			case structure.BattleRank.PLATINUM_III:
+			case structure.BattleRank.BATTLE_RANK_S4:
 				ProtoWriter.WriteInt32(9, b);
 				break;
-			case structure.BattleRank.PLATINUM_II:
+			case structure.BattleRank.BATTLE_RANK_S5:
 				ProtoWriter.WriteInt32(10, b);
 				break;
-			case structure.BattleRank.PLATINUM_I:
+			case structure.BattleRank.BATTLE_RANK_S6:
 				ProtoWriter.WriteInt32(11, b);
 				break;
-			case structure.BattleRank.DIAMOND_V:
+			case structure.BattleRank.BATTLE_RANK_S7:
 				ProtoWriter.WriteInt32(12, b);
 				break;
-			case structure.BattleRank.DIAMOND_IV:
+			case structure.BattleRank.BATTLE_RANK_S8:
 				ProtoWriter.WriteInt32(13, b);
 				break;
-			case structure.BattleRank.DIAMOND:
+			case structure.BattleRank.BATTLE_RANK_S9:
 				ProtoWriter.WriteInt32(14, b);
 				break;
 			default:

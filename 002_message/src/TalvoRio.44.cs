@@ -286,13 +286,13 @@ public sealed partial class TalvoRio : TypeModel
                                 penaltyState = default(global::message.ResGetHighlight.PenaltyState);
                             }
                             else
-                                penaltyState = global::message.ResGetHighlight.PenaltyState.DAILY;
+                                penaltyState = global::message.ResGetHighlight.PenaltyState.Penalty1;
                         }
                         else
-                            penaltyState = global::message.ResGetHighlight.PenaltyState.COUNT;
+                            penaltyState = global::message.ResGetHighlight.PenaltyState.Notice;
                     }
                     else
-                        penaltyState = global::message.ResGetHighlight.PenaltyState.NONE;
+                        penaltyState = global::message.ResGetHighlight.PenaltyState.None;
                     instance.penaltyState = penaltyState;
                     continue;
                 case 82:
@@ -327,49 +327,49 @@ public sealed partial class TalvoRio : TypeModel
                                                                                 battleRank = default(global::structure.BattleRank);
                                                                             }
                                                                             else
-                                                                                battleRank = global::structure.BattleRank.CHAMPION_PRISM_DIAMOND;
+                                                                                battleRank = global::structure.BattleRank.BATTLE_RANK_S9;
                                                                         }
                                                                         else
-                                                                            battleRank = global::structure.BattleRank.CHAMPION_PRISM_GOLD;
+                                                                            battleRank = global::structure.BattleRank.BATTLE_RANK_S8;
                                                                     }
                                                                     else
-                                                                        battleRank = global::structure.BattleRank.CHAMPION_PRISM_SILVER;
+                                                                        battleRank = global::structure.BattleRank.BATTLE_RANK_S7;
                                                                 }
                                                                 else
-                                                                    battleRank = global::structure.BattleRank.CHAMPION_PRISM_BRONZE;
+                                                                    battleRank = global::structure.BattleRank.BATTLE_RANK_S6;
                                                             }
                                                             else
-                                                                battleRank = global::structure.BattleRank.CHAMPION_PLATINUM_DIAMOND;
+                                                                battleRank = global::structure.BattleRank.BATTLE_RANK_S5;
                                                         }
                                                         else
-                                                            battleRank = global::structure.BattleRank.CHAMPION_PLATINUM_GOLD;
+                                                            battleRank = global::structure.BattleRank.BATTLE_RANK_S4;
                                                     }
                                                     else
-                                                        battleRank = global::structure.BattleRank.CHAMPION_PLATINUM_SILVER;
+                                                        battleRank = global::structure.BattleRank.BATTLE_RANK_S3;
                                                 }
                                                 else
-                                                    battleRank = global::structure.BattleRank.DIAMOND_CRUSADE;
+                                                    battleRank = global::structure.BattleRank.BATTLE_RANK_S2;
                                             }
                                             else
-                                                battleRank = global::structure.BattleRank.PLATINUM_PLAYOFF;
+                                                battleRank = global::structure.BattleRank.BATTLE_RANK_S1;
                                         }
                                         else
-                                            battleRank = global::structure.BattleRank.GOLD_GRAND;
+                                            battleRank = global::structure.BattleRank.BATTLE_RANK_A;
                                     }
                                     else
-                                        battleRank = global::structure.BattleRank.SILVER_STRUGGLE;
+                                        battleRank = global::structure.BattleRank.BATTLE_RANK_B;
                                 }
                                 else
-                                    battleRank = global::structure.BattleRank.BRONZE_CONTEST;
+                                    battleRank = global::structure.BattleRank.BATTLE_RANK_C;
                             }
                             else
-                                battleRank = global::structure.BattleRank.DIAMOND_LEAGUE;
+                                battleRank = global::structure.BattleRank.BATTLE_RANK_D;
                         }
                         else
-                            battleRank = global::structure.BattleRank.PLATINUM_LEAGUE;
+                            battleRank = global::structure.BattleRank.BATTLE_RANK_E;
                     }
                     else
-                        battleRank = global::structure.BattleRank.GOLD_LEAGUE;
+                        battleRank = global::structure.BattleRank.BATTLE_RANK_F;
                     instance.battleRank = battleRank;
                     continue;
                 case 91:
@@ -665,17 +665,17 @@ public sealed partial class TalvoRio : TypeModel
 	private static void Write(message.ResGetHighlight.PenaltyState instance, ProtoWriter dest)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		if (instance == message.ResGetHighlight.PenaltyState.NONE)
+		if (instance == message.ResGetHighlight.PenaltyState.None)
 		{
 			ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		if (instance == message.ResGetHighlight.PenaltyState.COUNT)
+		if (instance == message.ResGetHighlight.PenaltyState.Notice)
 		{
 			ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		if (instance == message.ResGetHighlight.PenaltyState.DAILY)
+		if (instance == message.ResGetHighlight.PenaltyState.Penalty1)
 		{
 			ProtoWriter.WriteInt32(2, dest);
 			return;
@@ -694,16 +694,16 @@ public sealed partial class TalvoRio : TypeModel
 					source.ThrowEnumException(typeof(global::message.ResGetHighlight.PenaltyState), num);
 					return default(global::message.ResGetHighlight.PenaltyState);
 				}
-				return global::message.ResGetHighlight.PenaltyState.DAILY;
+				return global::message.ResGetHighlight.PenaltyState.Penalty1;
 			}
 			else
 			{
-				return global::message.ResGetHighlight.PenaltyState.COUNT;
+				return global::message.ResGetHighlight.PenaltyState.Notice;
 			}
 		}
 		else
 		{
-			return global::message.ResGetHighlight.PenaltyState.NONE;
+			return global::message.ResGetHighlight.PenaltyState.None;
 		}
 	}
 	private static void Write(message.ResGetHighlight.RewardLoginSerial instance, ProtoWriter dest)

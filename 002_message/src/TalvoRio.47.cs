@@ -368,103 +368,103 @@ common.BattleRegulation.RegulationType regulation = item;
 if(regulation != default(common.BattleRegulation.RegulationType)){} else {
 ProtoWriter.WriteInt32((int)0, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.NQUICK){} else {
+if(regulation != common.BattleRegulation.RegulationType.CARD_LEVEL_MAX){} else {
 ProtoWriter.WriteInt32((int)1, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.NSOA){} else {
+if(regulation != common.BattleRegulation.RegulationType.BATTLE_TIME){} else {
 ProtoWriter.WriteInt32((int)2, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.NPREVENT_REVIVE){} else {
+if(regulation != common.BattleRegulation.RegulationType.GAME_SPEED){} else {
 ProtoWriter.WriteInt32((int)3, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.NNO_SKILL_EQ){} else {
+if(regulation != common.BattleRegulation.RegulationType.ATTRIBUTE_DAMEGE){} else {
 ProtoWriter.WriteInt32((int)4, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.NNO_SKILL_SP){} else {
+if(regulation != common.BattleRegulation.RegulationType.HERO_SKILL_POWER){} else {
 ProtoWriter.WriteInt32((int)5, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.NNO_SKILL_PW){} else {
+if(regulation != common.BattleRegulation.RegulationType.HERO_ATTACK){} else {
 ProtoWriter.WriteInt32((int)6, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.NNO_SKILL_CS){} else {
+if(regulation != common.BattleRegulation.RegulationType.HERO_DEFENSE){} else {
 ProtoWriter.WriteInt32((int)7, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.NPLAYABLE_ROBO_F){} else {
+if(regulation != common.BattleRegulation.RegulationType.HERO_LIFE){} else {
 ProtoWriter.WriteInt32((int)8, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.NPLAYABLE_ROBO_C){} else {
+if(regulation != common.BattleRegulation.RegulationType.TEAM_MEMBERS){} else {
 ProtoWriter.WriteInt32((int)9, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.NPLAYABLE_ROBO_R){} else {
+if(regulation != common.BattleRegulation.RegulationType.HERO_MEDAL){} else {
 ProtoWriter.WriteInt32((int)10, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.NPLAYABLE_ROBO_A){} else {
+if(regulation != common.BattleRegulation.RegulationType.RAND_CAPTURE){} else {
 ProtoWriter.WriteInt32((int)11, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.PENDLESS){} else {
+if(regulation != common.BattleRegulation.RegulationType.RESIST_STAN){} else {
 ProtoWriter.WriteInt32((int)12, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.PTIMELIMIT){} else {
+if(regulation != common.BattleRegulation.RegulationType.ATTACKER_SKILL_POWER){} else {
 ProtoWriter.WriteInt32((int)13, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.PNO_REVIVE){} else {
+if(regulation != common.BattleRegulation.RegulationType.ATTACKER_ATTACK){} else {
 ProtoWriter.WriteInt32((int)14, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.PNO_MANUAL_OFF){} else {
+if(regulation != common.BattleRegulation.RegulationType.ATTACKER_DEFENSE){} else {
 ProtoWriter.WriteInt32((int)15, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.PCUTIN_OFF){} else {
+if(regulation != common.BattleRegulation.RegulationType.ATTACKER_LIFE){} else {
 ProtoWriter.WriteInt32((int)16, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.PMASTERAI_OFF){} else {
+if(regulation != common.BattleRegulation.RegulationType.TANK_SKILL_POWER){} else {
 ProtoWriter.WriteInt32((int)17, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.PNO_AI_MOVE){} else {
+if(regulation != common.BattleRegulation.RegulationType.TANK_ATTACK){} else {
 ProtoWriter.WriteInt32((int)18, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.GNO_INVITEE){} else {
+if(regulation != common.BattleRegulation.RegulationType.TANK_DEFENSE){} else {
 ProtoWriter.WriteInt32((int)19, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.GNO_OBSERVER){} else {
+if(regulation != common.BattleRegulation.RegulationType.TANK_LIFE){} else {
 ProtoWriter.WriteInt32((int)20, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.GSTREAMER_OK){} else {
+if(regulation != common.BattleRegulation.RegulationType.SPRINTER_SKILL_POWER){} else {
 ProtoWriter.WriteInt32((int)21, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.GDISABLE_SHARE_RECRUIT){} else {
+if(regulation != common.BattleRegulation.RegulationType.SPRINTER_ATTACK){} else {
 ProtoWriter.WriteInt32((int)22, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.CHARA_DEFAULT){} else {
+if(regulation != common.BattleRegulation.RegulationType.SPRINTER_DEFENSE){} else {
 ProtoWriter.WriteInt32((int)23, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.STAGE_DEFAULT){} else {
+if(regulation != common.BattleRegulation.RegulationType.SPRINTER_LIFE){} else {
 ProtoWriter.WriteInt32((int)24, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.CHARA_RANDOM){} else {
+if(regulation != common.BattleRegulation.RegulationType.GUNNER_SKILL_POWER){} else {
 ProtoWriter.WriteInt32((int)25, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.STAGE_RANDOM){} else {
+if(regulation != common.BattleRegulation.RegulationType.GUNNER_ATTACK){} else {
 ProtoWriter.WriteInt32((int)26, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.CHARA_ALPHABETIC){} else {
+if(regulation != common.BattleRegulation.RegulationType.GUNNER_DEFENSE){} else {
 ProtoWriter.WriteInt32((int)27, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.STAGE_ALPHABETIC){} else {
+if(regulation != common.BattleRegulation.RegulationType.GUNNER_LIFE){} else {
 ProtoWriter.WriteInt32((int)28, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.STAGE_GIANT){} else {
+if(regulation != common.BattleRegulation.RegulationType.AC_GAME_RULE_LENGTH){} else {
 ProtoWriter.WriteInt32((int)29, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.CHARA_ID){} else {
+if(regulation != common.BattleRegulation.RegulationType.CARD_UR_NUM){} else {
 ProtoWriter.WriteInt32((int)101, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.CHARA_NAME){} else {
+if(regulation != common.BattleRegulation.RegulationType.CARD_SR_NUM){} else {
 ProtoWriter.WriteInt32((int)102, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.STAGE_ID){} else {
+if(regulation != common.BattleRegulation.RegulationType.CARD_R_NUM){} else {
 ProtoWriter.WriteInt32((int)103, writer);
 continue; }
-if(regulation != common.BattleRegulation.RegulationType.STAGE_NAME){} else {
+if(regulation != common.BattleRegulation.RegulationType.CARD_TYPE){} else {
 ProtoWriter.WriteInt32((int)104, writer);
 continue; }
 if((int)regulation != 201){} else {

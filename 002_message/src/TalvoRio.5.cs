@@ -477,7 +477,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         ResCheckRoomAlive.RoomAliveStatus val = ((ResCheckRoomAlive)obj).status;
         // STATUS_NONE is the default and is left out entirely, so a reader that never sees field 2
         // keeps the status the object already had.
-        if (val != ResCheckRoomAlive.RoomAliveStatus.STATUS_NONE)
+        if (val != ResCheckRoomAlive.RoomAliveStatus.ROOM_UNKNOWN)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // Each enum member is mapped to a fixed wire number from 0 to 4, so the wire format
@@ -489,19 +489,19 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                 default:
                     ProtoWriter.ThrowEnumException(writer, val);
                     break;
-                case ResCheckRoomAlive.RoomAliveStatus.STATUS_NONE:
+                case ResCheckRoomAlive.RoomAliveStatus.ROOM_UNKNOWN:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case ResCheckRoomAlive.RoomAliveStatus.STATUS_WAITING_OPPONENT:
+                case ResCheckRoomAlive.RoomAliveStatus.ROOM_FINISH:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case ResCheckRoomAlive.RoomAliveStatus.STATUS_PLAYING:
+                case ResCheckRoomAlive.RoomAliveStatus.ROOM_ALIVE:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case ResCheckRoomAlive.RoomAliveStatus.STATUS_WAINTING_RESULT:
+                case ResCheckRoomAlive.RoomAliveStatus.ROOM_LOST:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case ResCheckRoomAlive.RoomAliveStatus.STATUS_END:
+                case ResCheckRoomAlive.RoomAliveStatus.ROOM_TIMEOUT:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
             }
@@ -575,26 +575,26 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                                         if (num2 != 4)
                                             reader.ThrowEnumException(typeof(ResCheckRoomAlive.RoomAliveStatus), num2);
                                         else
-                                            status = ResCheckRoomAlive.RoomAliveStatus.STATUS_END;
+                                            status = ResCheckRoomAlive.RoomAliveStatus.ROOM_TIMEOUT;
                                     }
                                     else
                                     {
-                                        status = ResCheckRoomAlive.RoomAliveStatus.STATUS_WAINTING_RESULT;
+                                        status = ResCheckRoomAlive.RoomAliveStatus.ROOM_LOST;
                                     }
                                 }
                                 else
                                 {
-                                    status = ResCheckRoomAlive.RoomAliveStatus.STATUS_PLAYING;
+                                    status = ResCheckRoomAlive.RoomAliveStatus.ROOM_ALIVE;
                                 }
                             }
                             else
                             {
-                                status = ResCheckRoomAlive.RoomAliveStatus.STATUS_WAITING_OPPONENT;
+                                status = ResCheckRoomAlive.RoomAliveStatus.ROOM_FINISH;
                             }
                         }
                         else
                         {
-                            status = ResCheckRoomAlive.RoomAliveStatus.STATUS_NONE;
+                            status = ResCheckRoomAlive.RoomAliveStatus.ROOM_UNKNOWN;
                         }
 
                         ResCheckRoomAlive.RoomAliveStatus roomAliveStatus = status;
@@ -627,19 +627,19 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             default:
                 ProtoWriter.ThrowEnumException(writer, val);
                 break;
-            case ResCheckRoomAlive.RoomAliveStatus.STATUS_NONE:
+            case ResCheckRoomAlive.RoomAliveStatus.ROOM_UNKNOWN:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case ResCheckRoomAlive.RoomAliveStatus.STATUS_WAITING_OPPONENT:
+            case ResCheckRoomAlive.RoomAliveStatus.ROOM_FINISH:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case ResCheckRoomAlive.RoomAliveStatus.STATUS_PLAYING:
+            case ResCheckRoomAlive.RoomAliveStatus.ROOM_ALIVE:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case ResCheckRoomAlive.RoomAliveStatus.STATUS_WAINTING_RESULT:
+            case ResCheckRoomAlive.RoomAliveStatus.ROOM_LOST:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case ResCheckRoomAlive.RoomAliveStatus.STATUS_END:
+            case ResCheckRoomAlive.RoomAliveStatus.ROOM_TIMEOUT:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
         }
@@ -666,26 +666,26 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                         if (num != 4)
                             reader.ThrowEnumException(typeof(ResCheckRoomAlive.RoomAliveStatus), num);
                         else
-                            status = ResCheckRoomAlive.RoomAliveStatus.STATUS_END;
+                            status = ResCheckRoomAlive.RoomAliveStatus.ROOM_TIMEOUT;
                     }
                     else
                     {
-                        status = ResCheckRoomAlive.RoomAliveStatus.STATUS_WAINTING_RESULT;
+                        status = ResCheckRoomAlive.RoomAliveStatus.ROOM_LOST;
                     }
                 }
                 else
                 {
-                    status = ResCheckRoomAlive.RoomAliveStatus.STATUS_PLAYING;
+                    status = ResCheckRoomAlive.RoomAliveStatus.ROOM_ALIVE;
                 }
             }
             else
             {
-                status = ResCheckRoomAlive.RoomAliveStatus.STATUS_WAITING_OPPONENT;
+                status = ResCheckRoomAlive.RoomAliveStatus.ROOM_FINISH;
             }
         }
         else
         {
-            status = ResCheckRoomAlive.RoomAliveStatus.STATUS_NONE;
+            status = ResCheckRoomAlive.RoomAliveStatus.ROOM_UNKNOWN;
         }
 
         return status;
@@ -812,7 +812,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         ResJoinGame.ResultType val = ((ResJoinGame)obj).result;
         // RESULT_NONE is the default and is skipped, so a response holding only that value and no
         // extension data produces zero bytes.
-        if (val != ResJoinGame.ResultType.RESULT_NONE)
+        if (val != ResJoinGame.ResultType.UNKNOWN)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (val)
@@ -822,16 +822,16 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     // being written.
                     ProtoWriter.ThrowEnumException(writer, val);
                     break;
-                case ResJoinGame.ResultType.RESULT_NONE:
+                case ResJoinGame.ResultType.UNKNOWN:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case ResJoinGame.ResultType.RESULT_SUCCESS:
+                case ResJoinGame.ResultType.SUCCESS:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case ResJoinGame.ResultType.RESULT_PERMITTED:
+                case ResJoinGame.ResultType.ALTERNATIVE:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case ResJoinGame.ResultType.RESULT_GAME_UNOPENED:
+                case ResJoinGame.ResultType.ALT_FIRST_LOGIN:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
             }
@@ -885,21 +885,21 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                                     if (num2 != 3)
                                         reader.ThrowEnumException(typeof(ResJoinGame.ResultType), num2);
                                     else
-                                        result = ResJoinGame.ResultType.RESULT_GAME_UNOPENED;
+                                        result = ResJoinGame.ResultType.ALT_FIRST_LOGIN;
                                 }
                                 else
                                 {
-                                    result = ResJoinGame.ResultType.RESULT_PERMITTED;
+                                    result = ResJoinGame.ResultType.ALTERNATIVE;
                                 }
                             }
                             else
                             {
-                                result = ResJoinGame.ResultType.RESULT_SUCCESS;
+                                result = ResJoinGame.ResultType.SUCCESS;
                             }
                         }
                         else
                         {
-                            result = ResJoinGame.ResultType.RESULT_NONE;
+                            result = ResJoinGame.ResultType.UNKNOWN;
                         }
 
                         ResJoinGame.ResultType resultType = result;
@@ -930,16 +930,16 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             default:
                 ProtoWriter.ThrowEnumException(writer, val);
                 break;
-            case ResJoinGame.ResultType.RESULT_NONE:
+            case ResJoinGame.ResultType.UNKNOWN:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case ResJoinGame.ResultType.RESULT_SUCCESS:
+            case ResJoinGame.ResultType.SUCCESS:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case ResJoinGame.ResultType.RESULT_PERMITTED:
+            case ResJoinGame.ResultType.ALTERNATIVE:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case ResJoinGame.ResultType.RESULT_GAME_UNOPENED:
+            case ResJoinGame.ResultType.ALT_FIRST_LOGIN:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
         }
@@ -962,21 +962,21 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     if (num != 3)
                         reader.ThrowEnumException(typeof(ResJoinGame.ResultType), num);
                     else
-                        result = ResJoinGame.ResultType.RESULT_GAME_UNOPENED;
+                        result = ResJoinGame.ResultType.ALT_FIRST_LOGIN;
                 }
                 else
                 {
-                    result = ResJoinGame.ResultType.RESULT_PERMITTED;
+                    result = ResJoinGame.ResultType.ALTERNATIVE;
                 }
             }
             else
             {
-                result = ResJoinGame.ResultType.RESULT_SUCCESS;
+                result = ResJoinGame.ResultType.SUCCESS;
             }
         }
         else
         {
-            result = ResJoinGame.ResultType.RESULT_NONE;
+            result = ResJoinGame.ResultType.UNKNOWN;
         }
 
         return result;

@@ -410,13 +410,13 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
                 case global::message.ResPlayCardGacha.FixedResult.NONE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::message.ResPlayCardGacha.FixedResult.HERO:
+                case global::message.ResPlayCardGacha.FixedResult.UR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::message.ResPlayCardGacha.FixedResult.HEROAB:
+                case global::message.ResPlayCardGacha.FixedResult.SR_OVER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::message.ResPlayCardGacha.FixedResult.HEROS:
+                case global::message.ResPlayCardGacha.FixedResult.SR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 default:
@@ -640,13 +640,13 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
                     tmp = global::message.ResPlayCardGacha.FixedResult.NONE;
                     break;
                 case 1:
-                    tmp = global::message.ResPlayCardGacha.FixedResult.HERO;
+                    tmp = global::message.ResPlayCardGacha.FixedResult.UR;
                     break;
                 case 2:
-                    tmp = global::message.ResPlayCardGacha.FixedResult.HEROAB;
+                    tmp = global::message.ResPlayCardGacha.FixedResult.SR_OVER;
                     break;
                 case 3:
-                    tmp = global::message.ResPlayCardGacha.FixedResult.HEROS;
+                    tmp = global::message.ResPlayCardGacha.FixedResult.SR;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::message.ResPlayCardGacha.FixedResult), value);
@@ -669,13 +669,13 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
         case global::message.ResPlayCardGacha.FixedResult.NONE:
             global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             break;
-        case global::message.ResPlayCardGacha.FixedResult.HERO:
+        case global::message.ResPlayCardGacha.FixedResult.UR:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-        case global::message.ResPlayCardGacha.FixedResult.HEROAB:
+        case global::message.ResPlayCardGacha.FixedResult.SR_OVER:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
-        case global::message.ResPlayCardGacha.FixedResult.HEROS:
+        case global::message.ResPlayCardGacha.FixedResult.SR:
             global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
         default:

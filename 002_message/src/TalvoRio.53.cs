@@ -326,322 +326,322 @@ public sealed partial class TalvoRio : TypeModel {
     private static void Write(Result instance, ProtoWriter writer) {
         ProtoWriter.WriteFieldHeader ((int)1, WireType.Variant, writer);
         switch (instance) {
-        case Result.RESULT_CODE_OK:
+        case Result.SUCCESS:
             ProtoWriter.WriteInt32 (0, writer);
             break;
-        case Result.RESULT_CODE_VERSION_INFO_INVALID:
+        case Result.ERROR_UNKOWN:
             ProtoWriter.WriteInt32 (1, writer);
             break;
-        case Result.RESULT_CODE_SESSION_INVALID:
+        case Result.ERROR_NO_HANDLER:
             ProtoWriter.WriteInt32 (2, writer);
             break;
-        case Result.RESULT_CODE_WORDINSPECT_NG:
+        case Result.ERROR_EXCEPTION:
             ProtoWriter.WriteInt32 (3, writer);
             break;
-        case Result.RESULT_CODE_WORDINSPECT_RESULT_INVALID_CHAR:
+        case Result.ERROR_SERIALIZE:
             ProtoWriter.WriteInt32 (4, writer);
             break;
-        case Result.RESULT_CODE_WORDINSPECT_RESULT_STOP_CHAR:
+        case Result.ERROR_EXCEPTION_DB:
             ProtoWriter.WriteInt32 (5, writer);
             break;
-        case Result.RESULT_CODE_WORDINSPECT_RESULT_BUSYSERVER:
+        case Result.ERROR_AUTH:
             ProtoWriter.WriteInt32 (6, writer);
             break;
-        case Result.RESULT_CODE_WORDINSPECT_RESULT_SERVERERROR:
+        case Result.ERROR_EXPIRED_TICKET:
             ProtoWriter.WriteInt32 (7, writer);
             break;
-        case Result.RESULT_CODE_WORDINSPECT_RESULT_DISCONNECT:
+        case Result.ERROR_INVALID_TICKET:
             ProtoWriter.WriteInt32 (8, writer);
             break;
-        case Result.RESULT_CLIENT_TIME_INVALID:
+        case Result.ERROR_INVALID_REQUEST_ID:
             ProtoWriter.WriteInt32 (9, writer);
             break;
-        case Result.RESULT_USERNAME_TOO_SHORT:
+        case Result.ERROR_NOT_IMPLEMENTED:
             ProtoWriter.WriteInt32 (10, writer);
             break;
-        case Result.RESULT_USERNAME_TOO_LONG:
+        case Result.ERROR_REDIS:
             ProtoWriter.WriteInt32 (11, writer);
             break;
-        case Result.RESULT_TELEPHONE_NOT_INCLUDED_IN_PERMISSION:
+        case Result.ERROR_MULTIPLE_REQUEST:
             ProtoWriter.WriteInt32 (12, writer);
             break;
-        case Result.RESULT_ALREADY_AUTHORIZED:
+        case Result.ERROR_BAD_PARAMERTER:
             ProtoWriter.WriteInt32 (13, writer);
             break;
-        case Result.RESULT_BAD_AUTHORIZATION_CODE:
+        case Result.ERROR_MATCHING_SERVER:
             ProtoWriter.WriteInt32 (14, writer);
             break;
-        case Result.RESULT_AUTHORIZATION_TIME_LIMIT:
+        case Result.ERROR_VERSION_GREATER:
             ProtoWriter.WriteInt32 (15, writer);
             break;
-        case Result.RESULT_TELEPHONE_AUTHED_INVALID:
+        case Result.ERROR_VERSION_LESS:
             ProtoWriter.WriteInt32 (16, writer);
             break;
-        case Result.RESULT_TELEPHONE_REQ_PER_DAY_OVER:
+        case Result.ERROR_VERSION_PROTOCOL:
             ProtoWriter.WriteInt32 (17, writer);
             break;
-        case Result.RESULT_TELEPHONE_REQ_LATEST_TIME_INVALID:
+        case Result.ERROR_DATA_MISMATCH:
             ProtoWriter.WriteInt32 (18, writer);
             break;
-        case Result.RESULT_GPS_INVALID:
+        case Result.ERROR_UNDER_MAINTENANCE:
             ProtoWriter.WriteInt32 (19, writer);
             break;
-        case Result.RESULT_FIRST_TIME_BONUS:
+        case Result.ERROR_EVENTBUS:
             ProtoWriter.WriteInt32 (20, writer);
             break;
-        case Result.RESULT_ALREADY_REGISTERED:
+        case Result.ERROR_PERIOD:
             ProtoWriter.WriteInt32 (21, writer);
             break;
-        case Result.RESULT_INVALID_LOCATION_PERMISSION:
+        case Result.ERROR_COMPE_COMMON:
             ProtoWriter.WriteInt32 (22, writer);
             break;
-        case Result.RESULT_SEARCH_TOO_SHORT:
+        case Result.ERROR_COMPE_SERVER_RESTARTING:
             ProtoWriter.WriteInt32 (23, writer);
             break;
-        case Result.RESULT_RESTRICTION_LEVEL1:
+        case Result.ERROR_CONNECTTING:
             ProtoWriter.WriteInt32 (91, writer);
             break;
-        case Result.RESULT_RESTRICTION_LEVEL2:
+        case Result.ERROR_TIMEOUT:
             ProtoWriter.WriteInt32 (92, writer);
             break;
-        case Result.RESULT_RESTRICTION_LEVEL3:
+        case Result.ERROR_MULTIPLE_RESPONSE:
             ProtoWriter.WriteInt32 (93, writer);
             break;
-        case Result.RESULT_RESTRICTION_LEVEL4:
+        case Result.ERROR_REQUEST_ID_MISMATCHING:
             ProtoWriter.WriteInt32 (94, writer);
             break;
-        case Result.RESULT_RESTRICTION_LEVEL5:
+        case Result.ERROR_BAD_REQUEST_ID:
             ProtoWriter.WriteInt32 (95, writer);
             break;
-        case Result.RESULT_PAUSEACCOUNT_WARNING:
+        case Result.ERROR_MATCHING_ROOM_NOT_FOUND:
             ProtoWriter.WriteInt32 (100000001, writer);
             break;
-        case Result.RESULT_PAUSEACCOUNT_RESTRICTION_LEVEL1:
+        case Result.ERROR_MATCHING_ROOM_MEMBER_FULL:
             ProtoWriter.WriteInt32 (100000002, writer);
             break;
-        case Result.RESULT_PAUSEACCOUNT_RESTRICTION_LEVEL2:
+        case Result.ERROR_MATCHING_ROOM_NOT_PERMITTED:
             ProtoWriter.WriteInt32 (100000003, writer);
             break;
-        case Result.RESULT_PAUSEACCOUNT_RESTRICTION_LEVEL3:
+        case Result.ERROR_GAME_ROOM_LOST:
             ProtoWriter.WriteInt32 (100000004, writer);
             break;
-        case Result.RESULT_PAUSEACCOUNT_RESTRICTION_LEVEL4:
+        case Result.ERROR_MAINTENANCE:
             ProtoWriter.WriteInt32 (100000005, writer);
             break;
-        case Result.RESULT_PAUSEACCOUNT_RESTRICTION_LEVEL5:
+        case Result.ERROR_TIMELINE_CANT_REPLY_ANYMORE:
             ProtoWriter.WriteInt32 (100000006, writer);
             break;
-        case Result.RESULT_PAUSEACCOUNT_RESTRICTION_LEVEL91:
+        case Result.ERROR_TWEET_RESTRICTION:
             ProtoWriter.WriteInt32 (100000007, writer);
             break;
-        case Result.RESULT_PAUSEACCOUNT_RESTRICTION_LEVEL92:
+        case Result.ERROR_MISSION_LIMIT_OVER:
             ProtoWriter.WriteInt32 (100000008, writer);
             break;
-        case Result.RESULT_PAUSEACCOUNT_RESTRICTION_LEVEL93:
+        case Result.ERROR_MATCHING_ROOM_CREATE_BY_BLOCK:
             ProtoWriter.WriteInt32 (100000009, writer);
             break;
-        case Result.RESULT_PAUSEACCOUNT_RESTRICTION_LEVEL94:
+        case Result.ERROR_MATCHING_ROOM_CREATE_BY_BLOCKED:
             ProtoWriter.WriteInt32 (100000010, writer);
             break;
-        case Result.RESULT_PAUSEACCOUNT_RESTRICTION_LEVEL95:
+        case Result.ERROR_MONEY_INSUFFICIENT:
             ProtoWriter.WriteInt32 (100000011, writer);
             break;
-        case Result.RESULT_PAUSEACCOUNT_NOT_REGISTERED:
+        case Result.ERROR_INVALID_TICKET_ON_BATTLE:
             ProtoWriter.WriteInt32 (100000012, writer);
             break;
-        case Result.RESULT_PAUSEACCOUNT_JSON_BROKEN:
+        case Result.ERROR_ARENA_MATCHING_ROOM_LIMIT_HERO:
             ProtoWriter.WriteInt32 (100000013, writer);
             break;
-        case Result.RESULT_TRANSFERACCOUNT_ALREADY_ISSUED:
+        case Result.ERROR_HSP_SERVER_AUTH_FAILURE:
             ProtoWriter.WriteInt32 (200000001, writer);
             break;
-        case Result.RESULT_TRANSFERACCOUNT_INVALID_CODE:
+        case Result.ERROR_HSP_SERVER_AUTH_EXCEPTION:
             ProtoWriter.WriteInt32 (200000002, writer);
             break;
-        case Result.RESULT_TRANSFERACCOUNT_WARNING:
+        case Result.ERROR_HSP_VERIFY_DELIVERY_RECEIPT:
             ProtoWriter.WriteInt32 (200000003, writer);
             break;
-        case Result.RESULT_TRANSFERACCOUNT_RESTRICTION_LEVEL1:
+        case Result.ERROR_HSP_FINISH_ITEM_DELIVERY:
             ProtoWriter.WriteInt32 (200000004, writer);
             break;
-        case Result.RESULT_TRANSFERACCOUNT_RESTRICTION_LEVEL2:
+        case Result.ERROR_PURCHASE_UNKNOWN_TYPE:
             ProtoWriter.WriteInt32 (200000005, writer);
             break;
-        case Result.RESULT_TRANSFERACCOUNT_RESTRICTION_LEVEL3:
+        case Result.ERROR_PURCHASE_IN_PRIME:
             ProtoWriter.WriteInt32 (200000006, writer);
             break;
-        case Result.RESULT_TRANSFERACCOUNT_RESTRICTION_LEVEL4:
+        case Result.ERROR_PURCHASE_OVER_LIMITED_DAYS:
             ProtoWriter.WriteInt32 (200000007, writer);
             break;
-        case Result.RESULT_TRANSFERACCOUNT_RESTRICTION_LEVEL5:
+        case Result.ERROR_PURCHASE_ISTEMP_CANT_TO_PRIME:
             ProtoWriter.WriteInt32 (200000008, writer);
             break;
-        case Result.RESULT_TRANSFERACCOUNT_RESTRICTION_LEVEL91:
+        case Result.ERROR_PURCHASE_IN_TEMP_PRIME:
             ProtoWriter.WriteInt32 (200000009, writer);
             break;
-        case Result.RESULT_TRANSFERACCOUNT_RESTRICTION_LEVEL92:
+        case Result.ERROR_PURCHASE_NO_MASTER_TABLE:
             ProtoWriter.WriteInt32 (200000010, writer);
             break;
-        case Result.RESULT_TRANSFERACCOUNT_RESTRICTION_LEVEL93:
+        case Result.ERROR_PURCHASE_NOT_FOUND_MASTER_DATA:
             ProtoWriter.WriteInt32 (200000011, writer);
             break;
-        case Result.RESULT_TRANSFERACCOUNT_RESTRICTION_LEVEL94:
+        case Result.ERROR_PURCHASE_IN_SUBSCRIPTION:
             ProtoWriter.WriteInt32 (200000012, writer);
             break;
-        case Result.RESULT_TRANSFERACCOUNT_RESTRICTION_LEVEL95:
+        case Result.ERROR_PURCHASE_LIMITED_COUNT_OVER:
             ProtoWriter.WriteInt32 (200000013, writer);
             break;
-        case Result.RESULT_TRANSFERACCOUNT_NOT_REGISTERED:
+        case Result.ERROR_PURCHASE_NOT_BEGIN_ITEM:
             ProtoWriter.WriteInt32 (200000014, writer);
             break;
-        case Result.RESULT_TRANSFERACCOUNT_JSON_BROKEN:
+        case Result.ERROR_PURCHASE_ALREADY_END_ITEM:
             ProtoWriter.WriteInt32 (200000015, writer);
             break;
-        case Result.RESULT_TRANSFERACCOUNT_SECOND_TIME:
+        case Result.ERROR_FRIEND_INVITE_INVLID_CODE:
             ProtoWriter.WriteInt32 (200100001, writer);
             break;
-        case Result.RESULT_TRANSFERACCOUNT_RESTRICTION_LEVEL96:
+        case Result.ERROR_FRIEND_INVITE_NOT_FOUND:
             ProtoWriter.WriteInt32 (200100002, writer);
             break;
-        case Result.RESULT_ADMIN_DELETE_POST_IGNORE:
+        case Result.ERROR_TRANSFER_NULL_DATA:
             ProtoWriter.WriteInt32 (300000001, writer);
             break;
-        case Result.RESULT_ADMIN_DELETE_POST_WARNING:
+        case Result.ERROR_TRANSFER_CANT_SAVE_REDIS:
             ProtoWriter.WriteInt32 (300000002, writer);
             break;
-        case Result.RESULT_ADMIN_DELETE_POST_RESTRICTION_LEVEL1:
+        case Result.ERROR_TRANSFER_CANT_EXPIRE_REDIS:
             ProtoWriter.WriteInt32 (300000003, writer);
             break;
-        case Result.RESULT_ADMIN_DELETE_POST_RESTRICTION_LEVEL2:
+        case Result.ERROR_TRANSFER_NOT_FOUND:
             ProtoWriter.WriteInt32 (300000004, writer);
             break;
-        case Result.RESULT_ADMIN_DELETE_POST_RESTRICTION_LEVEL3:
+        case Result.ERROR_TRANSFER_CANT_DELETED:
             ProtoWriter.WriteInt32 (300000005, writer);
             break;
-        case Result.RESULT_ADMIN_DELETE_POST_RESTRICTION_LEVEL4:
+        case Result.ERROR_TRANSFER_CANT_TRANSFER:
             ProtoWriter.WriteInt32 (300000006, writer);
             break;
-        case Result.RESULT_ADMIN_DELETE_POST_RESTRICTION_LEVEL5:
+        case Result.ERROR_TRANSFER_TRANSFER_DUPLICAION:
             ProtoWriter.WriteInt32 (300000007, writer);
             break;
-        case Result.RESULT_ADMIN_DELETE_POST_RESTRICTION_LEVEL91:
+        case Result.ERROR_TRANSFER_WRONG_NAME:
             ProtoWriter.WriteInt32 (300000008, writer);
             break;
-        case Result.RESULT_ADMIN_DELETE_POST_RESTRICTION_LEVEL92:
+        case Result.ERROR_TRANSFER_CANT_ITSELF_TRANSFER:
             ProtoWriter.WriteInt32 (300000009, writer);
             break;
-        case Result.RESULT_ADMIN_DELETE_POST_RESTRICTION_LEVEL93:
+        case Result.ERROR_TRANSFER_LOCATION:
             ProtoWriter.WriteInt32 (300000010, writer);
             break;
-        case Result.RESULT_COLORS_TOO_MANY:
+        case Result.ERROR_SUBSCRIPTION_RESTORE_NO_DATA:
             ProtoWriter.WriteInt32 (400000001, writer);
             break;
-        case Result.RESULT_COLORS_INVALID_COLOR_ID:
+        case Result.ERROR_SUBSCRIPTION_CANT_RESTORE:
             ProtoWriter.WriteInt32 (400000002, writer);
             break;
-        case Result.RESULT_CRATE_FRIENDS_OVER:
+        case Result.ERROR_GUILD_EXPIRE_PRIME:
             ProtoWriter.WriteInt32 (500000001, writer);
             break;
-        case Result.RESULT_FRIENDSHIPS_OVER:
+        case Result.ERROR_GUILD_JOIN_CAPACITY_OVER:
             ProtoWriter.WriteInt32 (500000002, writer);
             break;
-        case Result.RESULT_FRIENDSHIPS_NOT_FOLLOW:
+        case Result.ERROR_GUILD_DUPLICATE_GUILD_NAME:
             ProtoWriter.WriteInt32 (500000003, writer);
             break;
-        case Result.RESULT_FRIENDSHIPS_LIMIT_EXCEED:
+        case Result.ERROR_GUILD_JOIN_RESTRICTION:
             ProtoWriter.WriteInt32 (500000004, writer);
             break;
-        case Result.RESULT_FRIENDSHIPS_LIMIT_EXCEED_TODAY:
+        case Result.ERROR_GUILD_NOT_ENOUGH_RANK:
             ProtoWriter.WriteInt32 (500000005, writer);
             break;
-        case Result.RESULT_FRIENDSHIPS_PERMISSION_DENY:
+        case Result.ERROR_GUILD_MEMBER_CAPACITY_OVER:
             ProtoWriter.WriteInt32 (500000006, writer);
             break;
-        case Result.RESULT_FRIENDSHIPS_PERMISSION_DENY_BLOCK:
+        case Result.ERROR_GUILD_RECRUIT_SUSPENDED:
             ProtoWriter.WriteInt32 (500000007, writer);
             break;
-        case Result.RESULT_FRIENDSHIPS_PERMISSION_DENY_SUSPEND:
+        case Result.ERROR_GUILD_DISSOLVED:
             ProtoWriter.WriteInt32 (500000008, writer);
             break;
-        case Result.RESULT_FRIENDSHIPS_PERMISSION_DENY_PENALTY:
+        case Result.ERROR_GUILD_FAILED_MIGRATION:
             ProtoWriter.WriteInt32 (500000009, writer);
             break;
-        case Result.RESULT_FRIENDSHIPS_PERMISSION_DENY_MY_BLOCK:
+        case Result.ERROR_GUILD_FAILED_LEAVE:
             ProtoWriter.WriteInt32 (500000010, writer);
             break;
-        case Result.RESULT_FRIENDSHIPS_PERMISSION_DENY_MY_SUSPEND:
+        case Result.ERROR_GUILD_NOT_JOIN:
             ProtoWriter.WriteInt32 (500000011, writer);
             break;
-        case Result.RESULT_FRIENDSHIPS_NO_SELF_FOLLOW:
+        case Result.ERROR_GUILD_ALREADY_JOIN:
             ProtoWriter.WriteInt32 (500000012, writer);
             break;
-        case Result.RESULT_FRIENDSHIPS_EVENT_FOLLOW_OVER:
+        case Result.ERROR_GUILD_ALREADY_CANCEL_ENTRY:
             ProtoWriter.WriteInt32 (500000013, writer);
             break;
-        case Result.RESULT_FRIENDSHIPS_EVENT_FOLLOW_OVER_TODAY:
+        case Result.ERROR_GUILD_ALREADY_LEAVE:
             ProtoWriter.WriteInt32 (500000014, writer);
             break;
-        case Result.RESULT_FRIENDSHIPS_EVENT_FOLLOW_TARGET_NO_EVENT:
+        case Result.ERROR_GUILD_ALREADY_REJECT:
             ProtoWriter.WriteInt32 (500000015, writer);
             break;
-        case Result.RESULT_FRIENDSHIPS_OVER_18:
+        case Result.ERROR_GUILD_ALREADY_FORCE_LEAVE:
             ProtoWriter.WriteInt32 (500000016, writer);
             break;
-        case Result.RESULT_INQUIRE_CATEGORY_NOT_EXISTED:
+        case Result.ERROR_CHAT_SEND_FAILED:
             ProtoWriter.WriteInt32 (600000001, writer);
             break;
-        case Result.RESULT_INQUIRE_CONTENT_ZERO_OR_TOO_LONG:
+        case Result.ERROR_COMPE_CAPACITY_OVER:
             ProtoWriter.WriteInt32 (600000002, writer);
             break;
-        case Result.RESULT_INQUIRE_TITLE_ZERO_OR_TOO_LONG:
+        case Result.ERROR_COMPE_INCORRECT_PASSWORD:
             ProtoWriter.WriteInt32 (600000003, writer);
             break;
-        case Result.RESULT_INQUIRE_SUB_CATEGORY_NOT_EXISTED:
+        case Result.ERROR_COMPE_NOT_ENOUGH_RANK:
             ProtoWriter.WriteInt32 (600000004, writer);
             break;
-        case Result.RESULT_INQUIRE_UNKNOWN:
+        case Result.ERROR_COMPE_ALREADY_START:
             ProtoWriter.WriteInt32 (600000005, writer);
             break;
-        case Result.RESULT_INQUIRE_PLAYER_ID_DIFF:
+        case Result.ERROR_COMPE_ALREADY_END:
             ProtoWriter.WriteInt32 (600000006, writer);
             break;
-        case Result.RESULT_INQUIRE_ILLEGAL_TITLE:
+        case Result.ERROR_COMPE_ALREADY_DISSOLVE:
             ProtoWriter.WriteInt32 (600000007, writer);
             break;
-        case Result.RESULT_INQUIRE_ILLEGAL_CONTENT:
+        case Result.ERROR_COMPE_JOIN_CAPACITY_OVER:
             ProtoWriter.WriteInt32 (600000008, writer);
             break;
-        case Result.RESULT_INQUIRE_ILLEGAL_EMAIL:
+        case Result.ERROR_COMPE_EXCEED_SPECIFY_MEMBER:
             ProtoWriter.WriteInt32 (600000009, writer);
             break;
-        case Result.RESULT_INQUIRE_ILLEGAL_OSSYSTEM:
+        case Result.ERROR_COMPE_RESTRICT_USER:
             ProtoWriter.WriteInt32 (600000010, writer);
             break;
-        case Result.RESULT_INQUIRE_ILLEGAL_MODEL:
+        case Result.ERROR_COMPE_PERIODS_OVERLAP:
             ProtoWriter.WriteInt32 (600000011, writer);
             break;
-        case Result.RESULT_INQUIRE_ILLEGAL_LOST_MYSELF_ID:
+        case Result.ERROR_COMPE_ROOM_NOT_FOUND:
             ProtoWriter.WriteInt32 (600000012, writer);
             break;
-        case Result.RESULT_INQUIRE_ILLEGAL_CARRIER:
+        case Result.ERROR_COMPE_ALREADY_AGGREGATE_TIME:
             ProtoWriter.WriteInt32 (600000013, writer);
             break;
-        case Result.RESULT_INQUIRE_ILLEGAL_DEVICE_ID:
+        case Result.ERROR_COMPE_EXPIRED_VIEWING:
             ProtoWriter.WriteInt32 (600000014, writer);
             break;
-        case Result.RESULT_INQUIRE_ILLEGAL_NO_TRANSFERACCOUNT:
+        case Result.ERROR_COMPE_START_DATE_PAST:
             ProtoWriter.WriteInt32 (600000015, writer);
             break;
-        case Result.RESULT_INQUIRE_ILLEGAL_TRANSFERACCOUNT_ID:
+        case Result.ERROR_COMPE_CREATE_CAPACITY_OVER_GAME:
             ProtoWriter.WriteInt32 (600000016, writer);
             break;
-        case Result.RESULT_INQUIRE_ILLEGAL_TRANSFER_PASSWORD:
+        case Result.ERROR_COMPE_CREATE_CAPACITY_OVER_SELF:
             ProtoWriter.WriteInt32 (600000017, writer);
             break;
-        case Result.RESULT_INQUIRE_ILLEGAL_NO_LOGIN:
+        case Result.ERROR_COMPE_CREATE_FOR_MAINTENANCE:
             ProtoWriter.WriteInt32 (600000018, writer);
             break;
-        case Result.RESULT_TRADE_PERMISSION_DENY:
+        case Result.ERROR_LOGIN_OVER_LIMIT:
             ProtoWriter.WriteInt32 (700000001, writer);
             break;
         default:

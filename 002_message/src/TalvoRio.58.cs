@@ -32,319 +32,319 @@ public sealed partial class TalvoRio : TypeModel
                                 rResult = Result.SUCCESS;
                                 break;
                             case 1:
-                                rResult = Result.INVALID_TEMPLATE;
+                                rResult = Result.ERROR_UNKOWN;
                                 break;
                             case 2:
-                                rResult = Result.FAIL_TO_SAVE_DATA;
+                                rResult = Result.ERROR_NO_HANDLER;
                                 break;
                             case 3:
-                                rResult = Result.DATA_STATE_BROKEN;
+                                rResult = Result.ERROR_EXCEPTION;
                                 break;
                             case 4:
-                                rResult = Result.INVALID_TICKET;
+                                rResult = Result.ERROR_SERIALIZE;
                                 break;
                             case 5:
-                                rResult = Result.EVENT_TIME_END;
+                                rResult = Result.ERROR_EXCEPTION_DB;
                                 break;
                             case 6:
-                                rResult = Result.INVALID_PACKET;
+                                rResult = Result.ERROR_AUTH;
                                 break;
                             case 7:
-                                rResult = Result.INVALID_PACKET_SEQUENCE_ACTION;
+                                rResult = Result.ERROR_EXPIRED_TICKET;
                                 break;
                             case 8:
-                                rResult = Result.INVALID_PACKET_SEQUENCE_RESPONSE;
+                                rResult = Result.ERROR_INVALID_TICKET;
                                 break;
                             case 9:
-                                rResult = Result.INVALID_PACKET_SEQUENCE_REQUEST;
+                                rResult = Result.ERROR_INVALID_REQUEST_ID;
                                 break;
                             case 10:
-                                rResult = Result.UNEXPECTED_GAUNTLET_HIT;
+                                rResult = Result.ERROR_NOT_IMPLEMENTED;
                                 break;
                             case 11:
-                                rResult = Result.FAIL_TO_SAVE_LETTER;
+                                rResult = Result.ERROR_REDIS;
                                 break;
                             case 12:
-                                rResult = Result.FAIL_TO_SAVE_QUEST;
+                                rResult = Result.ERROR_MULTIPLE_REQUEST;
                                 break;
                             case 13:
-                                rResult = Result.INVALID_EVENT_SEQUENCE_ACTION;
+                                rResult = Result.ERROR_BAD_PARAMERTER;
                                 break;
                             case 14:
-                                rResult = Result.INVALID_EVENT_SEQUENCE_RESPONSE;
+                                rResult = Result.ERROR_MATCHING_SERVER;
                                 break;
                             case 15:
-                                rResult = Result.INVALID_EVENT_SEQUENCE_REQUEST;
+                                rResult = Result.ERROR_VERSION_GREATER;
                                 break;
                             case 16:
-                                rResult = Result.NOT_ENOUGH_ITEM;
+                                rResult = Result.ERROR_VERSION_LESS;
                                 break;
                             case 17:
-                                rResult = Result.DROP_BOX_END;
+                                rResult = Result.ERROR_VERSION_PROTOCOL;
                                 break;
                             case 18:
-                                rResult = Result.NOT_ENOUGH_SUPPORTER_ENCHANTER_STONE;
+                                rResult = Result.ERROR_DATA_MISMATCH;
                                 break;
                             case 19:
-                                rResult = Result.SUPPORTER_DOES_NOT_EXIST;
+                                rResult = Result.ERROR_UNDER_MAINTENANCE;
                                 break;
                             case 20:
-                                rResult = Result.ALREADY_HAVE_SUPPORTER;
+                                rResult = Result.ERROR_EVENTBUS;
                                 break;
                             case 21:
-                                rResult = Result.DUPLICATED_INIT;
+                                rResult = Result.ERROR_PERIOD;
                                 break;
                             case 22:
-                                rResult = Result.DROP_BOX_ALREADY_GOT;
+                                rResult = Result.ERROR_COMPE_COMMON;
                                 break;
                             case 23:
-                                rResult = Result.DROP_BOX_IS_FULL;
+                                rResult = Result.ERROR_COMPE_SERVER_RESTARTING;
                                 break;
                             case 91:
-                                rResult = Result.NOT_IMPLEMENTED;
+                                rResult = Result.ERROR_CONNECTTING;
                                 break;
                             case 92:
-                                rResult = Result.NOT_SUPPORTED;
+                                rResult = Result.ERROR_TIMEOUT;
                                 break;
                             case 93:
-                                rResult = Result.UNEXPECTED;
+                                rResult = Result.ERROR_MULTIPLE_RESPONSE;
                                 break;
                             case 94:
-                                rResult = Result.NULL_SESSION;
+                                rResult = Result.ERROR_REQUEST_ID_MISMATCHING;
                                 break;
                             case 95:
-                                rResult = Result.METHOD_CALLED_BEFORE_INIT;
+                                rResult = Result.ERROR_BAD_REQUEST_ID;
                                 break;
                             case 100000001:
-                                rResult = Result.CLIENT_GAME_SERVER_OFFLINE;
+                                rResult = Result.ERROR_MATCHING_ROOM_NOT_FOUND;
                                 break;
                             case 100000002:
-                                rResult = Result.ANOTHER_USER_ALREADY_USING_CHARACTER_SLOT;
+                                rResult = Result.ERROR_MATCHING_ROOM_MEMBER_FULL;
                                 break;
                             case 100000003:
-                                rResult = Result.FAIL_TO_DELETE_BATTLE_STATE;
+                                rResult = Result.ERROR_MATCHING_ROOM_NOT_PERMITTED;
                                 break;
                             case 100000004:
-                                rResult = Result.SERVER_TIME_NOT_EQULAS_TO_IN_GAME_TIME;
+                                rResult = Result.ERROR_GAME_ROOM_LOST;
                                 break;
                             case 100000005:
-                                rResult = Result.SEND_AFTER_SERIAL_MSG_BLOCK_SEND;
+                                rResult = Result.ERROR_MAINTENANCE;
                                 break;
                             case 100000006:
-                                rResult = Result.CHARACTER_DATA_NOT_EXIST_IN_SERVER;
+                                rResult = Result.ERROR_TIMELINE_CANT_REPLY_ANYMORE;
                                 break;
                             case 100000007:
-                                rResult = Result.CONNECTION_STATE_CHANGED_TO_DISCONNECT;
+                                rResult = Result.ERROR_TWEET_RESTRICTION;
                                 break;
                             case 100000008:
-                                rResult = Result.USER_DATA_NOT_EXIST_IN_SERVER;
+                                rResult = Result.ERROR_MISSION_LIMIT_OVER;
                                 break;
                             case 100000009:
-                                rResult = Result.FAIL_TO_DELETE_CHARACTER_ON_CACHE;
+                                rResult = Result.ERROR_MATCHING_ROOM_CREATE_BY_BLOCK;
                                 break;
                             case 100000010:
-                                rResult = Result.FAIL_TO_DELETE_USER_ON_CACHE;
+                                rResult = Result.ERROR_MATCHING_ROOM_CREATE_BY_BLOCKED;
                                 break;
                             case 100000011:
-                                rResult = Result.NOT_EXIST_USER_ON_CACHE;
+                                rResult = Result.ERROR_MONEY_INSUFFICIENT;
                                 break;
                             case 100000012:
-                                rResult = Result.FORCE_SAVE_FALIED;
+                                rResult = Result.ERROR_INVALID_TICKET_ON_BATTLE;
                                 break;
                             case 100000013:
-                                rResult = Result.NOT_CONNECTED_TO_GATEWAY;
+                                rResult = Result.ERROR_ARENA_MATCHING_ROOM_LIMIT_HERO;
                                 break;
                             case 200000001:
-                                rResult = Result.USER_NOT_EXIST_IN_DB;
+                                rResult = Result.ERROR_HSP_SERVER_AUTH_FAILURE;
                                 break;
                             case 200000002:
-                                rResult = Result.ALREADY_EXIST_SAME_USER_ID;
+                                rResult = Result.ERROR_HSP_SERVER_AUTH_EXCEPTION;
                                 break;
                             case 200000003:
-                                rResult = Result.UNKNOWN_INFORMATION_SCHEMA_IN_DB;
+                                rResult = Result.ERROR_HSP_VERIFY_DELIVERY_RECEIPT;
                                 break;
                             case 200000004:
-                                rResult = Result.NOT_EXIST_DATA;
+                                rResult = Result.ERROR_HSP_FINISH_ITEM_DELIVERY;
                                 break;
                             case 200000005:
-                                rResult = Result.SERIAL_ID_CHECK_FAIL;
+                                rResult = Result.ERROR_PURCHASE_UNKNOWN_TYPE;
                                 break;
                             case 200000006:
-                                rResult = Result.INVENTORY_STATE_BROKEN;
+                                rResult = Result.ERROR_PURCHASE_IN_PRIME;
                                 break;
                             case 200000007:
-                                rResult = Result.INVENTORY_ITEM_NOT_EXIST;
+                                rResult = Result.ERROR_PURCHASE_OVER_LIMITED_DAYS;
                                 break;
                             case 200000008:
-                                rResult = Result.RUNE_STATE_BROKEN;
+                                rResult = Result.ERROR_PURCHASE_ISTEMP_CANT_TO_PRIME;
                                 break;
                             case 200000009:
-                                rResult = Result.RUNE_ITEM_NOT_MATCH;
+                                rResult = Result.ERROR_PURCHASE_IN_TEMP_PRIME;
                                 break;
                             case 200000010:
-                                rResult = Result.ANVIL_ON_THE_EQUIPPED_ITEM;
+                                rResult = Result.ERROR_PURCHASE_NO_MASTER_TABLE;
                                 break;
                             case 200000011:
-                                rResult = Result.NOT_ENOUGH_INVENTORY_SLOT;
+                                rResult = Result.ERROR_PURCHASE_NOT_FOUND_MASTER_DATA;
                                 break;
                             case 200000012:
-                                rResult = Result.SOMEBODY_ALREADY_DID;
+                                rResult = Result.ERROR_PURCHASE_IN_SUBSCRIPTION;
                                 break;
                             case 200000013:
-                                rResult = Result.TOO_LOW_LEVEL;
+                                rResult = Result.ERROR_PURCHASE_LIMITED_COUNT_OVER;
                                 break;
                             case 200000014:
-                                rResult = Result.TOO_LOW_SUBQUEST_LEVEL;
+                                rResult = Result.ERROR_PURCHASE_NOT_BEGIN_ITEM;
                                 break;
                             case 200000015:
-                                rResult = Result.SKILL_SLOT_BROKEN;
+                                rResult = Result.ERROR_PURCHASE_ALREADY_END_ITEM;
                                 break;
                             case 200100001:
-                                rResult = Result.USER_GAME_SERVER_STATE_NOT_EXIST;
+                                rResult = Result.ERROR_FRIEND_INVITE_INVLID_CODE;
                                 break;
                             case 200100002:
-                                rResult = Result.UNKNOWN_LAST_CHARACTER_GAME_SERVER_TYPE;
+                                rResult = Result.ERROR_FRIEND_INVITE_NOT_FOUND;
                                 break;
                             case 300000001:
-                                rResult = Result.NET_BASE_CLIENT_CLIENT_SEGMENT_EXIST;
+                                rResult = Result.ERROR_TRANSFER_NULL_DATA;
                                 break;
                             case 300000002:
-                                rResult = Result.NET_BASE_CLIENT_SEGMEN_STATE_NOT_EXIST;
+                                rResult = Result.ERROR_TRANSFER_CANT_SAVE_REDIS;
                                 break;
                             case 300000003:
-                                rResult = Result.NET_BASE_CLIENT_SEGMEN_RS_EXIST;
+                                rResult = Result.ERROR_TRANSFER_CANT_EXPIRE_REDIS;
                                 break;
                             case 300000004:
-                                rResult = Result.NET_BASE_CLIENT_SEGMEN_REINFORCED_SPLIT;
+                                rResult = Result.ERROR_TRANSFER_NOT_FOUND;
                                 break;
                             case 300000005:
-                                rResult = Result.NET_SEND_RECEIVE_BASE_ALREADY_RUNNING;
+                                rResult = Result.ERROR_TRANSFER_CANT_DELETED;
                                 break;
                             case 300000006:
-                                rResult = Result.NET_SEND_RECEIVE_BASE_ALREADY_STOPPED;
+                                rResult = Result.ERROR_TRANSFER_CANT_TRANSFER;
                                 break;
                             case 300000007:
-                                rResult = Result.NET_NOT_ALLOWED_ON_REMOTE;
+                                rResult = Result.ERROR_TRANSFER_TRANSFER_DUPLICAION;
                                 break;
                             case 300000008:
-                                rResult = Result.NET_SEND_RECEIVE_BASE_OFFLINE_EVENT_THREAD_ID_ERROR;
+                                rResult = Result.ERROR_TRANSFER_WRONG_NAME;
                                 break;
                             case 300000009:
-                                rResult = Result.NET_LISTENER_ASSIGNED_TO_ANOTHER_SEND_RECEIVE_BASE;
+                                rResult = Result.ERROR_TRANSFER_CANT_ITSELF_TRANSFER;
                                 break;
                             case 300000010:
-                                rResult = Result.NET_SEND_RECEIVE_BASE_ALR_WAIT_TM0_RECV_INITIALIZE;
+                                rResult = Result.ERROR_TRANSFER_LOCATION;
                                 break;
                             case 400000001:
-                                rResult = Result.RECONNECT_FAIL;
+                                rResult = Result.ERROR_SUBSCRIPTION_RESTORE_NO_DATA;
                                 break;
                             case 400000002:
-                                rResult = Result.REPEATED_CONNECTION;
+                                rResult = Result.ERROR_SUBSCRIPTION_CANT_RESTORE;
                                 break;
                             case 500000001:
-                                rResult = Result.OAUTH_ERROR;
+                                rResult = Result.ERROR_GUILD_EXPIRE_PRIME;
                                 break;
                             case 500000002:
-                                rResult = Result.OAUTH_NOT_IMPLEMENTED;
+                                rResult = Result.ERROR_GUILD_JOIN_CAPACITY_OVER;
                                 break;
                             case 500000003:
-                                rResult = Result.ILLEGAL_GAUNTLET_INFO;
+                                rResult = Result.ERROR_GUILD_DUPLICATE_GUILD_NAME;
                                 break;
                             case 500000004:
-                                rResult = Result.ARENA_SENARIO_MISMATCH;
+                                rResult = Result.ERROR_GUILD_JOIN_RESTRICTION;
                                 break;
                             case 500000005:
-                                rResult = Result.ARENA_ACTION_BROKEN;
+                                rResult = Result.ERROR_GUILD_NOT_ENOUGH_RANK;
                                 break;
                             case 500000006:
-                                rResult = Result.ACCOUNT_SERVER_DB_BROKEN;
+                                rResult = Result.ERROR_GUILD_MEMBER_CAPACITY_OVER;
                                 break;
                             case 500000007:
-                                rResult = Result.UNKNOWN_CHARACTER_SLOT_AT_ACCOUNT_SERVER;
+                                rResult = Result.ERROR_GUILD_RECRUIT_SUSPENDED;
                                 break;
                             case 500000008:
-                                rResult = Result.GAUNTLET_STATE_BROKEN;
+                                rResult = Result.ERROR_GUILD_DISSOLVED;
                                 break;
                             case 500000009:
-                                rResult = Result.GAUNTLET_POINT_NOT_EXIST;
+                                rResult = Result.ERROR_GUILD_FAILED_MIGRATION;
                                 break;
                             case 500000010:
-                                rResult = Result.GAUNTLET_TIME_NOT_EXIST;
+                                rResult = Result.ERROR_GUILD_FAILED_LEAVE;
                                 break;
                             case 500000011:
-                                rResult = Result.NEW_MARY_SHOP_ITEM_DATA_BROKEN;
+                                rResult = Result.ERROR_GUILD_NOT_JOIN;
                                 break;
                             case 500000012:
-                                rResult = Result.CHARACTER_DB_DATA_ERROR;
+                                rResult = Result.ERROR_GUILD_ALREADY_JOIN;
                                 break;
                             case 500000013:
-                                rResult = Result.GM_COMMAND_ITEM_DELETE_OR_SELL_FAIL;
+                                rResult = Result.ERROR_GUILD_ALREADY_CANCEL_ENTRY;
                                 break;
                             case 500000014:
-                                rResult = Result.ORA_NOT_ENOUGH_APOCALYPSE_OBELISK_POINT;
+                                rResult = Result.ERROR_GUILD_ALREADY_LEAVE;
                                 break;
                             case 500000015:
-                                rResult = Result.ORA_RUNE_BREAK_STATE;
+                                rResult = Result.ERROR_GUILD_ALREADY_REJECT;
                                 break;
                             case 500000016:
-                                rResult = Result.ORA_UPGRADE_SOUL_STAT_POINT_OVER;
+                                rResult = Result.ERROR_GUILD_ALREADY_FORCE_LEAVE;
                                 break;
                             case 600000001:
-                                rResult = Result.CHARACTER_MANAGER_STATE_BROKEN;
+                                rResult = Result.ERROR_CHAT_SEND_FAILED;
                                 break;
                             case 600000002:
-                                rResult = Result.CHARACTER_SLOT_STATE_BROKEN;
+                                rResult = Result.ERROR_COMPE_CAPACITY_OVER;
                                 break;
                             case 600000003:
-                                rResult = Result.CHARACTER_OBJECT_STATE_BROKEN;
+                                rResult = Result.ERROR_COMPE_INCORRECT_PASSWORD;
                                 break;
                             case 600000004:
-                                rResult = Result.REALTIME_SERVER_STATE_BROKEN;
+                                rResult = Result.ERROR_COMPE_NOT_ENOUGH_RANK;
                                 break;
                             case 600000005:
-                                rResult = Result.SERVER_STATE_BROKEN;
+                                rResult = Result.ERROR_COMPE_ALREADY_START;
                                 break;
                             case 600000006:
-                                rResult = Result.PK_SATE_BROKEN;
+                                rResult = Result.ERROR_COMPE_ALREADY_END;
                                 break;
                             case 600000007:
-                                rResult = Result.CREATE_CHARACTER_FAIL;
+                                rResult = Result.ERROR_COMPE_ALREADY_DISSOLVE;
                                 break;
                             case 600000008:
-                                rResult = Result.BROADCAST_EVENT_ERROR;
+                                rResult = Result.ERROR_COMPE_JOIN_CAPACITY_OVER;
                                 break;
                             case 600000009:
-                                rResult = Result.SCAN_ERROR;
+                                rResult = Result.ERROR_COMPE_EXCEED_SPECIFY_MEMBER;
                                 break;
                             case 600000010:
-                                rResult = Result.SERVER_SCENARIO_STATE_BROKEN;
+                                rResult = Result.ERROR_COMPE_RESTRICT_USER;
                                 break;
                             case 600000011:
-                                rResult = Result.ENTER_WORLD_MNG_ERROR;
+                                rResult = Result.ERROR_COMPE_PERIODS_OVERLAP;
                                 break;
                             case 600000012:
-                                rResult = Result.ANOTHER_CI_ALREADY_CONNCTED;
+                                rResult = Result.ERROR_COMPE_ROOM_NOT_FOUND;
                                 break;
                             case 600000013:
-                                rResult = Result.POS_ERROR;
+                                rResult = Result.ERROR_COMPE_ALREADY_AGGREGATE_TIME;
                                 break;
                             case 600000014:
-                                rResult = Result.VISBILIITY_RANGE_ERROR;
+                                rResult = Result.ERROR_COMPE_EXPIRED_VIEWING;
                                 break;
                             case 600000015:
-                                rResult = Result.ACTION_PACKET_ERROR;
+                                rResult = Result.ERROR_COMPE_START_DATE_PAST;
                                 break;
                             case 600000016:
-                                rResult = Result.ACTION_ORDER_INFO_BROKEN;
+                                rResult = Result.ERROR_COMPE_CREATE_CAPACITY_OVER_GAME;
                                 break;
                             case 600000017:
-                                rResult = Result.INTERACTION_ERROR;
+                                rResult = Result.ERROR_COMPE_CREATE_CAPACITY_OVER_SELF;
                                 break;
                             case 600000018:
-                                rResult = Result.EI_ERROR;
+                                rResult = Result.ERROR_COMPE_CREATE_FOR_MAINTENANCE;
                                 break;
                             case 700000001:
-                                rResult = Result.TIME_OUT;
+                                rResult = Result.ERROR_LOGIN_OVER_LIMIT;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(Result), num2);
@@ -470,13 +470,13 @@ public sealed partial class TalvoRio : TypeModel
                         switch (num2)
                         {
                             case 0:
-                                rOsType = OsType.None;
+                                rOsType = OsType.OS_TYPE_ANDROID;
                                 break;
                             case 1:
-                                rOsType = OsType.Android;
+                                rOsType = OsType.OS_TYPE_IOS;
                                 break;
                             case 2:
-                                rOsType = OsType.IOS;
+                                rOsType = OsType.OS_TYPE_AMAZON;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(OsType), num2);
@@ -542,13 +542,13 @@ public sealed partial class TalvoRio : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
-            case ArenaType.DEFENSE:
+            case ArenaType.ARENA_TYPE_RANK:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case ArenaType.LIVESURVIVE:
+            case ArenaType.ARENA_TYPE_ENJOY:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case ArenaType.OFFENSE:
+            case ArenaType.ARENA_TYPE_COMPETITION:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
@@ -564,13 +564,13 @@ public sealed partial class TalvoRio : TypeModel
         switch (num)
         {
             case 0:
-                arenaType = ArenaType.DEFENSE;
+                arenaType = ArenaType.ARENA_TYPE_RANK;
                 break;
             case 1:
-                arenaType = ArenaType.LIVESURVIVE;
+                arenaType = ArenaType.ARENA_TYPE_ENJOY;
                 break;
             case 2:
-                arenaType = ArenaType.OFFENSE;
+                arenaType = ArenaType.ARENA_TYPE_COMPETITION;
                 break;
             default:
                 source.ThrowEnumException(typeof(ArenaType), num);
@@ -1033,16 +1033,16 @@ public sealed partial class TalvoRio : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
-            case AttributeType.None:
+            case AttributeType.ATTRIBUTE_TYPE_NONE:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case AttributeType.Hack:
+            case AttributeType.ATTRIBUTE_TYPE_FIRE:
                 ProtoWriter.WriteInt32(10, dest);
                 break;
-            case AttributeType.GMHide:
+            case AttributeType.ATTRIBUTE_TYPE_WATER:
                 ProtoWriter.WriteInt32(20, dest);
                 break;
-            case AttributeType.Admin:
+            case AttributeType.ATTRIBUTE_TYPE_TREE:
                 ProtoWriter.WriteInt32(30, dest);
                 break;
             default:

@@ -288,19 +288,19 @@ public sealed partial class TalvoRio : TypeModel
             ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteInt32(obj.userId, writer);
         }
-        if (obj.area != structure.BattleBuffParam.AreaType.kHome)
+        if (obj.area != structure.BattleBuffParam.AreaType.None)
         {
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             structure.BattleBuffParam.AreaType area = obj.area;
-            if (area != structure.BattleBuffParam.AreaType.kHome)
+            if (area != structure.BattleBuffParam.AreaType.None)
             {
-                if (area != structure.BattleBuffParam.AreaType.kLocal)
+                if (area != structure.BattleBuffParam.AreaType.Personal)
                 {
-                    if (area != structure.BattleBuffParam.AreaType.kRival)
+                    if (area != structure.BattleBuffParam.AreaType.PersonalPermanent)
                     {
-                        if (area != structure.BattleBuffParam.AreaType.kGomi)
+                        if (area != structure.BattleBuffParam.AreaType.Land)
                         {
-                            if (area != structure.BattleBuffParam.AreaType.kLastGomi)
+                            if (area != structure.BattleBuffParam.AreaType.Obj)
                             {
                                 ProtoWriter.ThrowEnumException(writer, obj.area);
                             }
@@ -527,19 +527,19 @@ public sealed partial class TalvoRio : TypeModel
                                     switch (intValue)
                                     {
                                         case 0:
-                                            value = structure.BattleBuffParam.AreaType.kHome;
+                                            value = structure.BattleBuffParam.AreaType.None;
                                             break;
                                         case 1:
-                                            value = structure.BattleBuffParam.AreaType.kLocal;
+                                            value = structure.BattleBuffParam.AreaType.Personal;
                                             break;
                                         case 2:
-                                            value = structure.BattleBuffParam.AreaType.kRival;
+                                            value = structure.BattleBuffParam.AreaType.PersonalPermanent;
                                             break;
                                         case 3:
-                                            value = structure.BattleBuffParam.AreaType.kGomi;
+                                            value = structure.BattleBuffParam.AreaType.Land;
                                             break;
                                         case 4:
-                                            value = structure.BattleBuffParam.AreaType.kLastGomi;
+                                            value = structure.BattleBuffParam.AreaType.Obj;
                                             break;
                                         default:
                                             reader.ThrowEnumException(typeof(structure.BattleBuffParam.AreaType), intValue);
@@ -615,19 +615,19 @@ public sealed partial class TalvoRio : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (obj)
         {
-            case structure.BattleBuffParam.AreaType.kHome:
+            case structure.BattleBuffParam.AreaType.None:
                 ProtoWriter.WriteInt32(0, writer);
                 return;
-            case structure.BattleBuffParam.AreaType.kLocal:
+            case structure.BattleBuffParam.AreaType.Personal:
                 ProtoWriter.WriteInt32(1, writer);
                 return;
-            case structure.BattleBuffParam.AreaType.kRival:
+            case structure.BattleBuffParam.AreaType.PersonalPermanent:
                 ProtoWriter.WriteInt32(2, writer);
                 return;
-            case structure.BattleBuffParam.AreaType.kGomi:
+            case structure.BattleBuffParam.AreaType.Land:
                 ProtoWriter.WriteInt32(3, writer);
                 return;
-            case structure.BattleBuffParam.AreaType.kLastGomi:
+            case structure.BattleBuffParam.AreaType.Obj:
                 ProtoWriter.WriteInt32(4, writer);
                 return;
             default:
@@ -653,27 +653,27 @@ public sealed partial class TalvoRio : TypeModel
                         }
                         else
                         {
-                            value = structure.BattleBuffParam.AreaType.kLastGomi;
+                            value = structure.BattleBuffParam.AreaType.Obj;
                         }
                     }
                     else
                     {
-                        value = structure.BattleBuffParam.AreaType.kGomi;
+                        value = structure.BattleBuffParam.AreaType.Land;
                     }
                 }
                 else
                 {
-                    value = structure.BattleBuffParam.AreaType.kRival;
+                    value = structure.BattleBuffParam.AreaType.PersonalPermanent;
                 }
             }
             else
             {
-                value = structure.BattleBuffParam.AreaType.kLocal;
+                value = structure.BattleBuffParam.AreaType.Personal;
             }
         }
         else
         {
-            value = structure.BattleBuffParam.AreaType.kHome;
+            value = structure.BattleBuffParam.AreaType.None;
         }
         return value;
     }
@@ -815,15 +815,15 @@ public sealed partial class TalvoRio : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleEvent), obj.GetType());
         }
-        if (obj.type != structure.BattleEvent.Type.kJoinRoom)
+        if (obj.type != structure.BattleEvent.Type.NONE)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             structure.BattleEvent.Type type = obj.type;
-            if (type != structure.BattleEvent.Type.kJoinRoom)
+            if (type != structure.BattleEvent.Type.NONE)
             {
-                if (type != structure.BattleEvent.Type.kCp)
+                if (type != structure.BattleEvent.Type.ALL)
                 {
-                    if (type != structure.BattleEvent.Type.kModify)
+                    if (type != structure.BattleEvent.Type.DEAD)
                     {
                         ProtoWriter.ThrowEnumException(writer, obj.type);
                     }

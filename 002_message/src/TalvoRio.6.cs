@@ -228,18 +228,18 @@ public sealed partial class TalvoRio : TypeModel {
 	private static void Write(common.BattleMatchingType value, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (value) {
-			case common.BattleMatchingType.Normal: ProtoWriter.WriteInt32(0, dest); break;
-			case common.BattleMatchingType.Rate: ProtoWriter.WriteInt32(1, dest); break;
-			case common.BattleMatchingType.FreeRate: ProtoWriter.WriteInt32(2, dest); break;
+			case common.BattleMatchingType.BATTLE_TYPE_NONE: ProtoWriter.WriteInt32(0, dest); break;
+			case common.BattleMatchingType.BATTLE_TYPE_2ON2: ProtoWriter.WriteInt32(1, dest); break;
+			case common.BattleMatchingType.BATTLE_TYPE_3ON3: ProtoWriter.WriteInt32(2, dest); break;
 			default: ProtoWriter.ThrowEnumException(dest, value); break;
 		}
 	}
 	private static common.BattleMatchingType Read(common.BattleMatchingType value, ProtoReader source) {
 		int raw = source.ReadInt32();
 		switch (raw) {
-			case 0: value = common.BattleMatchingType.Normal; break;
-			case 1: value = common.BattleMatchingType.Rate; break;
-			case 2: value = common.BattleMatchingType.FreeRate; break;
+			case 0: value = common.BattleMatchingType.BATTLE_TYPE_NONE; break;
+			case 1: value = common.BattleMatchingType.BATTLE_TYPE_2ON2; break;
+			case 2: value = common.BattleMatchingType.BATTLE_TYPE_3ON3; break;
 			default: source.ThrowEnumException(typeof(common.BattleMatchingType), raw); break;
 		}
 		return value;
@@ -247,42 +247,42 @@ public sealed partial class TalvoRio : TypeModel {
 	private static void Write(common.BattleRank value, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (value) {
-			case common.BattleRank.Pawn: ProtoWriter.WriteInt32(0, dest); break;
-			case common.BattleRank.Bishop: ProtoWriter.WriteInt32(1, dest); break;
-			case common.BattleRank.Knight: ProtoWriter.WriteInt32(2, dest); break;
-			case common.BattleRank.Rook: ProtoWriter.WriteInt32(3, dest); break;
-			case common.BattleRank.Castle: ProtoWriter.WriteInt32(4, dest); break;
-			case common.BattleRank.Sphinx: ProtoWriter.WriteInt32(5, dest); break;
-			case common.BattleRank.Spinx: ProtoWriter.WriteInt32(6, dest); break;
-			case common.BattleRank.Enchanter: ProtoWriter.WriteInt32(7, dest); break;
-			case common.BattleRank.Queen: ProtoWriter.WriteInt32(8, dest); break;
-			case common.BattleRank.Prince: ProtoWriter.WriteInt32(9, dest); break;
-			case common.BattleRank.shah: ProtoWriter.WriteInt32(10, dest); break;
-			case common.BattleRank.Wizard: ProtoWriter.WriteInt32(11, dest); break;
-			case common.BattleRank.Troll: ProtoWriter.WriteInt32(12, dest); break;
-			case common.BattleRank.Princess: ProtoWriter.WriteInt32(13, dest); break;
-			case common.BattleRank.King: ProtoWriter.WriteInt32(14, dest); break;
+			case common.BattleRank.BATTLE_RANK_F: ProtoWriter.WriteInt32(0, dest); break;
+			case common.BattleRank.BATTLE_RANK_E: ProtoWriter.WriteInt32(1, dest); break;
+			case common.BattleRank.BATTLE_RANK_D: ProtoWriter.WriteInt32(2, dest); break;
+			case common.BattleRank.BATTLE_RANK_C: ProtoWriter.WriteInt32(3, dest); break;
+			case common.BattleRank.BATTLE_RANK_B: ProtoWriter.WriteInt32(4, dest); break;
+			case common.BattleRank.BATTLE_RANK_A: ProtoWriter.WriteInt32(5, dest); break;
+			case common.BattleRank.BATTLE_RANK_S1: ProtoWriter.WriteInt32(6, dest); break;
+			case common.BattleRank.BATTLE_RANK_S2: ProtoWriter.WriteInt32(7, dest); break;
+			case common.BattleRank.BATTLE_RANK_S3: ProtoWriter.WriteInt32(8, dest); break;
+			case common.BattleRank.BATTLE_RANK_S4: ProtoWriter.WriteInt32(9, dest); break;
+			case common.BattleRank.BATTLE_RANK_S5: ProtoWriter.WriteInt32(10, dest); break;
+			case common.BattleRank.BATTLE_RANK_S6: ProtoWriter.WriteInt32(11, dest); break;
+			case common.BattleRank.BATTLE_RANK_S7: ProtoWriter.WriteInt32(12, dest); break;
+			case common.BattleRank.BATTLE_RANK_S8: ProtoWriter.WriteInt32(13, dest); break;
+			case common.BattleRank.BATTLE_RANK_S9: ProtoWriter.WriteInt32(14, dest); break;
 			default: ProtoWriter.ThrowEnumException(dest, value); break;
 		}
 	}
 	private static common.BattleRank Read(common.BattleRank value, ProtoReader source) {
 		int raw = source.ReadInt32();
 		switch (raw) {
-			case 0: value = common.BattleRank.Pawn; break;
-			case 1: value = common.BattleRank.Bishop; break;
-			case 2: value = common.BattleRank.Knight; break;
-			case 3: value = common.BattleRank.Rook; break;
-			case 4: value = common.BattleRank.Castle; break;
-			case 5: value = common.BattleRank.Sphinx; break;
-			case 6: value = common.BattleRank.Spinx; break;
-			case 7: value = common.BattleRank.Enchanter; break;
-			case 8: value = common.BattleRank.Queen; break;
-			case 9: value = common.BattleRank.Prince; break;
-			case 10: value = common.BattleRank.shah; break;
-			case 11: value = common.BattleRank.Wizard; break;
-			case 12: value = common.BattleRank.Troll; break;
-			case 13: value = common.BattleRank.Princess; break;
-			case 14: value = common.BattleRank.King; break;
+			case 0: value = common.BattleRank.BATTLE_RANK_F; break;
+			case 1: value = common.BattleRank.BATTLE_RANK_E; break;
+			case 2: value = common.BattleRank.BATTLE_RANK_D; break;
+			case 3: value = common.BattleRank.BATTLE_RANK_C; break;
+			case 4: value = common.BattleRank.BATTLE_RANK_B; break;
+			case 5: value = common.BattleRank.BATTLE_RANK_A; break;
+			case 6: value = common.BattleRank.BATTLE_RANK_S1; break;
+			case 7: value = common.BattleRank.BATTLE_RANK_S2; break;
+			case 8: value = common.BattleRank.BATTLE_RANK_S3; break;
+			case 9: value = common.BattleRank.BATTLE_RANK_S4; break;
+			case 10: value = common.BattleRank.BATTLE_RANK_S5; break;
+			case 11: value = common.BattleRank.BATTLE_RANK_S6; break;
+			case 12: value = common.BattleRank.BATTLE_RANK_S7; break;
+			case 13: value = common.BattleRank.BATTLE_RANK_S8; break;
+			case 14: value = common.BattleRank.BATTLE_RANK_S9; break;
 			default: source.ThrowEnumException(typeof(common.BattleRank), raw); break;
 		}
 		return value;
@@ -296,49 +296,49 @@ public sealed partial class TalvoRio : TypeModel {
 			if (value != default(common.BattleRegulation.RegulationType)) {
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				switch (value) {
-					case common.BattleRegulation.RegulationType.None: ProtoWriter.WriteInt32(0, dest); break;
-					case common.BattleRegulation.RegulationType.NitroRush: ProtoWriter.WriteInt32(1, dest); break;
-					case common.BattleRegulation.RegulationType.FoolsMate: ProtoWriter.WriteInt32(2, dest); break;
-					case common.BattleRegulation.RegulationType.SuddenDeath: ProtoWriter.WriteInt32(3, dest); break;
-					case common.BattleRegulation.RegulationType.NoRetire: ProtoWriter.WriteInt32(4, dest); break;
-					case common.BattleRegulation.RegulationType.Pwn: ProtoWriter.WriteInt32(5, dest); break;
-					case common.BattleRegulation.RegulationType.NoSupporter: ProtoWriter.WriteInt32(6, dest); break;
-					case common.BattleRegulation.RegulationType.GenerousSteven: ProtoWriter.WriteInt32(7, dest); break;
-					case common.BattleRegulation.RegulationType.SuppleTsurugi: ProtoWriter.WriteInt32(8, dest); break;
-					case common.BattleRegulation.RegulationType.MagicalBlowing: ProtoWriter.WriteInt32(9, dest); break;
-					case common.BattleRegulation.RegulationType.Portraynal: ProtoWriter.WriteInt32(10, dest); break;
-					case common.BattleRegulation.RegulationType.ExchangeStudents: ProtoWriter.WriteInt32(11, dest); break;
-					case common.BattleRegulation.RegulationType.RestorationBow: ProtoWriter.WriteInt32(12, dest); break;
-					case common.BattleRegulation.RegulationType.ReturnBow: ProtoWriter.WriteInt32(13, dest); break;
-					case common.BattleRegulation.RegulationType.EveryoneCommand: ProtoWriter.WriteInt32(14, dest); break;
-					case common.BattleRegulation.RegulationType.SoloElaboration: ProtoWriter.WriteInt32(15, dest); break;
-					case common.BattleRegulation.RegulationType.MD5Omae: ProtoWriter.WriteInt32(16, dest); break;
-					case common.BattleRegulation.RegulationType.OneCandyAtLaugh: ProtoWriter.WriteInt32(17, dest); break;
-					case common.BattleRegulation.RegulationType.PromotionRequiresConsent: ProtoWriter.WriteInt32(18, dest); break;
-					case common.BattleRegulation.RegulationType.ClockOnly: ProtoWriter.WriteInt32(19, dest); break;
-					case common.BattleRegulation.RegulationType.NoClockRule: ProtoWriter.WriteInt32(20, dest); break;
-					case common.BattleRegulation.RegulationType.PromotionToNeutral: ProtoWriter.WriteInt32(21, dest); break;
-					case common.BattleRegulation.RegulationType.MasterKnight: ProtoWriter.WriteInt32(22, dest); break;
-					case common.BattleRegulation.RegulationType.BlackPawn: ProtoWriter.WriteInt32(23, dest); break;
-					case common.BattleRegulation.RegulationType.DreadWarriors: ProtoWriter.WriteInt32(24, dest); break;
-					case common.BattleRegulation.RegulationType.ChoiceShotgun: ProtoWriter.WriteInt32(25, dest); break;
-					case common.BattleRegulation.RegulationType.GlassShield: ProtoWriter.WriteInt32(26, dest); break;
-					case common.BattleRegulation.RegulationType.portrayMan: ProtoWriter.WriteInt32(27, dest); break;
-					case common.BattleRegulation.RegulationType.AntiMamo: ProtoWriter.WriteInt32(28, dest); break;
-					case common.BattleRegulation.RegulationType.AntiTaromati: ProtoWriter.WriteInt32(29, dest); break;
-					case common.BattleRegulation.RegulationType.StockTicker: ProtoWriter.WriteInt32(101, dest); break;
-					case common.BattleRegulation.RegulationType.ColorTeam: ProtoWriter.WriteInt32(102, dest); break;
-					case common.BattleRegulation.RegulationType.PowerCopy: ProtoWriter.WriteInt32(103, dest); break;
-					case common.BattleRegulation.RegulationType.VetoMessage: ProtoWriter.WriteInt32(104, dest); break;
-					case common.BattleRegulation.RegulationType.AntiPoison: ProtoWriter.WriteInt32(201, dest); break;
-					case common.BattleRegulation.RegulationType.QuestionToNocturnus: ProtoWriter.WriteInt32(202, dest); break;
-					case common.BattleRegulation.RegulationType.ForLoveTraditional: ProtoWriter.WriteInt32(203, dest); break;
-					case common.BattleRegulation.RegulationType.ProtectCodeProtect: ProtoWriter.WriteInt32(204, dest); break;
-					case common.BattleRegulation.RegulationType.DoubleActionShort: ProtoWriter.WriteInt32(205, dest); break;
-					case common.BattleRegulation.RegulationType.LittleRobbery: ProtoWriter.WriteInt32(206, dest); break;
-					case common.BattleRegulation.RegulationType.EveryMpHalf: ProtoWriter.WriteInt32(301, dest); break;
-					case common.BattleRegulation.RegulationType.GoldTraining: ProtoWriter.WriteInt32(302, dest); break;
-					case common.BattleRegulation.RegulationType.JoyOfSacrifice: ProtoWriter.WriteInt32(303, dest); break;
+					case common.BattleRegulation.RegulationType.CARD_LEVEL_MIN: ProtoWriter.WriteInt32(0, dest); break;
+					case common.BattleRegulation.RegulationType.CARD_LEVEL_MAX: ProtoWriter.WriteInt32(1, dest); break;
+					case common.BattleRegulation.RegulationType.BATTLE_TIME: ProtoWriter.WriteInt32(2, dest); break;
+					case common.BattleRegulation.RegulationType.GAME_SPEED: ProtoWriter.WriteInt32(3, dest); break;
+					case common.BattleRegulation.RegulationType.ATTRIBUTE_DAMEGE: ProtoWriter.WriteInt32(4, dest); break;
+					case common.BattleRegulation.RegulationType.HERO_SKILL_POWER: ProtoWriter.WriteInt32(5, dest); break;
+					case common.BattleRegulation.RegulationType.HERO_ATTACK: ProtoWriter.WriteInt32(6, dest); break;
+					case common.BattleRegulation.RegulationType.HERO_DEFENSE: ProtoWriter.WriteInt32(7, dest); break;
+					case common.BattleRegulation.RegulationType.HERO_LIFE: ProtoWriter.WriteInt32(8, dest); break;
+					case common.BattleRegulation.RegulationType.TEAM_MEMBERS: ProtoWriter.WriteInt32(9, dest); break;
+					case common.BattleRegulation.RegulationType.HERO_MEDAL: ProtoWriter.WriteInt32(10, dest); break;
+					case common.BattleRegulation.RegulationType.RAND_CAPTURE: ProtoWriter.WriteInt32(11, dest); break;
+					case common.BattleRegulation.RegulationType.RESIST_STAN: ProtoWriter.WriteInt32(12, dest); break;
+					case common.BattleRegulation.RegulationType.ATTACKER_SKILL_POWER: ProtoWriter.WriteInt32(13, dest); break;
+					case common.BattleRegulation.RegulationType.ATTACKER_ATTACK: ProtoWriter.WriteInt32(14, dest); break;
+					case common.BattleRegulation.RegulationType.ATTACKER_DEFENSE: ProtoWriter.WriteInt32(15, dest); break;
+					case common.BattleRegulation.RegulationType.ATTACKER_LIFE: ProtoWriter.WriteInt32(16, dest); break;
+					case common.BattleRegulation.RegulationType.TANK_SKILL_POWER: ProtoWriter.WriteInt32(17, dest); break;
+					case common.BattleRegulation.RegulationType.TANK_ATTACK: ProtoWriter.WriteInt32(18, dest); break;
+					case common.BattleRegulation.RegulationType.TANK_DEFENSE: ProtoWriter.WriteInt32(19, dest); break;
+					case common.BattleRegulation.RegulationType.TANK_LIFE: ProtoWriter.WriteInt32(20, dest); break;
+					case common.BattleRegulation.RegulationType.SPRINTER_SKILL_POWER: ProtoWriter.WriteInt32(21, dest); break;
+					case common.BattleRegulation.RegulationType.SPRINTER_ATTACK: ProtoWriter.WriteInt32(22, dest); break;
+					case common.BattleRegulation.RegulationType.SPRINTER_DEFENSE: ProtoWriter.WriteInt32(23, dest); break;
+					case common.BattleRegulation.RegulationType.SPRINTER_LIFE: ProtoWriter.WriteInt32(24, dest); break;
+					case common.BattleRegulation.RegulationType.GUNNER_SKILL_POWER: ProtoWriter.WriteInt32(25, dest); break;
+					case common.BattleRegulation.RegulationType.GUNNER_ATTACK: ProtoWriter.WriteInt32(26, dest); break;
+					case common.BattleRegulation.RegulationType.GUNNER_DEFENSE: ProtoWriter.WriteInt32(27, dest); break;
+					case common.BattleRegulation.RegulationType.GUNNER_LIFE: ProtoWriter.WriteInt32(28, dest); break;
+					case common.BattleRegulation.RegulationType.AC_GAME_RULE_LENGTH: ProtoWriter.WriteInt32(29, dest); break;
+					case common.BattleRegulation.RegulationType.CARD_UR_NUM: ProtoWriter.WriteInt32(101, dest); break;
+					case common.BattleRegulation.RegulationType.CARD_SR_NUM: ProtoWriter.WriteInt32(102, dest); break;
+					case common.BattleRegulation.RegulationType.CARD_R_NUM: ProtoWriter.WriteInt32(103, dest); break;
+					case common.BattleRegulation.RegulationType.CARD_TYPE: ProtoWriter.WriteInt32(104, dest); break;
+					case common.BattleRegulation.RegulationType.HERO_ATTCKER_LIMITED: ProtoWriter.WriteInt32(201, dest); break;
+					case common.BattleRegulation.RegulationType.HERO_TANK_LIMITED: ProtoWriter.WriteInt32(202, dest); break;
+					case common.BattleRegulation.RegulationType.HERO_SPRINTER_LIMITED: ProtoWriter.WriteInt32(203, dest); break;
+					case common.BattleRegulation.RegulationType.HERO_GUNNER_LIMITED: ProtoWriter.WriteInt32(204, dest); break;
+					case common.BattleRegulation.RegulationType.HERO_GENGER: ProtoWriter.WriteInt32(205, dest); break;
+					case common.BattleRegulation.RegulationType.HERO_LIMITED: ProtoWriter.WriteInt32(206, dest); break;
+					case common.BattleRegulation.RegulationType.SYSTEM_BOT: ProtoWriter.WriteInt32(301, dest); break;
+					case common.BattleRegulation.RegulationType.SYSTEM_MAX_AUDIENCE: ProtoWriter.WriteInt32(302, dest); break;
+					case common.BattleRegulation.RegulationType.SYSTEM_HIDE_ROOM_USER_INFO: ProtoWriter.WriteInt32(303, dest); break;
 					default: ProtoWriter.ThrowEnumException(dest, value); break;
 				}
 			}

@@ -18,9 +18,9 @@ public sealed partial class TalvoRio : TypeModel {
                 }
                 int num1 = source.ReadInt32();
                 switch(num1) {
-                    case 0: value = structure.BattleEvent.Type.MovementStart; break;
-                    case 1: value = structure.BattleEvent.Type.MovementStop; break;
-                    case 2: value = structure.BattleEvent.Type.Attack; break;
+                    case 0: value = structure.BattleEvent.Type.NONE; break;
+                    case 1: value = structure.BattleEvent.Type.ALL; break;
+                    case 2: value = structure.BattleEvent.Type.DEAD; break;
                     default: source.ThrowEnumException(typeof(global::structure.BattleEvent.Type), num1); break;
                 }
                 instance.type = value;
@@ -232,9 +232,9 @@ public sealed partial class TalvoRio : TypeModel {
     private static void Write(structure.BattleEvent.Type instance, ProtoWriter dest) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch(instance) {
-            case structure.BattleEvent.Type.MovementStart: ProtoWriter.WriteInt32(0, dest); break;
-            case structure.BattleEvent.Type.MovementStop: ProtoWriter.WriteInt32(1, dest); break;
-            case structure.BattleEvent.Type.Attack: ProtoWriter.WriteInt32(2, dest); break;
+            case structure.BattleEvent.Type.NONE: ProtoWriter.WriteInt32(0, dest); break;
+            case structure.BattleEvent.Type.ALL: ProtoWriter.WriteInt32(1, dest); break;
+            case structure.BattleEvent.Type.DEAD: ProtoWriter.WriteInt32(2, dest); break;
             default: ProtoWriter.ThrowEnumException(dest, instance); break;
         }
     }
@@ -243,9 +243,9 @@ public sealed partial class TalvoRio : TypeModel {
         structure.BattleEvent.Type value = default(structure.BattleEvent.Type);
         int num1 = source.ReadInt32();
         switch(num1) {
-            case 0: value = structure.BattleEvent.Type.MovementStart; break;
-            case 1: value = structure.BattleEvent.Type.MovementStop; break;
-            case 2: value = structure.BattleEvent.Type.Attack; break;
+            case 0: value = structure.BattleEvent.Type.NONE; break;
+            case 1: value = structure.BattleEvent.Type.ALL; break;
+            case 2: value = structure.BattleEvent.Type.DEAD; break;
             default: source.ThrowEnumException(typeof(structure.BattleEvent.Type), num1); break;
         }
         return value;
@@ -334,11 +334,11 @@ public sealed partial class TalvoRio : TypeModel {
     private static void Write(structure.BattlePlayerStatus instance, ProtoWriter dest) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch(instance) {
-            case structure.BattlePlayerStatus.BpsInvalid: ProtoWriter.WriteInt32(0, dest); break;
-            case structure.BattlePlayerStatus.Alive: ProtoWriter.WriteInt32(1, dest); break;
-            case structure.BattlePlayerStatus.DeadAndRespawn: ProtoWriter.WriteInt32(2, dest); break;
-            case structure.BattlePlayerStatus.Dead: ProtoWriter.WriteInt32(3, dest); break;
-            case structure.BattlePlayerStatus.Count: ProtoWriter.WriteInt32(4, dest); break;
+            case structure.BattlePlayerStatus.NOTLOGIN: ProtoWriter.WriteInt32(0, dest); break;
+            case structure.BattlePlayerStatus.ONLINE: ProtoWriter.WriteInt32(1, dest); break;
+            case structure.BattlePlayerStatus.OFFLINE: ProtoWriter.WriteInt32(2, dest); break;
+            case structure.BattlePlayerStatus.ALTERNATIVE: ProtoWriter.WriteInt32(3, dest); break;
+            case structure.BattlePlayerStatus.WAITSYNC: ProtoWriter.WriteInt32(4, dest); break;
             default: ProtoWriter.ThrowEnumException(dest, instance); break;
         }
     }
@@ -347,11 +347,11 @@ public sealed partial class TalvoRio : TypeModel {
         structure.BattlePlayerStatus value = default(structure.BattlePlayerStatus);
         int num1 = source.ReadInt32();
         switch(num1) {
-            case 0: value = structure.BattlePlayerStatus.BpsInvalid; break;
-            case 1: value = structure.BattlePlayerStatus.Alive; break;
-            case 2: value = structure.BattlePlayerStatus.DeadAndRespawn; break;
-            case 3: value = structure.BattlePlayerStatus.Dead; break;
-            case 4: value = structure.BattlePlayerStatus.Count; break;
+            case 0: value = structure.BattlePlayerStatus.NOTLOGIN; break;
+            case 1: value = structure.BattlePlayerStatus.ONLINE; break;
+            case 2: value = structure.BattlePlayerStatus.OFFLINE; break;
+            case 3: value = structure.BattlePlayerStatus.ALTERNATIVE; break;
+            case 4: value = structure.BattlePlayerStatus.WAITSYNC; break;
             default: source.ThrowEnumException(typeof(structure.BattlePlayerStatus), num1); break;
         }
         return value;
@@ -360,21 +360,21 @@ public sealed partial class TalvoRio : TypeModel {
     private static void Write(structure.BattleRank instance, ProtoWriter dest) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch(instance) {
-            case structure.BattleRank.BrInvalid: ProtoWriter.WriteInt32(0, dest); break;
-            case structure.BattleRank.BrC: ProtoWriter.WriteInt32(1, dest); break;
-            case structure.BattleRank.BrCPlus: ProtoWriter.WriteInt32(2, dest); break;
-            case structure.BattleRank.BrB: ProtoWriter.WriteInt32(3, dest); break;
-            case structure.BattleRank.BrBPlus: ProtoWriter.WriteInt32(4, dest); break;
-            case structure.BattleRank.BrA: ProtoWriter.WriteInt32(5, dest); break;
-            case structure.BattleRank.BrAPlus: ProtoWriter.WriteInt32(6, dest); break;
-            case structure.BattleRank.BrS: ProtoWriter.WriteInt32(7, dest); break;
-            case structure.BattleRank.BrSPlus: ProtoWriter.WriteInt32(8, dest); break;
-            case structure.BattleRank.BrSS: ProtoWriter.WriteInt32(9, dest); break;
-            case structure.BattleRank.BrSSPlus: ProtoWriter.WriteInt32(10, dest); break;
-            case structure.BattleRank.BrSSS: ProtoWriter.WriteInt32(11, dest); break;
-            case structure.BattleRank.BrSSSPlus: ProtoWriter.WriteInt32(12, dest); break;
-            case structure.BattleRank.BrSR: ProtoWriter.WriteInt32(13, dest); break;
-            case structure.BattleRank.BrSSR: ProtoWriter.WriteInt32(14, dest); break;
+            case structure.BattleRank.BATTLE_RANK_F: ProtoWriter.WriteInt32(0, dest); break;
+            case structure.BattleRank.BATTLE_RANK_E: ProtoWriter.WriteInt32(1, dest); break;
+            case structure.BattleRank.BATTLE_RANK_D: ProtoWriter.WriteInt32(2, dest); break;
+            case structure.BattleRank.BATTLE_RANK_C: ProtoWriter.WriteInt32(3, dest); break;
+            case structure.BattleRank.BATTLE_RANK_B: ProtoWriter.WriteInt32(4, dest); break;
+            case structure.BattleRank.BATTLE_RANK_A: ProtoWriter.WriteInt32(5, dest); break;
+            case structure.BattleRank.BATTLE_RANK_S1: ProtoWriter.WriteInt32(6, dest); break;
+            case structure.BattleRank.BATTLE_RANK_S2: ProtoWriter.WriteInt32(7, dest); break;
+            case structure.BattleRank.BATTLE_RANK_S3: ProtoWriter.WriteInt32(8, dest); break;
+            case structure.BattleRank.BATTLE_RANK_S4: ProtoWriter.WriteInt32(9, dest); break;
+            case structure.BattleRank.BATTLE_RANK_S5: ProtoWriter.WriteInt32(10, dest); break;
+            case structure.BattleRank.BATTLE_RANK_S6: ProtoWriter.WriteInt32(11, dest); break;
+            case structure.BattleRank.BATTLE_RANK_S7: ProtoWriter.WriteInt32(12, dest); break;
+            case structure.BattleRank.BATTLE_RANK_S8: ProtoWriter.WriteInt32(13, dest); break;
+            case structure.BattleRank.BATTLE_RANK_S9: ProtoWriter.WriteInt32(14, dest); break;
             default: ProtoWriter.ThrowEnumException(dest, instance); break;
         }
     }
@@ -383,21 +383,21 @@ public sealed partial class TalvoRio : TypeModel {
         structure.BattleRank value = default(structure.BattleRank);
         int num1 = source.ReadInt32();
         switch(num1) {
-            case 0: value = structure.BattleRank.BrInvalid; break;
-            case 1: value = structure.BattleRank.BrC; break;
-            case 2: value = structure.BattleRank.BrCPlus; break;
-            case 3: value = structure.BattleRank.BrB; break;
-            case 4: value = structure.BattleRank.BrBPlus; break;
-            case 5: value = structure.BattleRank.BrA; break;
-            case 6: value = structure.BattleRank.BrAPlus; break;
-            case 7: value = structure.BattleRank.BrS; break;
-            case 8: value = structure.BattleRank.BrSPlus; break;
-            case 9: value = structure.BattleRank.BrSS; break;
-            case 10: value = structure.BattleRank.BrSSPlus; break;
-            case 11: value = structure.BattleRank.BrSSS; break;
-            case 12: value = structure.BattleRank.BrSSSPlus; break;
-            case 13: value = structure.BattleRank.BrSR; break;
-            case 14: value = structure.BattleRank.BrSSR; break;
+            case 0: value = structure.BattleRank.BATTLE_RANK_F; break;
+            case 1: value = structure.BattleRank.BATTLE_RANK_E; break;
+            case 2: value = structure.BattleRank.BATTLE_RANK_D; break;
+            case 3: value = structure.BattleRank.BATTLE_RANK_C; break;
+            case 4: value = structure.BattleRank.BATTLE_RANK_B; break;
+            case 5: value = structure.BattleRank.BATTLE_RANK_A; break;
+            case 6: value = structure.BattleRank.BATTLE_RANK_S1; break;
+            case 7: value = structure.BattleRank.BATTLE_RANK_S2; break;
+            case 8: value = structure.BattleRank.BATTLE_RANK_S3; break;
+            case 9: value = structure.BattleRank.BATTLE_RANK_S4; break;
+            case 10: value = structure.BattleRank.BATTLE_RANK_S5; break;
+            case 11: value = structure.BattleRank.BATTLE_RANK_S6; break;
+            case 12: value = structure.BattleRank.BATTLE_RANK_S7; break;
+            case 13: value = structure.BattleRank.BATTLE_RANK_S8; break;
+            case 14: value = structure.BattleRank.BATTLE_RANK_S9; break;
             default: source.ThrowEnumException(typeof(structure.BattleRank), num1); break;
         }
         return value;
@@ -543,22 +543,22 @@ public sealed partial class TalvoRio : TypeModel {
             ProtoWriter.WriteInt32(tmp5, dest);
         }
         global::structure.BattleReplayHeader.PublishStatus tmp6 = instance.publishStatus;
-        if(tmp6 != global::structure.BattleReplayHeader.PublishStatus.Success) {
+        if(tmp6 != global::structure.BattleReplayHeader.PublishStatus.Published) {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             switch(tmp6) {
-                case structure.BattleReplayHeader.PublishStatus.Success: ProtoWriter.WriteInt32(0, dest); break;
-                case structure.BattleReplayHeader.PublishStatus.Wait: ProtoWriter.WriteInt32(1, dest); break;
-                case structure.BattleReplayHeader.PublishStatus.SyncError: ProtoWriter.WriteInt32(2, dest); break;
-                case structure.BattleReplayHeader.PublishStatus.JoinError: ProtoWriter.WriteInt32(3, dest); break;
-                case structure.BattleReplayHeader.PublishStatus.GameStateError: ProtoWriter.WriteInt32(4, dest); break;
-                case structure.BattleReplayHeader.PublishStatus.InvalidStageError: ProtoWriter.WriteInt32(5, dest); break;
-                case structure.BattleReplayHeader.PublishStatus.InvalidPacketError: ProtoWriter.WriteInt32(6, dest); break;
-                case structure.BattleReplayHeader.PublishStatus.InvalidParamError: ProtoWriter.WriteInt32(7, dest); break;
-                case structure.BattleReplayHeader.PublishStatus.InvalidPositionError: ProtoWriter.WriteInt32(8, dest); break;
-                case structure.BattleReplayHeader.PublishStatus.InvalidPositionIndexError: ProtoWriter.WriteInt32(9, dest); break;
-                case structure.BattleReplayHeader.PublishStatus.InvalidBattleHeroError: ProtoWriter.WriteInt32(901, dest); break;
-                case structure.BattleReplayHeader.PublishStatus.InvalidCharaSelectionError: ProtoWriter.WriteInt32(902, dest); break;
-                case structure.BattleReplayHeader.PublishStatus.UnknownError: ProtoWriter.WriteInt32(999, dest); break;
+                case structure.BattleReplayHeader.PublishStatus.Published: ProtoWriter.WriteInt32(0, dest); break;
+                case structure.BattleReplayHeader.PublishStatus.RoomLost: ProtoWriter.WriteInt32(1, dest); break;
+                case structure.BattleReplayHeader.PublishStatus.InvalidBattle: ProtoWriter.WriteInt32(2, dest); break;
+                case structure.BattleReplayHeader.PublishStatus.MissingUser: ProtoWriter.WriteInt32(3, dest); break;
+                case structure.BattleReplayHeader.PublishStatus.NotJoined: ProtoWriter.WriteInt32(4, dest); break;
+                case structure.BattleReplayHeader.PublishStatus.AlternativeHostNotFound: ProtoWriter.WriteInt32(5, dest); break;
+                case structure.BattleReplayHeader.PublishStatus.SendTimeOut: ProtoWriter.WriteInt32(6, dest); break;
+                case structure.BattleReplayHeader.PublishStatus.ReturningPlayer: ProtoWriter.WriteInt32(7, dest); break;
+                case structure.BattleReplayHeader.PublishStatus.AlternativePlayer: ProtoWriter.WriteInt32(8, dest); break;
+                case structure.BattleReplayHeader.PublishStatus.NotHost: ProtoWriter.WriteInt32(9, dest); break;
+                case structure.BattleReplayHeader.PublishStatus.Dropped: ProtoWriter.WriteInt32(901, dest); break;
+                case structure.BattleReplayHeader.PublishStatus.Resend: ProtoWriter.WriteInt32(902, dest); break;
+                case structure.BattleReplayHeader.PublishStatus.Unknown: ProtoWriter.WriteInt32(999, dest); break;
                 default: ProtoWriter.ThrowEnumException(dest, tmp6); break;
             }
         }

@@ -461,22 +461,22 @@ public sealed partial class TalvoRio : TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 			switch (value)
 			{
-			case global::structure.BattleSkillParam.Type.Normal:
+			case global::structure.BattleSkillParam.Type.None:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
 				break;
 			case global::structure.BattleSkillParam.Type.Card:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
 				break;
-			case global::structure.BattleSkillParam.Type.Special:
+			case global::structure.BattleSkillParam.Type.Skill:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
 				break;
-			case global::structure.BattleSkillParam.Type.Enhance:
+			case global::structure.BattleSkillParam.Type.HeroSkill:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
 				break;
-			case global::structure.BattleSkillParam.Type.Enhance_Immediately:
+			case global::structure.BattleSkillParam.Type.HeroPassive:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
 				break;
-			case global::structure.BattleSkillParam.Type.BoundSkill:
+			case global::structure.BattleSkillParam.Type.HeroAction:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
 				break;
 			default:
@@ -517,22 +517,22 @@ public sealed partial class TalvoRio : TypeModel
 				switch (rawType)
 				{
 				case 0:
-					type = global::structure.BattleSkillParam.Type.Normal;
+					type = global::structure.BattleSkillParam.Type.None;
 					break;
 				case 1:
 					type = global::structure.BattleSkillParam.Type.Card;
 					break;
 				case 2:
-					type = global::structure.BattleSkillParam.Type.Special;
+					type = global::structure.BattleSkillParam.Type.Skill;
 					break;
 				case 3:
-					type = global::structure.BattleSkillParam.Type.Enhance;
+					type = global::structure.BattleSkillParam.Type.HeroSkill;
 					break;
 				case 4:
-					type = global::structure.BattleSkillParam.Type.Enhance_Immediately;
+					type = global::structure.BattleSkillParam.Type.HeroPassive;
 					break;
 				case 5:
-					type = global::structure.BattleSkillParam.Type.BoundSkill;
+					type = global::structure.BattleSkillParam.Type.HeroAction;
 					break;
 				default:
 					b.ThrowEnumException(typeof(structure.BattleSkillParam.Type), rawType);
@@ -587,22 +587,22 @@ public sealed partial class TalvoRio : TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 		switch (a)
 		{
-		case global::structure.BattleSkillParam.Type.Normal:
+		case global::structure.BattleSkillParam.Type.None:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
 			break;
 		case global::structure.BattleSkillParam.Type.Card:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
 			break;
-		case global::structure.BattleSkillParam.Type.Special:
+		case global::structure.BattleSkillParam.Type.Skill:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
 			break;
-		case global::structure.BattleSkillParam.Type.Enhance:
+		case global::structure.BattleSkillParam.Type.HeroSkill:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
 			break;
-		case global::structure.BattleSkillParam.Type.Enhance_Immediately:
+		case global::structure.BattleSkillParam.Type.HeroPassive:
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
 			break;
-		case global::structure.BattleSkillParam.Type.BoundSkill:
+		case global::structure.BattleSkillParam.Type.HeroAction:
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
 			break;
 		default:
@@ -618,22 +618,22 @@ public sealed partial class TalvoRio : TypeModel
 		switch (rawValue)
 		{
 		case 0:
-			result = global::structure.BattleSkillParam.Type.Normal;
+			result = global::structure.BattleSkillParam.Type.None;
 			break;
 		case 1:
 			result = global::structure.BattleSkillParam.Type.Card;
 			break;
 		case 2:
-			result = global::structure.BattleSkillParam.Type.Special;
+			result = global::structure.BattleSkillParam.Type.Skill;
 			break;
 		case 3:
-			result = global::structure.BattleSkillParam.Type.Enhance;
+			result = global::structure.BattleSkillParam.Type.HeroSkill;
 			break;
 		case 4:
-			result = global::structure.BattleSkillParam.Type.Enhance_Immediately;
+			result = global::structure.BattleSkillParam.Type.HeroPassive;
 			break;
 		case 5:
-			result = global::structure.BattleSkillParam.Type.BoundSkill;
+			result = global::structure.BattleSkillParam.Type.HeroAction;
 			break;
 		default:
 			b.ThrowEnumException(typeof(structure.BattleSkillParam.Type), rawValue);

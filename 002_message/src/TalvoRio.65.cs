@@ -427,13 +427,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             switch (type)
             {
-                case global::structure.EventLog.Type.Login:
+                case global::structure.EventLog.Type.NONE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case global::structure.EventLog.Type.Logout:
+                case global::structure.EventLog.Type.ALL:
                     ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case global::structure.EventLog.Type.BattleStart:
+                case global::structure.EventLog.Type.BATTLE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
                 // Any enum value outside the three mapped members makes protobuf-net throw, so the
@@ -490,13 +490,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                         switch (num = source.ReadInt32())
                         {
                             case 0:
-                                type = global::structure.EventLog.Type.Login;
+                                type = global::structure.EventLog.Type.NONE;
                                 break;
                             case 1:
-                                type = global::structure.EventLog.Type.Logout;
+                                type = global::structure.EventLog.Type.ALL;
                                 break;
                             case 2:
-                                type = global::structure.EventLog.Type.BattleStart;
+                                type = global::structure.EventLog.Type.BATTLE;
                                 break;
                             default:
                                 // A wire number other than 0, 1 or 2 makes protobuf-net throw
@@ -544,13 +544,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
-            case global::structure.EventLog.Type.Login:
+            case global::structure.EventLog.Type.NONE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                 break;
-            case global::structure.EventLog.Type.Logout:
+            case global::structure.EventLog.Type.ALL:
                 ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case global::structure.EventLog.Type.BattleStart:
+            case global::structure.EventLog.Type.BATTLE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                 break;
             default:
@@ -572,13 +572,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         switch (num = source.ReadInt32())
         {
             case 0:
-                result = global::structure.EventLog.Type.Login;
+                result = global::structure.EventLog.Type.NONE;
                 break;
             case 1:
-                result = global::structure.EventLog.Type.Logout;
+                result = global::structure.EventLog.Type.ALL;
                 break;
             case 2:
-                result = global::structure.EventLog.Type.BattleStart;
+                result = global::structure.EventLog.Type.BATTLE;
                 break;
             default:
                 source.ThrowEnumException(typeof(global::structure.EventLog.Type), num);

@@ -30,21 +30,21 @@ public sealed partial class TalvoRio : TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(structure.FriendInformation), obj.GetType());
         structure.FriendInformation.Type type = obj.type;
         // FRIEND is never written, so on the wire it cannot be told apart from a missing field 1.
-        if(type != structure.FriendInformation.Type.FRIEND)
+        if(type != structure.FriendInformation.Type.CardGet)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // Each named member is written as its own integer; a value cast from an integer that
             // matches no named member goes to the default branch and is rejected.
             switch(type)
             {
-                case structure.FriendInformation.Type.FRIEND:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.FriendInformation.Type.FRIEND, writer);
+                case structure.FriendInformation.Type.CardGet:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.FriendInformation.Type.CardGet, writer);
                     break;
-                case structure.FriendInformation.Type.FOLLOWER:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.FriendInformation.Type.FOLLOWER, writer);
+                case structure.FriendInformation.Type.CardReinforce:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.FriendInformation.Type.CardReinforce, writer);
                     break;
-                case structure.FriendInformation.Type.BLOCK:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.FriendInformation.Type.BLOCK, writer);
+                case structure.FriendInformation.Type.BattleRankUp:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.FriendInformation.Type.BattleRankUp, writer);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(writer, type);
@@ -95,50 +95,50 @@ public sealed partial class TalvoRio : TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, writer);
             switch(rankBefore)
             {
-                case structure.BattleRank.NONE:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.NONE, writer);
+                case structure.BattleRank.BATTLE_RANK_F:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.BATTLE_RANK_F, writer);
                     break;
-                case structure.BattleRank.E:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.E, writer);
+                case structure.BattleRank.BATTLE_RANK_E:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.BATTLE_RANK_E, writer);
                     break;
-                case structure.BattleRank.D:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.D, writer);
+                case structure.BattleRank.BATTLE_RANK_D:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.BATTLE_RANK_D, writer);
                     break;
-                case structure.BattleRank.C:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.C, writer);
+                case structure.BattleRank.BATTLE_RANK_C:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.BATTLE_RANK_C, writer);
                     break;
-                case structure.BattleRank.B:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.B, writer);
+                case structure.BattleRank.BATTLE_RANK_B:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.BATTLE_RANK_B, writer);
                     break;
-                case structure.BattleRank.A:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.A, writer);
+                case structure.BattleRank.BATTLE_RANK_A:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.BATTLE_RANK_A, writer);
                     break;
-                case structure.BattleRank.A_PLUS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.A_PLUS, writer);
+                case structure.BattleRank.BATTLE_RANK_S1:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.BATTLE_RANK_S1, writer);
                     break;
-                case structure.BattleRank.S:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.S, writer);
+                case structure.BattleRank.BATTLE_RANK_S2:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.BATTLE_RANK_S2, writer);
                     break;
-                case structure.BattleRank.S_PLUS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.S_PLUS, writer);
+                case structure.BattleRank.BATTLE_RANK_S3:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.BATTLE_RANK_S3, writer);
                     break;
-                case structure.BattleRank.SS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.SS, writer);
+                case structure.BattleRank.BATTLE_RANK_S4:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.BATTLE_RANK_S4, writer);
                     break;
-                case structure.BattleRank.SS_PLUS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.SS_PLUS, writer);
+                case structure.BattleRank.BATTLE_RANK_S5:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.BATTLE_RANK_S5, writer);
                     break;
-                case structure.BattleRank.SSS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.SSS, writer);
+                case structure.BattleRank.BATTLE_RANK_S6:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.BATTLE_RANK_S6, writer);
                     break;
-                case structure.BattleRank.SSS_PLUS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.SSS_PLUS, writer);
+                case structure.BattleRank.BATTLE_RANK_S7:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.BATTLE_RANK_S7, writer);
                     break;
-                case structure.BattleRank.U:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.U, writer);
+                case structure.BattleRank.BATTLE_RANK_S8:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.BATTLE_RANK_S8, writer);
                     break;
-                case structure.BattleRank.U_PLUS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.U_PLUS, writer);
+                case structure.BattleRank.BATTLE_RANK_S9:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.BATTLE_RANK_S9, writer);
                     break;
                 // Any rank value outside the named members is refused instead of being written as
                 // a raw integer.
@@ -155,50 +155,50 @@ public sealed partial class TalvoRio : TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, writer);
             switch(rankAfter)
             {
-                case structure.BattleRank.NONE:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.NONE, writer);
+                case structure.BattleRank.BATTLE_RANK_F:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.BATTLE_RANK_F, writer);
                     break;
-                case structure.BattleRank.E:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.E, writer);
+                case structure.BattleRank.BATTLE_RANK_E:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.BATTLE_RANK_E, writer);
                     break;
-                case structure.BattleRank.D:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.D, writer);
+                case structure.BattleRank.BATTLE_RANK_D:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.BATTLE_RANK_D, writer);
                     break;
-                case structure.BattleRank.C:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.C, writer);
+                case structure.BattleRank.BATTLE_RANK_C:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.BATTLE_RANK_C, writer);
                     break;
-                case structure.BattleRank.B:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.B, writer);
+                case structure.BattleRank.BATTLE_RANK_B:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.BATTLE_RANK_B, writer);
                     break;
-                case structure.BattleRank.A:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.A, writer);
+                case structure.BattleRank.BATTLE_RANK_A:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.BATTLE_RANK_A, writer);
                     break;
-                case structure.BattleRank.A_PLUS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.A_PLUS, writer);
+                case structure.BattleRank.BATTLE_RANK_S1:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.BATTLE_RANK_S1, writer);
                     break;
-                case structure.BattleRank.S:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.S, writer);
+                case structure.BattleRank.BATTLE_RANK_S2:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.BATTLE_RANK_S2, writer);
                     break;
-                case structure.BattleRank.S_PLUS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.S_PLUS, writer);
+                case structure.BattleRank.BATTLE_RANK_S3:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.BATTLE_RANK_S3, writer);
                     break;
-                case structure.BattleRank.SS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.SS, writer);
+                case structure.BattleRank.BATTLE_RANK_S4:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.BATTLE_RANK_S4, writer);
                     break;
-                case structure.BattleRank.SS_PLUS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.SS_PLUS, writer);
+                case structure.BattleRank.BATTLE_RANK_S5:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.BATTLE_RANK_S5, writer);
                     break;
-                case structure.BattleRank.SSS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.SSS, writer);
+                case structure.BattleRank.BATTLE_RANK_S6:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.BATTLE_RANK_S6, writer);
                     break;
-                case structure.BattleRank.SSS_PLUS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.SSS_PLUS, writer);
+                case structure.BattleRank.BATTLE_RANK_S7:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.BATTLE_RANK_S7, writer);
                     break;
-                case structure.BattleRank.U:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.U, writer);
+                case structure.BattleRank.BATTLE_RANK_S8:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.BATTLE_RANK_S8, writer);
                     break;
-                case structure.BattleRank.U_PLUS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.U_PLUS, writer);
+                case structure.BattleRank.BATTLE_RANK_S9:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.BattleRank.BATTLE_RANK_S9, writer);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(writer, rankAfter);
@@ -242,14 +242,14 @@ public sealed partial class TalvoRio : TypeModel
                         // rejected instead of being stored as an undefined enum value.
                         switch(typeValue)
                         {
-                            case (int)structure.FriendInformation.Type.FRIEND:
-                                type = structure.FriendInformation.Type.FRIEND;
+                            case (int)structure.FriendInformation.Type.CardGet:
+                                type = structure.FriendInformation.Type.CardGet;
                                 break;
-                            case (int)structure.FriendInformation.Type.FOLLOWER:
-                                type = structure.FriendInformation.Type.FOLLOWER;
+                            case (int)structure.FriendInformation.Type.CardReinforce:
+                                type = structure.FriendInformation.Type.CardReinforce;
                                 break;
-                            case (int)structure.FriendInformation.Type.BLOCK:
-                                type = structure.FriendInformation.Type.BLOCK;
+                            case (int)structure.FriendInformation.Type.BattleRankUp:
+                                type = structure.FriendInformation.Type.BattleRankUp;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(structure.FriendInformation.Type), typeValue);
@@ -331,50 +331,50 @@ public sealed partial class TalvoRio : TypeModel
                         // that names no BattleRank.
                         switch(rankValue)
                         {
-                            case (int)structure.BattleRank.NONE:
-                                rank = structure.BattleRank.NONE;
+                            case (int)structure.BattleRank.BATTLE_RANK_F:
+                                rank = structure.BattleRank.BATTLE_RANK_F;
                                 break;
-                            case (int)structure.BattleRank.E:
-                                rank = structure.BattleRank.E;
+                            case (int)structure.BattleRank.BATTLE_RANK_E:
+                                rank = structure.BattleRank.BATTLE_RANK_E;
                                 break;
-                            case (int)structure.BattleRank.D:
-                                rank = structure.BattleRank.D;
+                            case (int)structure.BattleRank.BATTLE_RANK_D:
+                                rank = structure.BattleRank.BATTLE_RANK_D;
                                 break;
-                            case (int)structure.BattleRank.C:
-                                rank = structure.BattleRank.C;
+                            case (int)structure.BattleRank.BATTLE_RANK_C:
+                                rank = structure.BattleRank.BATTLE_RANK_C;
                                 break;
-                            case (int)structure.BattleRank.B:
-                                rank = structure.BattleRank.B;
+                            case (int)structure.BattleRank.BATTLE_RANK_B:
+                                rank = structure.BattleRank.BATTLE_RANK_B;
                                 break;
-                            case (int)structure.BattleRank.A:
-                                rank = structure.BattleRank.A;
+                            case (int)structure.BattleRank.BATTLE_RANK_A:
+                                rank = structure.BattleRank.BATTLE_RANK_A;
                                 break;
-                            case (int)structure.BattleRank.A_PLUS:
-                                rank = structure.BattleRank.A_PLUS;
+                            case (int)structure.BattleRank.BATTLE_RANK_S1:
+                                rank = structure.BattleRank.BATTLE_RANK_S1;
                                 break;
-                            case (int)structure.BattleRank.S:
-                                rank = structure.BattleRank.S;
+                            case (int)structure.BattleRank.BATTLE_RANK_S2:
+                                rank = structure.BattleRank.BATTLE_RANK_S2;
                                 break;
-                            case (int)structure.BattleRank.S_PLUS:
-                                rank = structure.BattleRank.S_PLUS;
+                            case (int)structure.BattleRank.BATTLE_RANK_S3:
+                                rank = structure.BattleRank.BATTLE_RANK_S3;
                                 break;
-                            case (int)structure.BattleRank.SS:
-                                rank = structure.BattleRank.SS;
+                            case (int)structure.BattleRank.BATTLE_RANK_S4:
+                                rank = structure.BattleRank.BATTLE_RANK_S4;
                                 break;
-                            case (int)structure.BattleRank.SS_PLUS:
-                                rank = structure.BattleRank.SS_PLUS;
+                            case (int)structure.BattleRank.BATTLE_RANK_S5:
+                                rank = structure.BattleRank.BATTLE_RANK_S5;
                                 break;
-                            case (int)structure.BattleRank.SSS:
-                                rank = structure.BattleRank.SSS;
+                            case (int)structure.BattleRank.BATTLE_RANK_S6:
+                                rank = structure.BattleRank.BATTLE_RANK_S6;
                                 break;
-                            case (int)structure.BattleRank.SSS_PLUS:
-                                rank = structure.BattleRank.SSS_PLUS;
+                            case (int)structure.BattleRank.BATTLE_RANK_S7:
+                                rank = structure.BattleRank.BATTLE_RANK_S7;
                                 break;
-                            case (int)structure.BattleRank.U:
-                                rank = structure.BattleRank.U;
+                            case (int)structure.BattleRank.BATTLE_RANK_S8:
+                                rank = structure.BattleRank.BATTLE_RANK_S8;
                                 break;
-                            case (int)structure.BattleRank.U_PLUS:
-                                rank = structure.BattleRank.U_PLUS;
+                            case (int)structure.BattleRank.BATTLE_RANK_S9:
+                                rank = structure.BattleRank.BATTLE_RANK_S9;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(structure.BattleRank), rankValue);
@@ -396,50 +396,50 @@ public sealed partial class TalvoRio : TypeModel
                         int rankValue = reader.ReadInt32();
                         switch(rankValue)
                         {
-                            case (int)structure.BattleRank.NONE:
-                                rank = structure.BattleRank.NONE;
+                            case (int)structure.BattleRank.BATTLE_RANK_F:
+                                rank = structure.BattleRank.BATTLE_RANK_F;
                                 break;
-                            case (int)structure.BattleRank.E:
-                                rank = structure.BattleRank.E;
+                            case (int)structure.BattleRank.BATTLE_RANK_E:
+                                rank = structure.BattleRank.BATTLE_RANK_E;
                                 break;
-                            case (int)structure.BattleRank.D:
-                                rank = structure.BattleRank.D;
+                            case (int)structure.BattleRank.BATTLE_RANK_D:
+                                rank = structure.BattleRank.BATTLE_RANK_D;
                                 break;
-                            case (int)structure.BattleRank.C:
-                                rank = structure.BattleRank.C;
+                            case (int)structure.BattleRank.BATTLE_RANK_C:
+                                rank = structure.BattleRank.BATTLE_RANK_C;
                                 break;
-                            case (int)structure.BattleRank.B:
-                                rank = structure.BattleRank.B;
+                            case (int)structure.BattleRank.BATTLE_RANK_B:
+                                rank = structure.BattleRank.BATTLE_RANK_B;
                                 break;
-                            case (int)structure.BattleRank.A:
-                                rank = structure.BattleRank.A;
+                            case (int)structure.BattleRank.BATTLE_RANK_A:
+                                rank = structure.BattleRank.BATTLE_RANK_A;
                                 break;
-                            case (int)structure.BattleRank.A_PLUS:
-                                rank = structure.BattleRank.A_PLUS;
+                            case (int)structure.BattleRank.BATTLE_RANK_S1:
+                                rank = structure.BattleRank.BATTLE_RANK_S1;
                                 break;
-                            case (int)structure.BattleRank.S:
-                                rank = structure.BattleRank.S;
+                            case (int)structure.BattleRank.BATTLE_RANK_S2:
+                                rank = structure.BattleRank.BATTLE_RANK_S2;
                                 break;
-                            case (int)structure.BattleRank.S_PLUS:
-                                rank = structure.BattleRank.S_PLUS;
+                            case (int)structure.BattleRank.BATTLE_RANK_S3:
+                                rank = structure.BattleRank.BATTLE_RANK_S3;
                                 break;
-                            case (int)structure.BattleRank.SS:
-                                rank = structure.BattleRank.SS;
+                            case (int)structure.BattleRank.BATTLE_RANK_S4:
+                                rank = structure.BattleRank.BATTLE_RANK_S4;
                                 break;
-                            case (int)structure.BattleRank.SS_PLUS:
-                                rank = structure.BattleRank.SS_PLUS;
+                            case (int)structure.BattleRank.BATTLE_RANK_S5:
+                                rank = structure.BattleRank.BATTLE_RANK_S5;
                                 break;
-                            case (int)structure.BattleRank.SSS:
-                                rank = structure.BattleRank.SSS;
+                            case (int)structure.BattleRank.BATTLE_RANK_S6:
+                                rank = structure.BattleRank.BATTLE_RANK_S6;
                                 break;
-                            case (int)structure.BattleRank.SSS_PLUS:
-                                rank = structure.BattleRank.SSS_PLUS;
+                            case (int)structure.BattleRank.BATTLE_RANK_S7:
+                                rank = structure.BattleRank.BATTLE_RANK_S7;
                                 break;
-                            case (int)structure.BattleRank.U:
-                                rank = structure.BattleRank.U;
+                            case (int)structure.BattleRank.BATTLE_RANK_S8:
+                                rank = structure.BattleRank.BATTLE_RANK_S8;
                                 break;
-                            case (int)structure.BattleRank.U_PLUS:
-                                rank = structure.BattleRank.U_PLUS;
+                            case (int)structure.BattleRank.BATTLE_RANK_S9:
+                                rank = structure.BattleRank.BATTLE_RANK_S9;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(structure.BattleRank), rankValue);
@@ -480,14 +480,14 @@ public sealed partial class TalvoRio : TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch(value)
         {
-            case structure.FriendInformation.Type.FRIEND:
-                ProtoBuf.ProtoWriter.WriteInt32((int)structure.FriendInformation.Type.FRIEND, writer);
+            case structure.FriendInformation.Type.CardGet:
+                ProtoBuf.ProtoWriter.WriteInt32((int)structure.FriendInformation.Type.CardGet, writer);
                 break;
-            case structure.FriendInformation.Type.FOLLOWER:
-                ProtoBuf.ProtoWriter.WriteInt32((int)structure.FriendInformation.Type.FOLLOWER, writer);
+            case structure.FriendInformation.Type.CardReinforce:
+                ProtoBuf.ProtoWriter.WriteInt32((int)structure.FriendInformation.Type.CardReinforce, writer);
                 break;
-            case structure.FriendInformation.Type.BLOCK:
-                ProtoBuf.ProtoWriter.WriteInt32((int)structure.FriendInformation.Type.BLOCK, writer);
+            case structure.FriendInformation.Type.BattleRankUp:
+                ProtoBuf.ProtoWriter.WriteInt32((int)structure.FriendInformation.Type.BattleRankUp, writer);
                 break;
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -504,14 +504,14 @@ public sealed partial class TalvoRio : TypeModel
         int typeValue = reader.ReadInt32();
         switch(typeValue)
         {
-            case (int)structure.FriendInformation.Type.FRIEND:
-                type = structure.FriendInformation.Type.FRIEND;
+            case (int)structure.FriendInformation.Type.CardGet:
+                type = structure.FriendInformation.Type.CardGet;
                 break;
-            case (int)structure.FriendInformation.Type.FOLLOWER:
-                type = structure.FriendInformation.Type.FOLLOWER;
+            case (int)structure.FriendInformation.Type.CardReinforce:
+                type = structure.FriendInformation.Type.CardReinforce;
                 break;
-            case (int)structure.FriendInformation.Type.BLOCK:
-                type = structure.FriendInformation.Type.BLOCK;
+            case (int)structure.FriendInformation.Type.BattleRankUp:
+                type = structure.FriendInformation.Type.BattleRankUp;
                 break;
             default:
                 reader.ThrowEnumException(typeof(structure.FriendInformation.Type), typeValue);

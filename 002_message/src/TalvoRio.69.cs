@@ -29,24 +29,24 @@ public sealed partial class TalvoRio : TypeModel
 			ProtoWriter.WriteInt32(num2, dest);
 		}
 		structure.HeroMedalInfo.Color color = obj.medalColor;
-		if (color != structure.HeroMedalInfo.Color.None)
+		if (color != structure.HeroMedalInfo.Color.NONE)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			switch (color)
 			{
-			case structure.HeroMedalInfo.Color.None:
+			case structure.HeroMedalInfo.Color.NONE:
 				ProtoWriter.WriteInt32(0, dest);
 				break;
-			case structure.HeroMedalInfo.Color.Bronze:
+			case structure.HeroMedalInfo.Color.BLUE:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case structure.HeroMedalInfo.Color.Silver:
+			case structure.HeroMedalInfo.Color.PURPLE:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
-			case structure.HeroMedalInfo.Color.Gold:
+			case structure.HeroMedalInfo.Color.YELLOW:
 				ProtoWriter.WriteInt32(3, dest);
 				break;
-			case structure.HeroMedalInfo.Color.Platinum:
+			case structure.HeroMedalInfo.Color.GREEN:
 				ProtoWriter.WriteInt32(4, dest);
 				break;
 			default:
@@ -126,27 +126,27 @@ public sealed partial class TalvoRio : TypeModel
 											}
 											else
 											{
-												color = structure.HeroMedalInfo.Color.Platinum;
+												color = structure.HeroMedalInfo.Color.GREEN;
 											}
 										}
 										else
 										{
-											color = structure.HeroMedalInfo.Color.Gold;
+											color = structure.HeroMedalInfo.Color.YELLOW;
 										}
 									}
 									else
 									{
-										color = structure.HeroMedalInfo.Color.Silver;
+										color = structure.HeroMedalInfo.Color.PURPLE;
 									}
 								}
 								else
 								{
-									color = structure.HeroMedalInfo.Color.Bronze;
+									color = structure.HeroMedalInfo.Color.BLUE;
 								}
 							}
 							else
 							{
-								color = structure.HeroMedalInfo.Color.None;
+								color = structure.HeroMedalInfo.Color.NONE;
 							}
 							obj.medalColor = color;
 						}
@@ -201,19 +201,19 @@ public sealed partial class TalvoRio : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (obj)
 		{
-		case structure.HeroMedalInfo.Color.None:
+		case structure.HeroMedalInfo.Color.NONE:
 			ProtoWriter.WriteInt32(0, dest);
 			return;
-		case structure.HeroMedalInfo.Color.Bronze:
+		case structure.HeroMedalInfo.Color.BLUE:
 			ProtoWriter.WriteInt32(1, dest);
 			return;
-		case structure.HeroMedalInfo.Color.Silver:
+		case structure.HeroMedalInfo.Color.PURPLE:
 			ProtoWriter.WriteInt32(2, dest);
 			return;
-		case structure.HeroMedalInfo.Color.Gold:
+		case structure.HeroMedalInfo.Color.YELLOW:
 			ProtoWriter.WriteInt32(3, dest);
 			return;
-		case structure.HeroMedalInfo.Color.Platinum:
+		case structure.HeroMedalInfo.Color.GREEN:
 			ProtoWriter.WriteInt32(4, dest);
 			return;
 		default:
@@ -240,27 +240,27 @@ public sealed partial class TalvoRio : TypeModel
 						}
 						else
 						{
-							result = structure.HeroMedalInfo.Color.Platinum;
+							result = structure.HeroMedalInfo.Color.GREEN;
 						}
 					}
 					else
 					{
-						result = structure.HeroMedalInfo.Color.Gold;
+						result = structure.HeroMedalInfo.Color.YELLOW;
 					}
 				}
 				else
 				{
-					result = structure.HeroMedalInfo.Color.Silver;
+					result = structure.HeroMedalInfo.Color.PURPLE;
 				}
 			}
 			else
 			{
-				result = structure.HeroMedalInfo.Color.Bronze;
+				result = structure.HeroMedalInfo.Color.BLUE;
 			}
 		}
 		else
 		{
-			result = structure.HeroMedalInfo.Color.None;
+			result = structure.HeroMedalInfo.Color.NONE;
 		}
 		return result;
 	}
@@ -583,28 +583,28 @@ public sealed partial class TalvoRio : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (obj)
 		{
-		case structure.LobbyRoomEventType.None:
+		case structure.LobbyRoomEventType.LR_EVENT_NONE:
 			ProtoWriter.WriteInt32(0, dest);
 			return;
-		case structure.LobbyRoomEventType.Join:
+		case structure.LobbyRoomEventType.LR_EVENT_JOIN:
 			ProtoWriter.WriteInt32(1, dest);
 			return;
-		case structure.LobbyRoomEventType.Leave:
+		case structure.LobbyRoomEventType.LR_EVENT_LEAVE:
 			ProtoWriter.WriteInt32(2, dest);
 			return;
-		case structure.LobbyRoomEventType.Ready:
+		case structure.LobbyRoomEventType.LR_EVENT_DELETE:
 			ProtoWriter.WriteInt32(3, dest);
 			return;
-		case structure.LobbyRoomEventType.Cancel:
+		case structure.LobbyRoomEventType.LR_EVENT_CHANGE_USER_STATE:
 			ProtoWriter.WriteInt32(4, dest);
 			return;
-		case structure.LobbyRoomEventType.Kick:
+		case structure.LobbyRoomEventType.LR_EVENT_START_MATCHING:
 			ProtoWriter.WriteInt32(11, dest);
 			return;
-		case structure.LobbyRoomEventType.ChangeHost:
+		case structure.LobbyRoomEventType.LR_EVENT_CANCEL_MATCHING:
 			ProtoWriter.WriteInt32(12, dest);
 			return;
-		case structure.LobbyRoomEventType.Dismiss:
+		case structure.LobbyRoomEventType.LR_EVENT_COMPLETE_MATCHING:
 			ProtoWriter.WriteInt32(13, dest);
 			return;
 		default:
@@ -637,42 +637,42 @@ public sealed partial class TalvoRio : TypeModel
 									}
 									else
 									{
-										result = structure.LobbyRoomEventType.Dismiss;
+										result = structure.LobbyRoomEventType.LR_EVENT_COMPLETE_MATCHING;
 									}
 								}
 								else
 								{
-									result = structure.LobbyRoomEventType.ChangeHost;
+									result = structure.LobbyRoomEventType.LR_EVENT_CANCEL_MATCHING;
 								}
 							}
 							else
 							{
-								result = structure.LobbyRoomEventType.Kick;
+								result = structure.LobbyRoomEventType.LR_EVENT_START_MATCHING;
 							}
 						}
 						else
 						{
-							result = structure.LobbyRoomEventType.Cancel;
+							result = structure.LobbyRoomEventType.LR_EVENT_CHANGE_USER_STATE;
 						}
 					}
 					else
 					{
-						result = structure.LobbyRoomEventType.Ready;
+						result = structure.LobbyRoomEventType.LR_EVENT_DELETE;
 					}
 				}
 				else
 				{
-					result = structure.LobbyRoomEventType.Leave;
+					result = structure.LobbyRoomEventType.LR_EVENT_LEAVE;
 				}
 			}
 			else
 			{
-				result = structure.LobbyRoomEventType.Join;
+				result = structure.LobbyRoomEventType.LR_EVENT_JOIN;
 			}
 		}
 		else
 		{
-			result = structure.LobbyRoomEventType.None;
+			result = structure.LobbyRoomEventType.LR_EVENT_NONE;
 		}
 		return result;
 	}
@@ -682,13 +682,13 @@ public sealed partial class TalvoRio : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (obj)
 		{
-		case structure.MedalColorBonus.Bronze:
+		case structure.MedalColorBonus.SINGLE:
 			ProtoWriter.WriteInt32(1, dest);
 			return;
-		case structure.MedalColorBonus.Silver:
+		case structure.MedalColorBonus.DOUBLE:
 			ProtoWriter.WriteInt32(2, dest);
 			return;
-		case structure.MedalColorBonus.Gold:
+		case structure.MedalColorBonus.TRIPLE:
 			ProtoWriter.WriteInt32(3, dest);
 			return;
 		default:
@@ -711,17 +711,17 @@ public sealed partial class TalvoRio : TypeModel
 				}
 				else
 				{
-					result = structure.MedalColorBonus.Gold;
+					result = structure.MedalColorBonus.TRIPLE;
 				}
 			}
 			else
 			{
-				result = structure.MedalColorBonus.Silver;
+				result = structure.MedalColorBonus.DOUBLE;
 			}
 		}
 		else
 		{
-			result = structure.MedalColorBonus.Bronze;
+			result = structure.MedalColorBonus.SINGLE;
 		}
 		return result;
 	}

@@ -4,49 +4,49 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
 
 	private static bool IsKnownRegulationType(int value) {
 		switch ((global::common.BattleRegulation.RegulationType)value) {
-			case global::common.BattleRegulation.RegulationType.HERO_LEVEL:
-			case global::common.BattleRegulation.RegulationType.HERO_GUARD:
-			case global::common.BattleRegulation.RegulationType.HERO_CROWN:
-			case global::common.BattleRegulation.RegulationType.HERO_PROMOTION:
-			case global::common.BattleRegulation.RegulationType.HERO_WEARING_COSTUME:
-			case global::common.BattleRegulation.RegulationType.HERO_SLOT_WEARINGS:
-			case global::common.BattleRegulation.RegulationType.HERO_CLASS_BONUS:
-			case global::common.BattleRegulation.RegulationType.HERO_STATIC_ATTR_BONUS:
-			case global::common.BattleRegulation.RegulationType.HERO_UNIQUE_SLOT_UNLOCK:
-			case global::common.BattleRegulation.RegulationType.HERO_UNIQUE_SLOT_TIER:
-			case global::common.BattleRegulation.RegulationType.CARD_SLOT:
-			case global::common.BattleRegulation.RegulationType.CARD_GRADE:
-			case global::common.BattleRegulation.RegulationType.CARD_ATTACK:
-			case global::common.BattleRegulation.RegulationType.CARD_DEFENSE:
-			case global::common.BattleRegulation.RegulationType.CARD_MAGIC_ATTACK:
-			case global::common.BattleRegulation.RegulationType.CARD_STATIC_ATTR_BONUS:
-			case global::common.BattleRegulation.RegulationType.CARD_LIMIT_COUNT_BONUS:
-			case global::common.BattleRegulation.RegulationType.CARD_RESTRICTION_GROUPING:
-			case global::common.BattleRegulation.RegulationType.CARD_DISABLE:
-			case global::common.BattleRegulation.RegulationType.CARD_GRADE_RESTRICTION:
-			case global::common.BattleRegulation.RegulationType.SPECIAL_SKILL_REMOVE:
-			case global::common.BattleRegulation.RegulationType.SPECIAL_SKILL_ALTERNATIVE:
-			case global::common.BattleRegulation.RegulationType.SPECIAL_SKILL_ATTR_CONDITION:
-			case global::common.BattleRegulation.RegulationType.UNIT_ATTR:
-			case global::common.BattleRegulation.RegulationType.UNIT_RANGE:
-			case global::common.BattleRegulation.RegulationType.SPECIAL_SKILL_LEVEL:
-			case global::common.BattleRegulation.RegulationType.SPECIAL_SKILL_ENABLE_TURN:
-			case global::common.BattleRegulation.RegulationType.UNIT_LIMIT:
-			case global::common.BattleRegulation.RegulationType.SPECIAL_SKILL_LIMIT:
-			case global::common.BattleRegulation.RegulationType.SPECIAL_SKILL_ALTERNATIVE2:
-			case global::common.BattleRegulation.RegulationType.TURN_LIMIT:
-			case global::common.BattleRegulation.RegulationType.DELAYED_INCREASE_TURN:
-			case global::common.BattleRegulation.RegulationType.TURN_TIME:
-			case global::common.BattleRegulation.RegulationType.UNIT_START_ACTION:
-			case global::common.BattleRegulation.RegulationType.AREA_INIT_SIZE:
-			case global::common.BattleRegulation.RegulationType.AREA_EXPAND_TIME:
-			case global::common.BattleRegulation.RegulationType.AREA_MINIMUM_SIZE:
-			case global::common.BattleRegulation.RegulationType.AREA_COLLAPSE_TIME:
-			case global::common.BattleRegulation.RegulationType.AREA_ON_DEAD_TIME:
-			case global::common.BattleRegulation.RegulationType.AREA_ON_KILL_TIME:
-			case global::common.BattleRegulation.RegulationType.AREA_TYPE:
-			case global::common.BattleRegulation.RegulationType.OBSERVE_TS:
-			case global::common.BattleRegulation.RegulationType.SHADOW_STATUE_TS:
+			case global::common.BattleRegulation.RegulationType.CARD_LEVEL_MIN:
+			case global::common.BattleRegulation.RegulationType.CARD_LEVEL_MAX:
+			case global::common.BattleRegulation.RegulationType.BATTLE_TIME:
+			case global::common.BattleRegulation.RegulationType.GAME_SPEED:
+			case global::common.BattleRegulation.RegulationType.ATTRIBUTE_DAMEGE:
+			case global::common.BattleRegulation.RegulationType.HERO_SKILL_POWER:
+			case global::common.BattleRegulation.RegulationType.HERO_ATTACK:
+			case global::common.BattleRegulation.RegulationType.HERO_DEFENSE:
+			case global::common.BattleRegulation.RegulationType.HERO_LIFE:
+			case global::common.BattleRegulation.RegulationType.TEAM_MEMBERS:
+			case global::common.BattleRegulation.RegulationType.HERO_MEDAL:
+			case global::common.BattleRegulation.RegulationType.RAND_CAPTURE:
+			case global::common.BattleRegulation.RegulationType.RESIST_STAN:
+			case global::common.BattleRegulation.RegulationType.ATTACKER_SKILL_POWER:
+			case global::common.BattleRegulation.RegulationType.ATTACKER_ATTACK:
+			case global::common.BattleRegulation.RegulationType.ATTACKER_DEFENSE:
+			case global::common.BattleRegulation.RegulationType.ATTACKER_LIFE:
+			case global::common.BattleRegulation.RegulationType.TANK_SKILL_POWER:
+			case global::common.BattleRegulation.RegulationType.TANK_ATTACK:
+			case global::common.BattleRegulation.RegulationType.TANK_DEFENSE:
+			case global::common.BattleRegulation.RegulationType.TANK_LIFE:
+			case global::common.BattleRegulation.RegulationType.SPRINTER_SKILL_POWER:
+			case global::common.BattleRegulation.RegulationType.SPRINTER_ATTACK:
+			case global::common.BattleRegulation.RegulationType.SPRINTER_DEFENSE:
+			case global::common.BattleRegulation.RegulationType.SPRINTER_LIFE:
+			case global::common.BattleRegulation.RegulationType.GUNNER_SKILL_POWER:
+			case global::common.BattleRegulation.RegulationType.GUNNER_ATTACK:
+			case global::common.BattleRegulation.RegulationType.GUNNER_DEFENSE:
+			case global::common.BattleRegulation.RegulationType.GUNNER_LIFE:
+			case global::common.BattleRegulation.RegulationType.AC_GAME_RULE_LENGTH:
+			case global::common.BattleRegulation.RegulationType.CARD_UR_NUM:
+			case global::common.BattleRegulation.RegulationType.CARD_SR_NUM:
+			case global::common.BattleRegulation.RegulationType.CARD_R_NUM:
+			case global::common.BattleRegulation.RegulationType.CARD_TYPE:
+			case global::common.BattleRegulation.RegulationType.HERO_ATTCKER_LIMITED:
+			case global::common.BattleRegulation.RegulationType.HERO_TANK_LIMITED:
+			case global::common.BattleRegulation.RegulationType.HERO_SPRINTER_LIMITED:
+			case global::common.BattleRegulation.RegulationType.HERO_GUNNER_LIMITED:
+			case global::common.BattleRegulation.RegulationType.HERO_GENGER:
+			case global::common.BattleRegulation.RegulationType.HERO_LIMITED:
+			case global::common.BattleRegulation.RegulationType.SYSTEM_BOT:
+			case global::common.BattleRegulation.RegulationType.SYSTEM_MAX_AUDIENCE:
+			case global::common.BattleRegulation.RegulationType.SYSTEM_HIDE_ROOM_USER_INFO:
 				return true;
 			default:
 				return false;
@@ -55,10 +55,10 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
 
 	private static bool IsKnownBattleResult(int value) {
 		switch ((global::common.BattleResult)value) {
-			case global::common.BattleResult.WIN:
-			case global::common.BattleResult.LOSE:
-			case global::common.BattleResult.DRAW:
-			case global::common.BattleResult.ABORT:
+			case global::common.BattleResult.BATTLE_RESULT_NONE:
+			case global::common.BattleResult.BATTLE_RESULT_WIN:
+			case global::common.BattleResult.BATTLE_RESULT_LOSE:
+			case global::common.BattleResult.BATTLE_RESULT_DRAW:
 				return true;
 			default:
 				return false;

@@ -30,13 +30,13 @@ public sealed partial class TalvoRio : TypeModel
     switch (num)
     {
       case 0:
-        playMode = structure.PlayMode.SINGLE;
+        playMode = structure.PlayMode.PLAY_MODE_NONE;
         break;
       case 1:
-        playMode = structure.PlayMode.PARTY;
+        playMode = structure.PlayMode.PLAY_MODE_VERSUS;
         break;
       case 2:
-        playMode = structure.PlayMode.WATCH;
+        playMode = structure.PlayMode.PLAY_MODE_COOP;
         break;
       default:
         source.ThrowEnumException(typeof (structure.PlayMode), num);
@@ -207,7 +207,7 @@ public sealed partial class TalvoRio : TypeModel
       ProtoWriter.WriteInt32(battlePoint, dest);
     }
     structure.BattleRank battleRank = instance.battleRank;
-    if (battleRank != structure.BattleRank.B)
+    if (battleRank != structure.BattleRank.BATTLE_RANK_F)
     {
       ProtoWriter.WriteFieldHeader(32, WireType.Variant, dest);
       switch ((int) battleRank)
@@ -263,7 +263,7 @@ public sealed partial class TalvoRio : TypeModel
       }
     }
     structure.BattleRank mostBattleRank = instance.mostBattleRank;
-    if (mostBattleRank != structure.BattleRank.B)
+    if (mostBattleRank != structure.BattleRank.BATTLE_RANK_F)
     {
       ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
       switch ((int) mostBattleRank)
@@ -417,7 +417,7 @@ public sealed partial class TalvoRio : TypeModel
               official = common.OfficialPlayer.NONE;
               break;
             case 1:
-              official = common.OfficialPlayer.OFFICIAL;
+              official = common.OfficialPlayer.COMMON;
               break;
             default:
               source.ThrowEnumException(typeof (common.OfficialPlayer), num1);
@@ -465,53 +465,53 @@ public sealed partial class TalvoRio : TypeModel
           switch (num2)
           {
             case 0:
-              battleRank = structure.BattleRank.B;
+              battleRank = structure.BattleRank.BATTLE_RANK_F;
               break;
             case 1:
-              battleRank = structure.BattleRank.A;
+              battleRank = structure.BattleRank.BATTLE_RANK_E;
               break;
             case 2:
-              battleRank = structure.BattleRank.A_PLUS;
+              battleRank = structure.BattleRank.BATTLE_RANK_D;
               break;
             case 3:
-              battleRank = structure.BattleRank.A_PLUS_PLUS;
+              battleRank = structure.BattleRank.BATTLE_RANK_C;
               break;
             case 4:
-              battleRank = structure.BattleRank.S;
+              battleRank = structure.BattleRank.BATTLE_RANK_B;
               break;
             case 5:
-              battleRank = structure.BattleRank.S_PLUS;
+              battleRank = structure.BattleRank.BATTLE_RANK_A;
               break;
             case 6:
-              battleRank = structure.BattleRank.S_PLUS_PLUS;
+              battleRank = structure.BattleRank.BATTLE_RANK_S1;
               break;
             case 7:
-              battleRank = structure.BattleRank.SS;
+              battleRank = structure.BattleRank.BATTLE_RANK_S2;
               break;
             case 8:
-              battleRank = structure.BattleRank.SS_PLUS;
+              battleRank = structure.BattleRank.BATTLE_RANK_S3;
               break;
             case 9:
-              battleRank = structure.BattleRank.SS_PLUS_PLUS;
+              battleRank = structure.BattleRank.BATTLE_RANK_S4;
               break;
             case 10:
-              battleRank = structure.BattleRank.SR;
+              battleRank = structure.BattleRank.BATTLE_RANK_S5;
               break;
             case 11:
-              battleRank = structure.BattleRank.SR_PLUS;
+              battleRank = structure.BattleRank.BATTLE_RANK_S6;
               break;
             case 12:
-              battleRank = structure.BattleRank.SR_PLUS_PLUS;
+              battleRank = structure.BattleRank.BATTLE_RANK_S7;
               break;
             case 13:
-              battleRank = structure.BattleRank.SP;
+              battleRank = structure.BattleRank.BATTLE_RANK_S8;
               break;
             case 14:
-              battleRank = structure.BattleRank.SSR;
+              battleRank = structure.BattleRank.BATTLE_RANK_S9;
               break;
             default:
               source.ThrowEnumException(typeof (structure.BattleRank), num2);
-              battleRank = structure.BattleRank.B;
+              battleRank = structure.BattleRank.BATTLE_RANK_F;
               break;
           }
           instance.battleRank = battleRank;
@@ -528,53 +528,53 @@ public sealed partial class TalvoRio : TypeModel
           switch (num3)
           {
             case 0:
-              battleRank1 = structure.BattleRank.B;
+              battleRank1 = structure.BattleRank.BATTLE_RANK_F;
               break;
             case 1:
-              battleRank1 = structure.BattleRank.A;
+              battleRank1 = structure.BattleRank.BATTLE_RANK_E;
               break;
             case 2:
-              battleRank1 = structure.BattleRank.A_PLUS;
+              battleRank1 = structure.BattleRank.BATTLE_RANK_D;
               break;
             case 3:
-              battleRank1 = structure.BattleRank.A_PLUS_PLUS;
+              battleRank1 = structure.BattleRank.BATTLE_RANK_C;
               break;
             case 4:
-              battleRank1 = structure.BattleRank.S;
+              battleRank1 = structure.BattleRank.BATTLE_RANK_B;
               break;
             case 5:
-              battleRank1 = structure.BattleRank.S_PLUS;
+              battleRank1 = structure.BattleRank.BATTLE_RANK_A;
               break;
             case 6:
-              battleRank1 = structure.BattleRank.S_PLUS_PLUS;
+              battleRank1 = structure.BattleRank.BATTLE_RANK_S1;
               break;
             case 7:
-              battleRank1 = structure.BattleRank.SS;
+              battleRank1 = structure.BattleRank.BATTLE_RANK_S2;
               break;
             case 8:
-              battleRank1 = structure.BattleRank.SS_PLUS;
+              battleRank1 = structure.BattleRank.BATTLE_RANK_S3;
               break;
             case 9:
-              battleRank1 = structure.BattleRank.SS_PLUS_PLUS;
+              battleRank1 = structure.BattleRank.BATTLE_RANK_S4;
               break;
             case 10:
-              battleRank1 = structure.BattleRank.SR;
+              battleRank1 = structure.BattleRank.BATTLE_RANK_S5;
               break;
             case 11:
-              battleRank1 = structure.BattleRank.SR_PLUS;
+              battleRank1 = structure.BattleRank.BATTLE_RANK_S6;
               break;
             case 12:
-              battleRank1 = structure.BattleRank.SR_PLUS_PLUS;
+              battleRank1 = structure.BattleRank.BATTLE_RANK_S7;
               break;
             case 13:
-              battleRank1 = structure.BattleRank.SP;
+              battleRank1 = structure.BattleRank.BATTLE_RANK_S8;
               break;
             case 14:
-              battleRank1 = structure.BattleRank.SSR;
+              battleRank1 = structure.BattleRank.BATTLE_RANK_S9;
               break;
             default:
               source.ThrowEnumException(typeof (structure.BattleRank), num3);
-              battleRank1 = structure.BattleRank.B;
+              battleRank1 = structure.BattleRank.BATTLE_RANK_F;
               break;
           }
           instance.mostBattleRank = battleRank1;

@@ -439,25 +439,25 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
     private static void Write(structure.RoomChangeType value, ProtoBuf.ProtoWriter dest) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (value) {
-            case structure.RoomChangeType.ANY:
+            case structure.RoomChangeType.ROOM_CHANGE_TYPE_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case structure.RoomChangeType.PERSONAL_ADDED:
+            case structure.RoomChangeType.ROOM_CHANGE_TYPE_CREATE:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case structure.RoomChangeType.GUILD_ADDED:
+            case structure.RoomChangeType.ROOM_CHANGE_TYPE_DELETE:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case structure.RoomChangeType.ARENA_ADDED:
+            case structure.RoomChangeType.ROOM_CHANGE_TYPE_JOIN:
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
-            case structure.RoomChangeType.PERSONAL_DELETED:
+            case structure.RoomChangeType.ROOM_CHANGE_TYPE_DEFECT:
                 ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
-            case structure.RoomChangeType.GUILD_DELETED:
+            case structure.RoomChangeType.ROOM_CHANGE_TYPE_CONCLUDED:
                 ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
-            case structure.RoomChangeType.ARENA_DELETED:
+            case structure.RoomChangeType.ROOM_CHANGE_TYPE_START:
                 ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
             default:
@@ -470,25 +470,25 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         int num = source.ReadInt32();
         switch (num) {
             case 0:
-                returnValue = structure.RoomChangeType.ANY;
+                returnValue = structure.RoomChangeType.ROOM_CHANGE_TYPE_NONE;
                 break;
             case 1:
-                returnValue = structure.RoomChangeType.PERSONAL_ADDED;
+                returnValue = structure.RoomChangeType.ROOM_CHANGE_TYPE_CREATE;
                 break;
             case 2:
-                returnValue = structure.RoomChangeType.GUILD_ADDED;
+                returnValue = structure.RoomChangeType.ROOM_CHANGE_TYPE_DELETE;
                 break;
             case 3:
-                returnValue = structure.RoomChangeType.ARENA_ADDED;
+                returnValue = structure.RoomChangeType.ROOM_CHANGE_TYPE_JOIN;
                 break;
             case 4:
-                returnValue = structure.RoomChangeType.PERSONAL_DELETED;
+                returnValue = structure.RoomChangeType.ROOM_CHANGE_TYPE_DEFECT;
                 break;
             case 5:
-                returnValue = structure.RoomChangeType.GUILD_DELETED;
+                returnValue = structure.RoomChangeType.ROOM_CHANGE_TYPE_CONCLUDED;
                 break;
             case 6:
-                returnValue = structure.RoomChangeType.ARENA_DELETED;
+                returnValue = structure.RoomChangeType.ROOM_CHANGE_TYPE_START;
                 break;
             default:
                 source.ThrowEnumException(typeof (structure.RoomChangeType), num);

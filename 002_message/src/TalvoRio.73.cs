@@ -70,14 +70,14 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch(next)
         {
-            case structure.Server.Environment.Debug:
-                ProtoWriter.WriteInt32((int)structure.Server.Environment.Debug, dest);
+            case structure.Server.Environment.ALPHA:
+                ProtoWriter.WriteInt32((int)structure.Server.Environment.ALPHA, dest);
                 break;
-            case structure.Server.Environment.Dev:
-                ProtoWriter.WriteInt32((int)structure.Server.Environment.Dev, dest);
+            case structure.Server.Environment.BETA:
+                ProtoWriter.WriteInt32((int)structure.Server.Environment.BETA, dest);
                 break;
-            case structure.Server.Environment.Live:
-                ProtoWriter.WriteInt32((int)structure.Server.Environment.Live, dest);
+            case structure.Server.Environment.REAL:
+                ProtoWriter.WriteInt32((int)structure.Server.Environment.REAL, dest);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(dest, next);
@@ -92,13 +92,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         switch(__pbn__e)
         {
             case (int)10:
-                next = structure.Server.Environment.Debug;
+                next = structure.Server.Environment.ALPHA;
                 break;
             case (int)20:
-                next = structure.Server.Environment.Dev;
+                next = structure.Server.Environment.BETA;
                 break;
             case (int)30:
-                next = structure.Server.Environment.Live;
+                next = structure.Server.Environment.REAL;
                 break;
             default:
                 source.ThrowEnumException(typeof(structure.Server.Environment), __pbn__e);
@@ -395,22 +395,22 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, dest);
             ProtoWriter.WriteSingle(typedInstance.time, dest);
         }
-        if(typedInstance.result != structure.SyncGame.BattleResult.None)
+        if(typedInstance.result != structure.SyncGame.BattleResult.RESULT_UNKNOWN)
         {
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             switch(typedInstance.result)
             {
-                case structure.SyncGame.BattleResult.None:
-                    ProtoWriter.WriteInt32((int)structure.SyncGame.BattleResult.None, dest);
+                case structure.SyncGame.BattleResult.RESULT_UNKNOWN:
+                    ProtoWriter.WriteInt32((int)structure.SyncGame.BattleResult.RESULT_UNKNOWN, dest);
                     break;
-                case structure.SyncGame.BattleResult.Player_Win:
-                    ProtoWriter.WriteInt32((int)structure.SyncGame.BattleResult.Player_Win, dest);
+                case structure.SyncGame.BattleResult.RESULT_BLUE_WIN:
+                    ProtoWriter.WriteInt32((int)structure.SyncGame.BattleResult.RESULT_BLUE_WIN, dest);
                     break;
-                case structure.SyncGame.BattleResult.Player_Lose:
-                    ProtoWriter.WriteInt32((int)structure.SyncGame.BattleResult.Player_Lose, dest);
+                case structure.SyncGame.BattleResult.RESULT_RED_WIN:
+                    ProtoWriter.WriteInt32((int)structure.SyncGame.BattleResult.RESULT_RED_WIN, dest);
                     break;
-                case structure.SyncGame.BattleResult.Draw:
-                    ProtoWriter.WriteInt32((int)structure.SyncGame.BattleResult.Draw, dest);
+                case structure.SyncGame.BattleResult.RESULT_DRAW:
+                    ProtoWriter.WriteInt32((int)structure.SyncGame.BattleResult.RESULT_DRAW, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, typedInstance.result);
@@ -450,16 +450,16 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     switch(__pbn__e)
                     {
                         case (int)0:
-                            __pbn__instance.result = structure.SyncGame.BattleResult.None;
+                            __pbn__instance.result = structure.SyncGame.BattleResult.RESULT_UNKNOWN;
                             break;
                         case (int)1:
-                            __pbn__instance.result = structure.SyncGame.BattleResult.Player_Win;
+                            __pbn__instance.result = structure.SyncGame.BattleResult.RESULT_BLUE_WIN;
                             break;
                         case (int)2:
-                            __pbn__instance.result = structure.SyncGame.BattleResult.Player_Lose;
+                            __pbn__instance.result = structure.SyncGame.BattleResult.RESULT_RED_WIN;
                             break;
                         case (int)3:
-                            __pbn__instance.result = structure.SyncGame.BattleResult.Draw;
+                            __pbn__instance.result = structure.SyncGame.BattleResult.RESULT_DRAW;
                             break;
                         default:
                             source.ThrowEnumException(typeof(structure.SyncGame.BattleResult), __pbn__e);
@@ -485,17 +485,17 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch(next)
         {
-            case structure.SyncGame.BattleResult.None:
-                ProtoWriter.WriteInt32((int)structure.SyncGame.BattleResult.None, dest);
+            case structure.SyncGame.BattleResult.RESULT_UNKNOWN:
+                ProtoWriter.WriteInt32((int)structure.SyncGame.BattleResult.RESULT_UNKNOWN, dest);
                 break;
-            case structure.SyncGame.BattleResult.Player_Win:
-                ProtoWriter.WriteInt32((int)structure.SyncGame.BattleResult.Player_Win, dest);
+            case structure.SyncGame.BattleResult.RESULT_BLUE_WIN:
+                ProtoWriter.WriteInt32((int)structure.SyncGame.BattleResult.RESULT_BLUE_WIN, dest);
                 break;
-            case structure.SyncGame.BattleResult.Player_Lose:
-                ProtoWriter.WriteInt32((int)structure.SyncGame.BattleResult.Player_Lose, dest);
+            case structure.SyncGame.BattleResult.RESULT_RED_WIN:
+                ProtoWriter.WriteInt32((int)structure.SyncGame.BattleResult.RESULT_RED_WIN, dest);
                 break;
-            case structure.SyncGame.BattleResult.Draw:
-                ProtoWriter.WriteInt32((int)structure.SyncGame.BattleResult.Draw, dest);
+            case structure.SyncGame.BattleResult.RESULT_DRAW:
+                ProtoWriter.WriteInt32((int)structure.SyncGame.BattleResult.RESULT_DRAW, dest);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(dest, next);
@@ -510,16 +510,16 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         switch(__pbn__e)
         {
             case (int)0:
-                next = structure.SyncGame.BattleResult.None;
+                next = structure.SyncGame.BattleResult.RESULT_UNKNOWN;
                 break;
             case (int)1:
-                next = structure.SyncGame.BattleResult.Player_Win;
+                next = structure.SyncGame.BattleResult.RESULT_BLUE_WIN;
                 break;
             case (int)2:
-                next = structure.SyncGame.BattleResult.Player_Lose;
+                next = structure.SyncGame.BattleResult.RESULT_RED_WIN;
                 break;
             case (int)3:
-                next = structure.SyncGame.BattleResult.Draw;
+                next = structure.SyncGame.BattleResult.RESULT_DRAW;
                 break;
             default:
                 source.ThrowEnumException(typeof(structure.SyncGame.BattleResult), __pbn__e);

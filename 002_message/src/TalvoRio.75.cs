@@ -640,21 +640,21 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteInt32(index, dest);
     }
     global::structure.TimeReward.State state = instance.state;
-    if (state != global::structure.TimeReward.State.g_Ready)
+    if (state != global::structure.TimeReward.State.NONE)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       switch (state)
       {
-        case global::structure.TimeReward.State.g_Ready:
+        case global::structure.TimeReward.State.NONE:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
-        case global::structure.TimeReward.State.g_Get:
+        case global::structure.TimeReward.State.CLOSED:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::structure.TimeReward.State.g_Past:
+        case global::structure.TimeReward.State.WAITING:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case global::structure.TimeReward.State.g_NoReady:
+        case global::structure.TimeReward.State.OPENED:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
         default:
@@ -669,27 +669,27 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteString(completedDate, dest);
     }
     global::structure.TimeReward.Type type = instance.type;
-    if (type != global::structure.TimeReward.Type.t_None)
+    if (type != global::structure.TimeReward.Type.N)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
       switch (type)
       {
-        case global::structure.TimeReward.Type.t_None:
+        case global::structure.TimeReward.Type.N:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
-        case global::structure.TimeReward.Type.t_Card:
+        case global::structure.TimeReward.Type.R:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::structure.TimeReward.Type.t_Ticket1:
+        case global::structure.TimeReward.Type.SR:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case global::structure.TimeReward.Type.t_Ticket2:
+        case global::structure.TimeReward.Type.SSR:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
-        case global::structure.TimeReward.Type.t_Ticket3:
+        case global::structure.TimeReward.Type.EX1:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
-        case global::structure.TimeReward.Type.t_Chip:
+        case global::structure.TimeReward.Type.EX2:
           global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
           break;
         default:
@@ -698,21 +698,21 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
       }
     }
     global::structure.AttributeType attr = instance.attr;
-    if (attr != global::structure.AttributeType.ATTR_NONE)
+    if (attr != global::structure.AttributeType.ATTRIBUTE_TYPE_NONE)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
       switch (attr)
       {
-        case global::structure.AttributeType.ATTR_NONE:
+        case global::structure.AttributeType.ATTRIBUTE_TYPE_NONE:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
-        case global::structure.AttributeType.ATTR_RED:
+        case global::structure.AttributeType.ATTRIBUTE_TYPE_FIRE:
           global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
           break;
-        case global::structure.AttributeType.ATTR_BLUE:
+        case global::structure.AttributeType.ATTRIBUTE_TYPE_WATER:
           global::ProtoBuf.ProtoWriter.WriteInt32(20, dest);
           break;
-        case global::structure.AttributeType.ATTR_YELLOW:
+        case global::structure.AttributeType.ATTRIBUTE_TYPE_TREE:
           global::ProtoBuf.ProtoWriter.WriteInt32(30, dest);
           break;
         default:
@@ -733,18 +733,18 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteInt32(userExp, dest);
     }
     global::structure.TimeReward.ObtainBy obtainBy = instance.obtainBy;
-    if (obtainBy != global::structure.TimeReward.ObtainBy.g_Period)
+    if (obtainBy != global::structure.TimeReward.ObtainBy.Battle)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
       switch (obtainBy)
       {
-        case global::structure.TimeReward.ObtainBy.g_Period:
+        case global::structure.TimeReward.ObtainBy.Battle:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
-        case global::structure.TimeReward.ObtainBy.g_Point:
+        case global::structure.TimeReward.ObtainBy.Event:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::structure.TimeReward.ObtainBy.g_Daily:
+        case global::structure.TimeReward.ObtainBy.Tutorial:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
         default:

@@ -58,16 +58,16 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
 					source.ThrowEnumException(typeof(global::structure.TimeReward.State), num2);
 					break;
 				case 0:
-					__pb_state = global::structure.TimeReward.State.unclear;
+					__pb_state = global::structure.TimeReward.State.NONE;
 					break;
 				case 1:
-					__pb_state = global::structure.TimeReward.State.busy;
+					__pb_state = global::structure.TimeReward.State.CLOSED;
 					break;
 				case 2:
-					__pb_state = global::structure.TimeReward.State.idle;
+					__pb_state = global::structure.TimeReward.State.WAITING;
 					break;
 				case 3:
-					__pb_state = global::structure.TimeReward.State.complete;
+					__pb_state = global::structure.TimeReward.State.OPENED;
 					break;
 				}
 				obj.state = __pb_state;
@@ -96,22 +96,22 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
 					source.ThrowEnumException(typeof(global::structure.TimeReward.Type), num2);
 					break;
 				case 0:
-					__pb_type = global::structure.TimeReward.Type.attribute_info;
+					__pb_type = global::structure.TimeReward.Type.N;
 					break;
 				case 1:
-					__pb_type = global::structure.TimeReward.Type.card_pack;
+					__pb_type = global::structure.TimeReward.Type.R;
 					break;
 				case 2:
-					__pb_type = global::structure.TimeReward.Type.chip;
+					__pb_type = global::structure.TimeReward.Type.SR;
 					break;
 				case 3:
-					__pb_type = global::structure.TimeReward.Type.card;
+					__pb_type = global::structure.TimeReward.Type.SSR;
 					break;
 				case 4:
-					__pb_type = global::structure.TimeReward.Type.card_exp;
+					__pb_type = global::structure.TimeReward.Type.EX1;
 					break;
 				case 5:
-					__pb_type = global::structure.TimeReward.Type.user_exp;
+					__pb_type = global::structure.TimeReward.Type.EX2;
 					break;
 				}
 				obj.type = __pb_type;
@@ -129,16 +129,16 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
 					source.ThrowEnumException(typeof(global::structure.AttributeType), num2);
 					break;
 				case 0:
-					__pb_attr = global::structure.AttributeType.Non;
+					__pb_attr = global::structure.AttributeType.ATTRIBUTE_TYPE_NONE;
 					break;
 				case 10:
-					__pb_attr = global::structure.AttributeType.Sky;
+					__pb_attr = global::structure.AttributeType.ATTRIBUTE_TYPE_FIRE;
 					break;
 				case 20:
-					__pb_attr = global::structure.AttributeType.Ground;
+					__pb_attr = global::structure.AttributeType.ATTRIBUTE_TYPE_WATER;
 					break;
 				case 30:
-					__pb_attr = global::structure.AttributeType.Sea;
+					__pb_attr = global::structure.AttributeType.ATTRIBUTE_TYPE_TREE;
 					break;
 				}
 				obj.attr = __pb_attr;
@@ -172,13 +172,13 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
 					source.ThrowEnumException(typeof(global::structure.TimeReward.ObtainBy), num2);
 					break;
 				case 0:
-					__pb_obtainBy = global::structure.TimeReward.ObtainBy.TimeReward;
+					__pb_obtainBy = global::structure.TimeReward.ObtainBy.Battle;
 					break;
 				case 1:
-					__pb_obtainBy = global::structure.TimeReward.ObtainBy.Pack;
+					__pb_obtainBy = global::structure.TimeReward.ObtainBy.Event;
 					break;
 				case 2:
-					__pb_obtainBy = global::structure.TimeReward.ObtainBy.Battle;
+					__pb_obtainBy = global::structure.TimeReward.ObtainBy.Tutorial;
 					break;
 				}
 				obj.obtainBy = __pb_obtainBy;
@@ -237,13 +237,13 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
 	private static void Write(global::structure.TimeReward.ObtainBy obj, global::ProtoBuf.ProtoWriter dest) {
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch (obj) {
-		case global::structure.TimeReward.ObtainBy.TimeReward:
+		case global::structure.TimeReward.ObtainBy.Battle:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::structure.TimeReward.ObtainBy.Pack:
+		case global::structure.TimeReward.ObtainBy.Event:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::structure.TimeReward.ObtainBy.Battle:
+		case global::structure.TimeReward.ObtainBy.Tutorial:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
 		default:
@@ -262,11 +262,11 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
 			source.ThrowEnumException(typeof(global::structure.TimeReward.ObtainBy), num);
 			return default(global::structure.TimeReward.ObtainBy);
 		case 0:
-			return global::structure.TimeReward.ObtainBy.TimeReward;
-		case 1:
-			return global::structure.TimeReward.ObtainBy.Pack;
-		case 2:
 			return global::structure.TimeReward.ObtainBy.Battle;
+		case 1:
+			return global::structure.TimeReward.ObtainBy.Event;
+		case 2:
+			return global::structure.TimeReward.ObtainBy.Tutorial;
 		}
 	}
 	private static void Write(global::structure.TimeReward.State obj, global::ProtoBuf.ProtoWriter dest) {
@@ -274,16 +274,16 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
 		// header is already in the output.
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch (obj) {
-		case global::structure.TimeReward.State.unclear:
+		case global::structure.TimeReward.State.NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::structure.TimeReward.State.busy:
+		case global::structure.TimeReward.State.CLOSED:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::structure.TimeReward.State.idle:
+		case global::structure.TimeReward.State.WAITING:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::structure.TimeReward.State.complete:
+		case global::structure.TimeReward.State.OPENED:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
 		default:
@@ -301,13 +301,13 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
 			source.ThrowEnumException(typeof(global::structure.TimeReward.State), num);
 			return default(global::structure.TimeReward.State);
 		case 0:
-			return global::structure.TimeReward.State.unclear;
+			return global::structure.TimeReward.State.NONE;
 		case 1:
-			return global::structure.TimeReward.State.busy;
+			return global::structure.TimeReward.State.CLOSED;
 		case 2:
-			return global::structure.TimeReward.State.idle;
+			return global::structure.TimeReward.State.WAITING;
 		case 3:
-			return global::structure.TimeReward.State.complete;
+			return global::structure.TimeReward.State.OPENED;
 		}
 	}
 	/// <summary>
@@ -317,22 +317,22 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
 	private static void Write(global::structure.TimeReward.Type obj, global::ProtoBuf.ProtoWriter dest) {
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch (obj) {
-		case global::structure.TimeReward.Type.attribute_info:
+		case global::structure.TimeReward.Type.N:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::structure.TimeReward.Type.card_pack:
+		case global::structure.TimeReward.Type.R:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::structure.TimeReward.Type.chip:
+		case global::structure.TimeReward.Type.SR:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::structure.TimeReward.Type.card:
+		case global::structure.TimeReward.Type.SSR:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
-		case global::structure.TimeReward.Type.card_exp:
+		case global::structure.TimeReward.Type.EX1:
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			break;
-		case global::structure.TimeReward.Type.user_exp:
+		case global::structure.TimeReward.Type.EX2:
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			break;
 		default:
@@ -347,17 +347,17 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
 			source.ThrowEnumException(typeof(global::structure.TimeReward.Type), num);
 			return default(global::structure.TimeReward.Type);
 		case 0:
-			return global::structure.TimeReward.Type.attribute_info;
+			return global::structure.TimeReward.Type.N;
 		case 1:
-			return global::structure.TimeReward.Type.card_pack;
+			return global::structure.TimeReward.Type.R;
 		case 2:
-			return global::structure.TimeReward.Type.chip;
+			return global::structure.TimeReward.Type.SR;
 		case 3:
-			return global::structure.TimeReward.Type.card;
+			return global::structure.TimeReward.Type.SSR;
 		case 4:
-			return global::structure.TimeReward.Type.card_exp;
+			return global::structure.TimeReward.Type.EX1;
 		case 5:
-			return global::structure.TimeReward.Type.user_exp;
+			return global::structure.TimeReward.Type.EX2;
 		}
 	}
 	/// <summary>
@@ -368,104 +368,104 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
 	private static void Write(global::structure.TutorialId obj, global::ProtoBuf.ProtoWriter dest) {
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch (obj) {
-		case global::structure.TutorialId.COUNT_CLOSED_BEGIN:
+		case global::structure.TutorialId.TUTORIAL_ID_MOVE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 			break;
-		case global::structure.TutorialId.COUNT_APP_BEGIN:
+		case global::structure.TutorialId.TUTORIAL_ID_ATTACK:
 			global::ProtoBuf.ProtoWriter.WriteInt32(20, dest);
 			break;
-		case global::structure.TutorialId.COUNT_VERSION_UP:
+		case global::structure.TutorialId.TUTORIAL_ID_LAND:
 			global::ProtoBuf.ProtoWriter.WriteInt32(30, dest);
 			break;
-		case global::structure.TutorialId.GET_FIRST_BOOSTER:
+		case global::structure.TutorialId.TUTORIAL_ID_DASH:
 			global::ProtoBuf.ProtoWriter.WriteInt32(40, dest);
 			break;
-		case global::structure.TutorialId.FIRST_BOOSTER_TAP:
+		case global::structure.TutorialId.TUTORIAL_ID_CAPTURE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(50, dest);
 			break;
-		case global::structure.TutorialId.FIRST_BOOSTER_OPEN:
+		case global::structure.TutorialId.TUTORIAL_ID_TEAM:
 			global::ProtoBuf.ProtoWriter.WriteInt32(60, dest);
 			break;
-		case global::structure.TutorialId.FIRST_BOOSTER_OPENED:
+		case global::structure.TutorialId.TUTORIAL_ID_LVUP:
 			global::ProtoBuf.ProtoWriter.WriteInt32(70, dest);
 			break;
-		case global::structure.TutorialId.FIRST_STAGE_TAP:
+		case global::structure.TutorialId.TUTORIAL_ID_SKILL:
 			global::ProtoBuf.ProtoWriter.WriteInt32(80, dest);
 			break;
-		case global::structure.TutorialId.FIRST_BATTLE_ENTRY:
+		case global::structure.TutorialId.TUTORIAL_ID_SPATTACK:
 			global::ProtoBuf.ProtoWriter.WriteInt32(90, dest);
 			break;
-		case global::structure.TutorialId.FIRST_BATTLE_WIN:
+		case global::structure.TutorialId.TUTORIAL_ID_DATACHIP:
 			global::ProtoBuf.ProtoWriter.WriteInt32(100, dest);
 			break;
 		// FIRST_BOOSTER_END is written as 1000, outside the 10 to 100 range of the earlier
 		// FIRST_BOOSTER steps.
-		case global::structure.TutorialId.FIRST_BOOSTER_END:
+		case global::structure.TutorialId.TUTORIAL_SEQUENTIAL_ID_END:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1000, dest);
 			break;
-		case global::structure.TutorialId.BATTLE_WIN_1:
+		case global::structure.TutorialId.TUTORIAL_ID_DASHATTACK:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1001, dest);
 			break;
-		case global::structure.TutorialId.BATTLE_WIN_2:
+		case global::structure.TutorialId.TUTORIAL_ID_ATTRATTACK:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1002, dest);
 			break;
-		case global::structure.TutorialId.BATTLE_WIN_3:
+		case global::structure.TutorialId.TUTORIAL_ID_SPECIALATTACK:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1003, dest);
 			break;
-		case global::structure.TutorialId.CHANGE_CARD_SELECT:
+		case global::structure.TutorialId.TUTORIAL_ID_HOME_00_PUSH_NOTIFICATION:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2001, dest);
 			break;
-		case global::structure.TutorialId.CHANGE_CARD_SELECTED:
+		case global::structure.TutorialId.TUTORIAL_ID_HOME_01_CHIP:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2002, dest);
 			break;
-		case global::structure.TutorialId.CHANGE_CARD_LEADER:
+		case global::structure.TutorialId.TUTORIAL_ID_HOME_02_CARD_LEVEL_UP:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2003, dest);
 			break;
-		case global::structure.TutorialId.FAMILY_TAP:
+		case global::structure.TutorialId.TUTORIAL_ID_HOME_03_CARD_GACHA:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2004, dest);
 			break;
-		case global::structure.TutorialId.FAMILY_REPORT:
+		case global::structure.TutorialId.TUTORIAL_ID_HOME_04_DECK:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2005, dest);
 			break;
-		case global::structure.TutorialId.FAMILY_UPLEVEL:
+		case global::structure.TutorialId.TUTORIAL_ID_HOME_05_HERO_GACHA:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2006, dest);
 			break;
 		// CHANGE_CARD_END is written as 2999, apart from its 2001 to 2006 group, so a new step in
 		// that group can take 2007 without touching this value.
-		case global::structure.TutorialId.CHANGE_CARD_END:
+		case global::structure.TutorialId.TUTORIAL_ID_HOME_99_COMPLETE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2999, dest);
 			break;
-		case global::structure.TutorialId.DIVIDE_CHIP_LIST:
+		case global::structure.TutorialId.TUTORIAL_HOME_SEQUENTIAL_ID_END:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3000, dest);
 			break;
-		case global::structure.TutorialId.DIVIDE_CHIP_UNLOCK:
+		case global::structure.TutorialId.TUTORIAL_ID_HOME_BATTLE_ARENA:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3001, dest);
 			break;
-		case global::structure.TutorialId.DIVIDE_CHIP_SELECT:
+		case global::structure.TutorialId.TUTORIAL_ID_HOME_CHALLENGE_BATTLE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3002, dest);
 			break;
-		case global::structure.TutorialId.DIVIDE_CHIP_EDIT:
+		case global::structure.TutorialId.TUTORIAL_ID_HOME_PRESENT_BOX:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3003, dest);
 			break;
-		case global::structure.TutorialId.DIVIDE_CHIP_SET:
+		case global::structure.TutorialId.TUTORIAL_ID_HOME_MISSION:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3004, dest);
 			break;
-		case global::structure.TutorialId.DIVIDE_CHIP_OFF:
+		case global::structure.TutorialId.TUTORIAL_ID_HOME_HERO_TICKET:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3005, dest);
 			break;
-		case global::structure.TutorialId.DIVIDE_CHIP_CONFIRM:
+		case global::structure.TutorialId.TUTORIAL_ID_HOME_HERO_CHANGE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3006, dest);
 			break;
-		case global::structure.TutorialId.DIVIDE_CHIP_BACK:
+		case global::structure.TutorialId.TUTORIAL_ID_HOME_LIMIT_BREAK:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3007, dest);
 			break;
-		case global::structure.TutorialId.DIVIDE_CHIP_INVENTORY:
+		case global::structure.TutorialId.TUTORIAL_ID_HOME_HERO_CUSTOM:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3008, dest);
 			break;
-		case global::structure.TutorialId.DIVIDE_CHIP_RANK_LIST:
+		case global::structure.TutorialId.TUTORIAL_ID_HOME_COMPETITION:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3009, dest);
 			break;
-		case global::structure.TutorialId.DIVIDE_CHIP_END:
+		case global::structure.TutorialId.TUTORIAL_ID_HOME_BATTLE_2ON2:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3010, dest);
 			break;
 		default:
@@ -484,69 +484,69 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
 			source.ThrowEnumException(typeof(global::structure.TutorialId), num);
 			return default(global::structure.TutorialId);
 		case 10:
-			return global::structure.TutorialId.COUNT_CLOSED_BEGIN;
+			return global::structure.TutorialId.TUTORIAL_ID_MOVE;
 		case 20:
-			return global::structure.TutorialId.COUNT_APP_BEGIN;
+			return global::structure.TutorialId.TUTORIAL_ID_ATTACK;
 		case 30:
-			return global::structure.TutorialId.COUNT_VERSION_UP;
+			return global::structure.TutorialId.TUTORIAL_ID_LAND;
 		case 40:
-			return global::structure.TutorialId.GET_FIRST_BOOSTER;
+			return global::structure.TutorialId.TUTORIAL_ID_DASH;
 		case 50:
-			return global::structure.TutorialId.FIRST_BOOSTER_TAP;
+			return global::structure.TutorialId.TUTORIAL_ID_CAPTURE;
 		case 60:
-			return global::structure.TutorialId.FIRST_BOOSTER_OPEN;
+			return global::structure.TutorialId.TUTORIAL_ID_TEAM;
 		case 70:
-			return global::structure.TutorialId.FIRST_BOOSTER_OPENED;
+			return global::structure.TutorialId.TUTORIAL_ID_LVUP;
 		case 80:
-			return global::structure.TutorialId.FIRST_STAGE_TAP;
+			return global::structure.TutorialId.TUTORIAL_ID_SKILL;
 		case 90:
-			return global::structure.TutorialId.FIRST_BATTLE_ENTRY;
+			return global::structure.TutorialId.TUTORIAL_ID_SPATTACK;
 		case 100:
-			return global::structure.TutorialId.FIRST_BATTLE_WIN;
+			return global::structure.TutorialId.TUTORIAL_ID_DATACHIP;
 		case 1000:
-			return global::structure.TutorialId.FIRST_BOOSTER_END;
+			return global::structure.TutorialId.TUTORIAL_SEQUENTIAL_ID_END;
 		case 1001:
-			return global::structure.TutorialId.BATTLE_WIN_1;
+			return global::structure.TutorialId.TUTORIAL_ID_DASHATTACK;
 		case 1002:
-			return global::structure.TutorialId.BATTLE_WIN_2;
+			return global::structure.TutorialId.TUTORIAL_ID_ATTRATTACK;
 		case 1003:
-			return global::structure.TutorialId.BATTLE_WIN_3;
+			return global::structure.TutorialId.TUTORIAL_ID_SPECIALATTACK;
 		case 2001:
-			return global::structure.TutorialId.CHANGE_CARD_SELECT;
+			return global::structure.TutorialId.TUTORIAL_ID_HOME_00_PUSH_NOTIFICATION;
 		case 2002:
-			return global::structure.TutorialId.CHANGE_CARD_SELECTED;
+			return global::structure.TutorialId.TUTORIAL_ID_HOME_01_CHIP;
 		case 2003:
-			return global::structure.TutorialId.CHANGE_CARD_LEADER;
+			return global::structure.TutorialId.TUTORIAL_ID_HOME_02_CARD_LEVEL_UP;
 		case 2004:
-			return global::structure.TutorialId.FAMILY_TAP;
+			return global::structure.TutorialId.TUTORIAL_ID_HOME_03_CARD_GACHA;
 		case 2005:
-			return global::structure.TutorialId.FAMILY_REPORT;
+			return global::structure.TutorialId.TUTORIAL_ID_HOME_04_DECK;
 		case 2006:
-			return global::structure.TutorialId.FAMILY_UPLEVEL;
+			return global::structure.TutorialId.TUTORIAL_ID_HOME_05_HERO_GACHA;
 		case 2999:
-			return global::structure.TutorialId.CHANGE_CARD_END;
+			return global::structure.TutorialId.TUTORIAL_ID_HOME_99_COMPLETE;
 		case 3000:
-			return global::structure.TutorialId.DIVIDE_CHIP_LIST;
+			return global::structure.TutorialId.TUTORIAL_HOME_SEQUENTIAL_ID_END;
 		case 3001:
-			return global::structure.TutorialId.DIVIDE_CHIP_UNLOCK;
+			return global::structure.TutorialId.TUTORIAL_ID_HOME_BATTLE_ARENA;
 		case 3002:
-			return global::structure.TutorialId.DIVIDE_CHIP_SELECT;
+			return global::structure.TutorialId.TUTORIAL_ID_HOME_CHALLENGE_BATTLE;
 		case 3003:
-			return global::structure.TutorialId.DIVIDE_CHIP_EDIT;
+			return global::structure.TutorialId.TUTORIAL_ID_HOME_PRESENT_BOX;
 		case 3004:
-			return global::structure.TutorialId.DIVIDE_CHIP_SET;
+			return global::structure.TutorialId.TUTORIAL_ID_HOME_MISSION;
 		case 3005:
-			return global::structure.TutorialId.DIVIDE_CHIP_OFF;
+			return global::structure.TutorialId.TUTORIAL_ID_HOME_HERO_TICKET;
 		case 3006:
-			return global::structure.TutorialId.DIVIDE_CHIP_CONFIRM;
+			return global::structure.TutorialId.TUTORIAL_ID_HOME_HERO_CHANGE;
 		case 3007:
-			return global::structure.TutorialId.DIVIDE_CHIP_BACK;
+			return global::structure.TutorialId.TUTORIAL_ID_HOME_LIMIT_BREAK;
 		case 3008:
-			return global::structure.TutorialId.DIVIDE_CHIP_INVENTORY;
+			return global::structure.TutorialId.TUTORIAL_ID_HOME_HERO_CUSTOM;
 		case 3009:
-			return global::structure.TutorialId.DIVIDE_CHIP_RANK_LIST;
+			return global::structure.TutorialId.TUTORIAL_ID_HOME_COMPETITION;
 		case 3010:
-			return global::structure.TutorialId.DIVIDE_CHIP_END;
+			return global::structure.TutorialId.TUTORIAL_ID_HOME_BATTLE_2ON2;
 		}
 	}
 	/// <summary>
@@ -615,7 +615,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
 			global::common.OfficialPlayer official2 = official;
 			if (official2 != 0) {
-				if (official2 != global::common.OfficialPlayer.Yes) {
+				if (official2 != global::common.OfficialPlayer.COMMON) {
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, official2);
 				} else {
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
@@ -746,10 +746,10 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
 					source.ThrowEnumException(typeof(global::common.OfficialPlayer), num4);
 					break;
 				case 0:
-					__pb_official = global::common.OfficialPlayer.No;
+					__pb_official = global::common.OfficialPlayer.NONE;
 					break;
 				case 1:
-					__pb_official = global::common.OfficialPlayer.Yes;
+					__pb_official = global::common.OfficialPlayer.COMMON;
 					break;
 				}
 				obj.official = __pb_official;
@@ -859,7 +859,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
 			global::common.OfficialPlayer official2 = official;
 			if (official2 != 0) {
-				if (official2 != global::common.OfficialPlayer.Yes) {
+				if (official2 != global::common.OfficialPlayer.COMMON) {
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, official2);
 				} else {
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);

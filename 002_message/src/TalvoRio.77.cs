@@ -174,10 +174,10 @@ public sealed partial class TalvoRio : TypeModel {
 				switch (intValue)
 				{
 				case 0:
-					official = common.OfficialPlayer.None;
+					official = common.OfficialPlayer.NONE;
 					break;
 				case 1:
-					official = common.OfficialPlayer.Official;
+					official = common.OfficialPlayer.COMMON;
 					break;
 				default:
 					source.ThrowEnumException(typeof(common.OfficialPlayer), intValue);
@@ -279,15 +279,15 @@ public sealed partial class TalvoRio : TypeModel {
 		common.OfficialPlayer official = value.official;
 		// None is the default and is omitted. Official is written as varint 1, the same number
 		// Read maps to Official for field 16 of a Reply.
-		if (official != common.OfficialPlayer.None)
+		if (official != common.OfficialPlayer.NONE)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
 			switch (official)
 			{
-			case common.OfficialPlayer.None:
+			case common.OfficialPlayer.NONE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
-			case common.OfficialPlayer.Official:
+			case common.OfficialPlayer.COMMON:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
 			default:
@@ -353,54 +353,54 @@ public sealed partial class TalvoRio : TypeModel {
 		// Normal_1 is the default and is skipped. The other ranks are written as 1 through 14 in
 		// the order listed, for example Silver_1 as 5 and Gold_5 as 14. The explicit switch fixes
 		// these wire numbers, so they do not depend on the enum's underlying values.
-		if (battleRank != structure.BattleRank.Normal_1)
+		if (battleRank != structure.BattleRank.BATTLE_RANK_F)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(46, global::ProtoBuf.WireType.Variant, dest);
 			switch (battleRank)
 			{
-			case structure.BattleRank.Normal_1:
+			case structure.BattleRank.BATTLE_RANK_F:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
-			case structure.BattleRank.Normal_2:
+			case structure.BattleRank.BATTLE_RANK_E:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case structure.BattleRank.Normal_3:
+			case structure.BattleRank.BATTLE_RANK_D:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
-			case structure.BattleRank.Normal_4:
+			case structure.BattleRank.BATTLE_RANK_C:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
-			case structure.BattleRank.Normal_5:
+			case structure.BattleRank.BATTLE_RANK_B:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
-			case structure.BattleRank.Silver_1:
+			case structure.BattleRank.BATTLE_RANK_A:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 				break;
-			case structure.BattleRank.Silver_2:
+			case structure.BattleRank.BATTLE_RANK_S1:
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 				break;
-			case structure.BattleRank.Silver_3:
+			case structure.BattleRank.BATTLE_RANK_S2:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 				break;
-			case structure.BattleRank.Silver_4:
+			case structure.BattleRank.BATTLE_RANK_S3:
 				global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 				break;
-			case structure.BattleRank.Silver_5:
+			case structure.BattleRank.BATTLE_RANK_S4:
 				global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 				break;
-			case structure.BattleRank.Gold_1:
+			case structure.BattleRank.BATTLE_RANK_S5:
 				global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 				break;
-			case structure.BattleRank.Gold_2:
+			case structure.BattleRank.BATTLE_RANK_S6:
 				global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 				break;
-			case structure.BattleRank.Gold_3:
+			case structure.BattleRank.BATTLE_RANK_S7:
 				global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 				break;
-			case structure.BattleRank.Gold_4:
+			case structure.BattleRank.BATTLE_RANK_S8:
 				global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 				break;
-			case structure.BattleRank.Gold_5:
+			case structure.BattleRank.BATTLE_RANK_S9:
 				global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 				break;
 			default:
@@ -411,54 +411,54 @@ public sealed partial class TalvoRio : TypeModel {
 		structure.BattleRank mostBattleRank = value.mostBattleRank;
 		// Uses the same rank-to-number mapping as battleRank, under field 47, with Normal_1
 		// likewise omitted.
-		if (mostBattleRank != structure.BattleRank.Normal_1)
+		if (mostBattleRank != structure.BattleRank.BATTLE_RANK_F)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(47, global::ProtoBuf.WireType.Variant, dest);
 			switch (mostBattleRank)
 			{
-			case structure.BattleRank.Normal_1:
+			case structure.BattleRank.BATTLE_RANK_F:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
-			case structure.BattleRank.Normal_2:
+			case structure.BattleRank.BATTLE_RANK_E:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case structure.BattleRank.Normal_3:
+			case structure.BattleRank.BATTLE_RANK_D:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
-			case structure.BattleRank.Normal_4:
+			case structure.BattleRank.BATTLE_RANK_C:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
-			case structure.BattleRank.Normal_5:
+			case structure.BattleRank.BATTLE_RANK_B:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
-			case structure.BattleRank.Silver_1:
+			case structure.BattleRank.BATTLE_RANK_A:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 				break;
-			case structure.BattleRank.Silver_2:
+			case structure.BattleRank.BATTLE_RANK_S1:
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 				break;
-			case structure.BattleRank.Silver_3:
+			case structure.BattleRank.BATTLE_RANK_S2:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 				break;
-			case structure.BattleRank.Silver_4:
+			case structure.BattleRank.BATTLE_RANK_S3:
 				global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 				break;
-			case structure.BattleRank.Silver_5:
+			case structure.BattleRank.BATTLE_RANK_S4:
 				global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 				break;
-			case structure.BattleRank.Gold_1:
+			case structure.BattleRank.BATTLE_RANK_S5:
 				global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 				break;
-			case structure.BattleRank.Gold_2:
+			case structure.BattleRank.BATTLE_RANK_S6:
 				global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 				break;
-			case structure.BattleRank.Gold_3:
+			case structure.BattleRank.BATTLE_RANK_S7:
 				global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 				break;
-			case structure.BattleRank.Gold_4:
+			case structure.BattleRank.BATTLE_RANK_S8:
 				global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 				break;
-			case structure.BattleRank.Gold_5:
+			case structure.BattleRank.BATTLE_RANK_S9:
 				global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 				break;
 			default:

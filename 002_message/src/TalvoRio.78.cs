@@ -40,12 +40,12 @@ public sealed partial class TalvoRio : TypeModel
             {
               case 0:
                 {
-                  official = common.OfficialPlayer.UCHU;
+                  official = common.OfficialPlayer.NONE;
                   break;
                 }
               case 1:
                 {
-                  official = common.OfficialPlayer.BERRY;
+                  official = common.OfficialPlayer.COMMON;
                   break;
                 }
               default:
@@ -72,77 +72,77 @@ public sealed partial class TalvoRio : TypeModel
             {
               case 0:
                 {
-                  rank = structure.BattleRank.NEW;
+                  rank = structure.BattleRank.BATTLE_RANK_F;
                   break;
                 }
               case 1:
                 {
-                  rank = structure.BattleRank.BRONZE;
+                  rank = structure.BattleRank.BATTLE_RANK_E;
                   break;
                 }
               case 2:
                 {
-                  rank = structure.BattleRank.BRONZE2;
+                  rank = structure.BattleRank.BATTLE_RANK_D;
                   break;
                 }
               case 3:
                 {
-                  rank = structure.BattleRank.BRONZE3;
+                  rank = structure.BattleRank.BATTLE_RANK_C;
                   break;
                 }
               case 4:
                 {
-                  rank = structure.BattleRank.SILVER;
+                  rank = structure.BattleRank.BATTLE_RANK_B;
                   break;
                 }
               case 5:
                 {
-                  rank = structure.BattleRank.SILVER2;
+                  rank = structure.BattleRank.BATTLE_RANK_A;
                   break;
                 }
               case 6:
                 {
-                  rank = structure.BattleRank.SILVER3;
+                  rank = structure.BattleRank.BATTLE_RANK_S1;
                   break;
                 }
               case 7:
                 {
-                  rank = structure.BattleRank.GOLD;
+                  rank = structure.BattleRank.BATTLE_RANK_S2;
                   break;
                 }
               case 8:
                 {
-                  rank = structure.BattleRank.GOLD2;
+                  rank = structure.BattleRank.BATTLE_RANK_S3;
                   break;
                 }
               case 9:
                 {
-                  rank = structure.BattleRank.GOLD3;
+                  rank = structure.BattleRank.BATTLE_RANK_S4;
                   break;
                 }
               case 10:
                 {
-                  rank = structure.BattleRank.PLATINUM;
+                  rank = structure.BattleRank.BATTLE_RANK_S5;
                   break;
                 }
               case 11:
                 {
-                  rank = structure.BattleRank.PLATINUM2;
+                  rank = structure.BattleRank.BATTLE_RANK_S6;
                   break;
                 }
               case 12:
                 {
-                  rank = structure.BattleRank.PLATINUM3;
+                  rank = structure.BattleRank.BATTLE_RANK_S7;
                   break;
                 }
               case 13:
                 {
-                  rank = structure.BattleRank.TITANIUM;
+                  rank = structure.BattleRank.BATTLE_RANK_S8;
                   break;
                 }
               case 14:
                 {
-                  rank = structure.BattleRank.TITANIUM2;
+                  rank = structure.BattleRank.BATTLE_RANK_S9;
                   break;
                 }
               default:
@@ -160,77 +160,77 @@ public sealed partial class TalvoRio : TypeModel
             {
               case 0:
                 {
-                  rank = structure.BattleRank.NEW;
+                  rank = structure.BattleRank.BATTLE_RANK_F;
                   break;
                 }
               case 1:
                 {
-                  rank = structure.BattleRank.BRONZE;
+                  rank = structure.BattleRank.BATTLE_RANK_E;
                   break;
                 }
               case 2:
                 {
-                  rank = structure.BattleRank.BRONZE2;
+                  rank = structure.BattleRank.BATTLE_RANK_D;
                   break;
                 }
               case 3:
                 {
-                  rank = structure.BattleRank.BRONZE3;
+                  rank = structure.BattleRank.BATTLE_RANK_C;
                   break;
                 }
               case 4:
                 {
-                  rank = structure.BattleRank.SILVER;
+                  rank = structure.BattleRank.BATTLE_RANK_B;
                   break;
                 }
               case 5:
                 {
-                  rank = structure.BattleRank.SILVER2;
+                  rank = structure.BattleRank.BATTLE_RANK_A;
                   break;
                 }
               case 6:
                 {
-                  rank = structure.BattleRank.SILVER3;
+                  rank = structure.BattleRank.BATTLE_RANK_S1;
                   break;
                 }
               case 7:
                 {
-                  rank = structure.BattleRank.GOLD;
+                  rank = structure.BattleRank.BATTLE_RANK_S2;
                   break;
                 }
               case 8:
                 {
-                  rank = structure.BattleRank.GOLD2;
+                  rank = structure.BattleRank.BATTLE_RANK_S3;
                   break;
                 }
               case 9:
                 {
-                  rank = structure.BattleRank.GOLD3;
+                  rank = structure.BattleRank.BATTLE_RANK_S4;
                   break;
                 }
               case 10:
                 {
-                  rank = structure.BattleRank.PLATINUM;
+                  rank = structure.BattleRank.BATTLE_RANK_S5;
                   break;
                 }
               case 11:
                 {
-                  rank = structure.BattleRank.PLATINUM2;
+                  rank = structure.BattleRank.BATTLE_RANK_S6;
                   break;
                 }
               case 12:
                 {
-                  rank = structure.BattleRank.PLATINUM3;
+                  rank = structure.BattleRank.BATTLE_RANK_S7;
                   break;
                 }
               case 13:
                 {
-                  rank = structure.BattleRank.TITANIUM;
+                  rank = structure.BattleRank.BATTLE_RANK_S8;
                   break;
                 }
               case 14:
                 {
-                  rank = structure.BattleRank.TITANIUM2;
+                  rank = structure.BattleRank.BATTLE_RANK_S9;
                   break;
                 }
               default:

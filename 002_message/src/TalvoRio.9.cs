@@ -15,11 +15,11 @@ public sealed partial class TalvoRio : TypeModel
   			ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, dest);
   			switch(obj.type)
   			{
-  				case common.CompeMatchingEventInfo.EventType._0: ProtoWriter.WriteInt32((int)0, dest); break;
-  				case common.CompeMatchingEventInfo.EventType._1: ProtoWriter.WriteInt32((int)1, dest); break;
-  				case common.CompeMatchingEventInfo.EventType._2: ProtoWriter.WriteInt32((int)2, dest); break;
-  				case common.CompeMatchingEventInfo.EventType._3: ProtoWriter.WriteInt32((int)3, dest); break;
-  				case common.CompeMatchingEventInfo.EventType._4: ProtoWriter.WriteInt32((int)4, dest); break;
+  				case common.CompeMatchingEventInfo.EventType.EVENT_NONE: ProtoWriter.WriteInt32((int)0, dest); break;
+  				case common.CompeMatchingEventInfo.EventType.EVENT_COMPLETE_MATCHING: ProtoWriter.WriteInt32((int)1, dest); break;
+  				case common.CompeMatchingEventInfo.EventType.EVENT_ERROR: ProtoWriter.WriteInt32((int)2, dest); break;
+  				case common.CompeMatchingEventInfo.EventType.EVENT_DELETE: ProtoWriter.WriteInt32((int)3, dest); break;
+  				case common.CompeMatchingEventInfo.EventType.EVENT_CANCEL: ProtoWriter.WriteInt32((int)4, dest); break;
   				default: ProtoWriter.ThrowEnumException(dest, (object)obj.type); break;
   			}
   		}
@@ -74,11 +74,11 @@ public sealed partial class TalvoRio : TypeModel
 				var val2 = source.ReadInt32();
 				switch((int)val2)
 				{
-					case (int)0: dest2 = common.CompeMatchingEventInfo.EventType._0; break;
-					case (int)1: dest2 = common.CompeMatchingEventInfo.EventType._1; break;
-					case (int)2: dest2 = common.CompeMatchingEventInfo.EventType._2; break;
-					case (int)3: dest2 = common.CompeMatchingEventInfo.EventType._3; break;
-					case (int)4: dest2 = common.CompeMatchingEventInfo.EventType._4; break;
+					case (int)0: dest2 = common.CompeMatchingEventInfo.EventType.EVENT_NONE; break;
+					case (int)1: dest2 = common.CompeMatchingEventInfo.EventType.EVENT_COMPLETE_MATCHING; break;
+					case (int)2: dest2 = common.CompeMatchingEventInfo.EventType.EVENT_ERROR; break;
+					case (int)3: dest2 = common.CompeMatchingEventInfo.EventType.EVENT_DELETE; break;
+					case (int)4: dest2 = common.CompeMatchingEventInfo.EventType.EVENT_CANCEL; break;
 					default: source.ThrowEnumException(typeof(common.CompeMatchingEventInfo.EventType), val2); dest2 = default; break;
 				}
 				
@@ -146,11 +146,11 @@ public sealed partial class TalvoRio : TypeModel
 		ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, dest);
 		switch(obj)
 		{
-			case common.CompeMatchingEventInfo.EventType._0: ProtoWriter.WriteInt32((int)0, dest); break;
-			case common.CompeMatchingEventInfo.EventType._1: ProtoWriter.WriteInt32((int)1, dest); break;
-			case common.CompeMatchingEventInfo.EventType._2: ProtoWriter.WriteInt32((int)2, dest); break;
-			case common.CompeMatchingEventInfo.EventType._3: ProtoWriter.WriteInt32((int)3, dest); break;
-			case common.CompeMatchingEventInfo.EventType._4: ProtoWriter.WriteInt32((int)4, dest); break;
+			case common.CompeMatchingEventInfo.EventType.EVENT_NONE: ProtoWriter.WriteInt32((int)0, dest); break;
+			case common.CompeMatchingEventInfo.EventType.EVENT_COMPLETE_MATCHING: ProtoWriter.WriteInt32((int)1, dest); break;
+			case common.CompeMatchingEventInfo.EventType.EVENT_ERROR: ProtoWriter.WriteInt32((int)2, dest); break;
+			case common.CompeMatchingEventInfo.EventType.EVENT_DELETE: ProtoWriter.WriteInt32((int)3, dest); break;
+			case common.CompeMatchingEventInfo.EventType.EVENT_CANCEL: ProtoWriter.WriteInt32((int)4, dest); break;
 			default: ProtoWriter.ThrowEnumException(dest, (object)obj); break;
 		}
 	}
@@ -160,11 +160,11 @@ public sealed partial class TalvoRio : TypeModel
 		var val = source.ReadInt32();
 		switch((int)val)
 		{
-			case (int)0: dest = common.CompeMatchingEventInfo.EventType._0; break;
-			case (int)1: dest = common.CompeMatchingEventInfo.EventType._1; break;
-			case (int)2: dest = common.CompeMatchingEventInfo.EventType._2; break;
-			case (int)3: dest = common.CompeMatchingEventInfo.EventType._3; break;
-			case (int)4: dest = common.CompeMatchingEventInfo.EventType._4; break;
+			case (int)0: dest = common.CompeMatchingEventInfo.EventType.EVENT_NONE; break;
+			case (int)1: dest = common.CompeMatchingEventInfo.EventType.EVENT_COMPLETE_MATCHING; break;
+			case (int)2: dest = common.CompeMatchingEventInfo.EventType.EVENT_ERROR; break;
+			case (int)3: dest = common.CompeMatchingEventInfo.EventType.EVENT_DELETE; break;
+			case (int)4: dest = common.CompeMatchingEventInfo.EventType.EVENT_CANCEL; break;
 			default: source.ThrowEnumException(typeof(common.CompeMatchingEventInfo.EventType), val); dest = default; break;
 		}
 		return dest;
@@ -214,10 +214,10 @@ public sealed partial class TalvoRio : TypeModel
 			ProtoWriter.WriteFieldHeader((int)8, WireType.Variant, dest);
 			switch(obj.team)
 			{
-				case common.CompetitionTeam._0_INVALID: ProtoWriter.WriteInt32((int)0, dest); break;
-				case common.CompetitionTeam._1: ProtoWriter.WriteInt32((int)1, dest); break;
-				case common.CompetitionTeam._2: ProtoWriter.WriteInt32((int)2, dest); break;
-				case common.CompetitionTeam._3: ProtoWriter.WriteInt32((int)3, dest); break;
+				case common.CompetitionTeam.TEAM_NONE: ProtoWriter.WriteInt32((int)0, dest); break;
+				case common.CompetitionTeam.TEAM_BLUE: ProtoWriter.WriteInt32((int)1, dest); break;
+				case common.CompetitionTeam.TEAM_RED: ProtoWriter.WriteInt32((int)2, dest); break;
+				case common.CompetitionTeam.TEAM_ALL: ProtoWriter.WriteInt32((int)3, dest); break;
 				default: ProtoWriter.ThrowEnumException(dest, (object)obj.team); break;
 			}
 		}
@@ -285,10 +285,10 @@ public sealed partial class TalvoRio : TypeModel
 				var val9 = source.ReadInt32();
 				switch((int)val9)
 				{
-					case (int)0: dest9 = common.CompetitionTeam._0_INVALID; break;
-					case (int)1: dest9 = common.CompetitionTeam._1; break;
-					case (int)2: dest9 = common.CompetitionTeam._2; break;
-					case (int)3: dest9 = common.CompetitionTeam._3; break;
+					case (int)0: dest9 = common.CompetitionTeam.TEAM_NONE; break;
+					case (int)1: dest9 = common.CompetitionTeam.TEAM_BLUE; break;
+					case (int)2: dest9 = common.CompetitionTeam.TEAM_RED; break;
+					case (int)3: dest9 = common.CompetitionTeam.TEAM_ALL; break;
 					default: source.ThrowEnumException(typeof(common.CompetitionTeam), val9); dest9 = default; break;
 				}
 				
@@ -370,21 +370,21 @@ public sealed partial class TalvoRio : TypeModel
 			ProtoWriter.WriteFieldHeader((int)10, WireType.Variant, dest);
 			switch(obj.battleRank)
 			{
-				case common.BattleRank._0: ProtoWriter.WriteInt32((int)0, dest); break;
-				case common.BattleRank._1: ProtoWriter.WriteInt32((int)1, dest); break;
-				case common.BattleRank._2: ProtoWriter.WriteInt32((int)2, dest); break;
-				case common.BattleRank._3: ProtoWriter.WriteInt32((int)3, dest); break;
-				case common.BattleRank._4: ProtoWriter.WriteInt32((int)4, dest); break;
-				case common.BattleRank._5: ProtoWriter.WriteInt32((int)5, dest); break;
-				case common.BattleRank._6: ProtoWriter.WriteInt32((int)6, dest); break;
-				case common.BattleRank._7: ProtoWriter.WriteInt32((int)7, dest); break;
-				case common.BattleRank._8: ProtoWriter.WriteInt32((int)8, dest); break;
-				case common.BattleRank._9: ProtoWriter.WriteInt32((int)9, dest); break;
-				case common.BattleRank._10: ProtoWriter.WriteInt32((int)10, dest); break;
-				case common.BattleRank._11: ProtoWriter.WriteInt32((int)11, dest); break;
-				case common.BattleRank._12: ProtoWriter.WriteInt32((int)12, dest); break;
-				case common.BattleRank._13: ProtoWriter.WriteInt32((int)13, dest); break;
-				case common.BattleRank._14: ProtoWriter.WriteInt32((int)14, dest); break;
+				case common.BattleRank.BATTLE_RANK_F: ProtoWriter.WriteInt32((int)0, dest); break;
+				case common.BattleRank.BATTLE_RANK_E: ProtoWriter.WriteInt32((int)1, dest); break;
+				case common.BattleRank.BATTLE_RANK_D: ProtoWriter.WriteInt32((int)2, dest); break;
+				case common.BattleRank.BATTLE_RANK_C: ProtoWriter.WriteInt32((int)3, dest); break;
+				case common.BattleRank.BATTLE_RANK_B: ProtoWriter.WriteInt32((int)4, dest); break;
+				case common.BattleRank.BATTLE_RANK_A: ProtoWriter.WriteInt32((int)5, dest); break;
+				case common.BattleRank.BATTLE_RANK_S1: ProtoWriter.WriteInt32((int)6, dest); break;
+				case common.BattleRank.BATTLE_RANK_S2: ProtoWriter.WriteInt32((int)7, dest); break;
+				case common.BattleRank.BATTLE_RANK_S3: ProtoWriter.WriteInt32((int)8, dest); break;
+				case common.BattleRank.BATTLE_RANK_S4: ProtoWriter.WriteInt32((int)9, dest); break;
+				case common.BattleRank.BATTLE_RANK_S5: ProtoWriter.WriteInt32((int)10, dest); break;
+				case common.BattleRank.BATTLE_RANK_S6: ProtoWriter.WriteInt32((int)11, dest); break;
+				case common.BattleRank.BATTLE_RANK_S7: ProtoWriter.WriteInt32((int)12, dest); break;
+				case common.BattleRank.BATTLE_RANK_S8: ProtoWriter.WriteInt32((int)13, dest); break;
+				case common.BattleRank.BATTLE_RANK_S9: ProtoWriter.WriteInt32((int)14, dest); break;
 				default: ProtoWriter.ThrowEnumException(dest, (object)obj.battleRank); break;
 			}
 		}
@@ -393,21 +393,21 @@ public sealed partial class TalvoRio : TypeModel
 			ProtoWriter.WriteFieldHeader((int)11, WireType.Variant, dest);
 			switch(obj.mostBattleRank)
 			{
-				case common.BattleRank._0: ProtoWriter.WriteInt32((int)0, dest); break;
-				case common.BattleRank._1: ProtoWriter.WriteInt32((int)1, dest); break;
-				case common.BattleRank._2: ProtoWriter.WriteInt32((int)2, dest); break;
-				case common.BattleRank._3: ProtoWriter.WriteInt32((int)3, dest); break;
-				case common.BattleRank._4: ProtoWriter.WriteInt32((int)4, dest); break;
-				case common.BattleRank._5: ProtoWriter.WriteInt32((int)5, dest); break;
-				case common.BattleRank._6: ProtoWriter.WriteInt32((int)6, dest); break;
-				case common.BattleRank._7: ProtoWriter.WriteInt32((int)7, dest); break;
-				case common.BattleRank._8: ProtoWriter.WriteInt32((int)8, dest); break;
-				case common.BattleRank._9: ProtoWriter.WriteInt32((int)9, dest); break;
-				case common.BattleRank._10: ProtoWriter.WriteInt32((int)10, dest); break;
-				case common.BattleRank._11: ProtoWriter.WriteInt32((int)11, dest); break;
-				case common.BattleRank._12: ProtoWriter.WriteInt32((int)12, dest); break;
-				case common.BattleRank._13: ProtoWriter.WriteInt32((int)13, dest); break;
-				case common.BattleRank._14: ProtoWriter.WriteInt32((int)14, dest); break;
+				case common.BattleRank.BATTLE_RANK_F: ProtoWriter.WriteInt32((int)0, dest); break;
+				case common.BattleRank.BATTLE_RANK_E: ProtoWriter.WriteInt32((int)1, dest); break;
+				case common.BattleRank.BATTLE_RANK_D: ProtoWriter.WriteInt32((int)2, dest); break;
+				case common.BattleRank.BATTLE_RANK_C: ProtoWriter.WriteInt32((int)3, dest); break;
+				case common.BattleRank.BATTLE_RANK_B: ProtoWriter.WriteInt32((int)4, dest); break;
+				case common.BattleRank.BATTLE_RANK_A: ProtoWriter.WriteInt32((int)5, dest); break;
+				case common.BattleRank.BATTLE_RANK_S1: ProtoWriter.WriteInt32((int)6, dest); break;
+				case common.BattleRank.BATTLE_RANK_S2: ProtoWriter.WriteInt32((int)7, dest); break;
+				case common.BattleRank.BATTLE_RANK_S3: ProtoWriter.WriteInt32((int)8, dest); break;
+				case common.BattleRank.BATTLE_RANK_S4: ProtoWriter.WriteInt32((int)9, dest); break;
+				case common.BattleRank.BATTLE_RANK_S5: ProtoWriter.WriteInt32((int)10, dest); break;
+				case common.BattleRank.BATTLE_RANK_S6: ProtoWriter.WriteInt32((int)11, dest); break;
+				case common.BattleRank.BATTLE_RANK_S7: ProtoWriter.WriteInt32((int)12, dest); break;
+				case common.BattleRank.BATTLE_RANK_S8: ProtoWriter.WriteInt32((int)13, dest); break;
+				case common.BattleRank.BATTLE_RANK_S9: ProtoWriter.WriteInt32((int)14, dest); break;
 				default: ProtoWriter.ThrowEnumException(dest, (object)obj.mostBattleRank); break;
 			}
 		}
@@ -431,10 +431,10 @@ public sealed partial class TalvoRio : TypeModel
 			ProtoWriter.WriteFieldHeader((int)15, WireType.Variant, dest);
 			switch(obj.team)
 			{
-				case common.CompetitionTeam._0_INVALID: ProtoWriter.WriteInt32((int)0, dest); break;
-				case common.CompetitionTeam._1: ProtoWriter.WriteInt32((int)1, dest); break;
-				case common.CompetitionTeam._2: ProtoWriter.WriteInt32((int)2, dest); break;
-				case common.CompetitionTeam._3: ProtoWriter.WriteInt32((int)3, dest); break;
+				case common.CompetitionTeam.TEAM_NONE: ProtoWriter.WriteInt32((int)0, dest); break;
+				case common.CompetitionTeam.TEAM_BLUE: ProtoWriter.WriteInt32((int)1, dest); break;
+				case common.CompetitionTeam.TEAM_RED: ProtoWriter.WriteInt32((int)2, dest); break;
+				case common.CompetitionTeam.TEAM_ALL: ProtoWriter.WriteInt32((int)3, dest); break;
 				default: ProtoWriter.ThrowEnumException(dest, (object)obj.team); break;
 			}
 		}

@@ -8,16 +8,16 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
-            case global::common.BattleType.tutorial:
+            case global::common.BattleType.BATTLE_TYPE_RANKING:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case global::common.BattleType.online:
+            case global::common.BattleType.BATTLE_TYPE_CUSTOM:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case global::common.BattleType.offline:
+            case global::common.BattleType.BATTLE_TYPE_ENJOY:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case global::common.BattleType.offlineReplay:
+            case global::common.BattleType.BATTLE_TYPE_COMPETITION:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
             default:
@@ -31,10 +31,10 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
         int number = source.ReadInt32();
         switch (number)
         {
-            case 0: return global::common.BattleType.tutorial; 
-            case 1: return global::common.BattleType.online; 
-            case 2: return global::common.BattleType.offline; 
-            case 3: return global::common.BattleType.offlineReplay; 
+            case 0: return global::common.BattleType.BATTLE_TYPE_RANKING; 
+            case 1: return global::common.BattleType.BATTLE_TYPE_CUSTOM; 
+            case 2: return global::common.BattleType.BATTLE_TYPE_ENJOY; 
+            case 3: return global::common.BattleType.BATTLE_TYPE_COMPETITION; 
             default: source.ThrowEnumException(typeof(global::common.BattleType), number); return default(global::common.BattleType);
         }
     }

@@ -53,16 +53,16 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 switch (val)
                 {
-                    case global::common.CompetitionTeam.none:
+                    case global::common.CompetitionTeam.TEAM_NONE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                         break;
-                    case global::common.CompetitionTeam.red:
+                    case global::common.CompetitionTeam.TEAM_BLUE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case global::common.CompetitionTeam.blue:
+                    case global::common.CompetitionTeam.TEAM_RED:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case global::common.CompetitionTeam.subLeader:
+                    case global::common.CompetitionTeam.TEAM_ALL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
                     default:
@@ -78,13 +78,13 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 switch (val)
                 {
-                    case global::common.ChatSendType.none:
+                    case global::common.ChatSendType.TYPE_NONE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                         break;
-                    case global::common.ChatSendType.guild:
+                    case global::common.ChatSendType.TYPE_ALL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case global::common.ChatSendType.team:
+                    case global::common.ChatSendType.TYPE_TEAM:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
                     default:
@@ -138,10 +138,10 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
                     int team = source.ReadInt32();
                     switch (team)
                     {
-                        case 0: obj.team = global::common.CompetitionTeam.none; break;
-                        case 1: obj.team = global::common.CompetitionTeam.red; break;
-                        case 2: obj.team = global::common.CompetitionTeam.blue; break;
-                        case 3: obj.team = global::common.CompetitionTeam.subLeader; break;
+                        case 0: obj.team = global::common.CompetitionTeam.TEAM_NONE; break;
+                        case 1: obj.team = global::common.CompetitionTeam.TEAM_BLUE; break;
+                        case 2: obj.team = global::common.CompetitionTeam.TEAM_RED; break;
+                        case 3: obj.team = global::common.CompetitionTeam.TEAM_ALL; break;
                         default: source.ThrowEnumException(typeof(global::common.CompetitionTeam), team); break;
                     }
                     break;

@@ -8,13 +8,13 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
-            case global::common.ChatSendType.none:
+            case global::common.ChatSendType.TYPE_NONE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case global::common.ChatSendType.guild:
+            case global::common.ChatSendType.TYPE_ALL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case global::common.ChatSendType.team:
+            case global::common.ChatSendType.TYPE_TEAM:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
@@ -28,9 +28,9 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
         int number = source.ReadInt32();
         switch (number)
         {
-            case 0: return global::common.ChatSendType.none; 
-            case 1: return global::common.ChatSendType.guild; 
-            case 2: return global::common.ChatSendType.team; 
+            case 0: return global::common.ChatSendType.TYPE_NONE; 
+            case 1: return global::common.ChatSendType.TYPE_ALL; 
+            case 2: return global::common.ChatSendType.TYPE_TEAM; 
             default: source.ThrowEnumException(typeof(global::common.ChatSendType), number); return default(global::common.ChatSendType);
         }
     }

@@ -36,16 +36,16 @@ public sealed partial class TalvoRio : TypeModel {
       // Each known member is mapped explicitly to wire number 0 to 3 rather than cast. This keeps
       // the wire values fixed regardless of the enum's declared integers.
       switch (roomStatus) {
-        case structure.BattleRoomStatus.RoomStatus.IN_ROOM:
+        case structure.BattleRoomStatus.RoomStatus.MATCHING_END:
           ProtoWriter.WriteInt32(0, dest);
           break;
-        case structure.BattleRoomStatus.RoomStatus.SELECT_HERO:
+        case structure.BattleRoomStatus.RoomStatus.GAME:
           ProtoWriter.WriteInt32(1, dest);
           break;
-        case structure.BattleRoomStatus.RoomStatus.IN_GAME:
+        case structure.BattleRoomStatus.RoomStatus.FINISH:
           ProtoWriter.WriteInt32(2, dest);
           break;
-        case structure.BattleRoomStatus.RoomStatus.GAME_END:
+        case structure.BattleRoomStatus.RoomStatus.INVALID_BATTLE:
           ProtoWriter.WriteInt32(3, dest);
           break;
         // Any value outside the four named members, for example a cast such as (RoomStatus)7,
@@ -111,7 +111,7 @@ public sealed partial class TalvoRio : TypeModel {
   {
     // Holds the decoded status between the switch and the assignment to obj. Every path that does
     // not throw overwrites this starting value.
-    structure.BattleRoomStatus.RoomStatus roomStatus = structure.BattleRoomStatus.RoomStatus.IN_ROOM;
+    structure.BattleRoomStatus.RoomStatus roomStatus = structure.BattleRoomStatus.RoomStatus.MATCHING_END;
     int fieldNumber;
     // ReadFieldHeader returns zero or less at the end of the current message or sub-item, which
     // ends the loop. Fields may arrive in any order, and a scalar field seen twice keeps the later
@@ -133,16 +133,16 @@ public sealed partial class TalvoRio : TypeModel {
           int statusValue = source.ReadInt32();
           switch (statusValue) {
             case 0:
-              roomStatus = structure.BattleRoomStatus.RoomStatus.IN_ROOM;
+              roomStatus = structure.BattleRoomStatus.RoomStatus.MATCHING_END;
               break;
             case 1:
-              roomStatus = structure.BattleRoomStatus.RoomStatus.SELECT_HERO;
+              roomStatus = structure.BattleRoomStatus.RoomStatus.GAME;
               break;
             case 2:
-              roomStatus = structure.BattleRoomStatus.RoomStatus.IN_GAME;
+              roomStatus = structure.BattleRoomStatus.RoomStatus.FINISH;
               break;
             case 3:
-              roomStatus = structure.BattleRoomStatus.RoomStatus.GAME_END;
+              roomStatus = structure.BattleRoomStatus.RoomStatus.INVALID_BATTLE;
               break;
             // Any other number, such as 5, makes the reader throw, so the whole room message fails
             // to decode.
@@ -220,16 +220,16 @@ public sealed partial class TalvoRio : TypeModel {
   private static void Write(structure.BattleRoomStatus.RoomStatus obj, ProtoWriter dest) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     switch (obj) {
-      case structure.BattleRoomStatus.RoomStatus.IN_ROOM:
+      case structure.BattleRoomStatus.RoomStatus.MATCHING_END:
         ProtoWriter.WriteInt32(0, dest);
         break;
-      case structure.BattleRoomStatus.RoomStatus.SELECT_HERO:
+      case structure.BattleRoomStatus.RoomStatus.GAME:
         ProtoWriter.WriteInt32(1, dest);
         break;
-      case structure.BattleRoomStatus.RoomStatus.IN_GAME:
+      case structure.BattleRoomStatus.RoomStatus.FINISH:
         ProtoWriter.WriteInt32(2, dest);
         break;
-      case structure.BattleRoomStatus.RoomStatus.GAME_END:
+      case structure.BattleRoomStatus.RoomStatus.INVALID_BATTLE:
         ProtoWriter.WriteInt32(3, dest);
         break;
       default:
