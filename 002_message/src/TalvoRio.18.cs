@@ -258,14 +258,14 @@ public sealed partial class TalvoRio : TypeModel
 	private static void Write(message.PshArenaRoom a, ProtoBuf.ProtoWriter b) {
 		if (a.GetType() != typeof(message.PshArenaRoom)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.PshArenaRoom), a.GetType());
 		message.PshArenaRoom.EventType c2 = a.type;
-		if (c2 != message.PshArenaRoom.EventType.CREATE) {
+		if (c2 != message.PshArenaRoom.EventType.OptionDone) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			switch (c2) {
-				case message.PshArenaRoom.EventType.CREATE: ProtoWriter.WriteInt32((int)0, b); break;
-					case message.PshArenaRoom.EventType.JOIN: ProtoWriter.WriteInt32((int)1, b); break;
-					case message.PshArenaRoom.EventType.SELECT_HERO: ProtoWriter.WriteInt32((int)2, b); break;
-					case message.PshArenaRoom.EventType.SET_READY: ProtoWriter.WriteInt32((int)3, b); break;
-					case message.PshArenaRoom.EventType.LEAVE: ProtoWriter.WriteInt32((int)4, b); break;
+				case message.PshArenaRoom.EventType.OptionDone: ProtoWriter.WriteInt32((int)0, b); break;
+					case message.PshArenaRoom.EventType.Destroy: ProtoWriter.WriteInt32((int)1, b); break;
+					case message.PshArenaRoom.EventType.Invited: ProtoWriter.WriteInt32((int)2, b); break;
+					case message.PshArenaRoom.EventType.BattleStart: ProtoWriter.WriteInt32((int)3, b); break;
+					case message.PshArenaRoom.EventType.Update: ProtoWriter.WriteInt32((int)4, b); break;
 				default: ProtoWriter.ThrowEnumException(b, c2); break;
 			}
 		}

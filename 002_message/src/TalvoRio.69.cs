@@ -739,21 +739,21 @@ public sealed partial class TalvoRio : TypeModel
 			ProtoWriter.WriteInt32(targetId, dest);
 		}
 		structure.Mission.Type type = obj.missionType;
-		if (type != structure.Mission.Type.Daily)
+		if (type != structure.Mission.Type.DailyWinners)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			switch (type)
 			{
-			case structure.Mission.Type.Daily:
+			case structure.Mission.Type.DailyWinners:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case structure.Mission.Type.Weekly:
+			case structure.Mission.Type.Login:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
-			case structure.Mission.Type.Achievement:
+			case structure.Mission.Type.Growth:
 				ProtoWriter.WriteInt32(3, dest);
 				break;
-			case structure.Mission.Type.Event:
+			case structure.Mission.Type.Growth2:
 				ProtoWriter.WriteInt32(4, dest);
 				break;
 			default:
@@ -786,24 +786,24 @@ public sealed partial class TalvoRio : TypeModel
 			ProtoWriter.WriteBoolean(isCompleted, dest);
 		}
 		structure.Mission.State state = obj.state;
-		if (state != structure.Mission.State.Locked)
+		if (state != structure.Mission.State.Progress)
 		{
 			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			switch (state)
 			{
-			case structure.Mission.State.Locked:
+			case structure.Mission.State.Progress:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case structure.Mission.State.Progress:
+			case structure.Mission.State.Ready:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
-			case structure.Mission.State.Completed:
+			case structure.Mission.State.Receipt:
 				ProtoWriter.WriteInt32(3, dest);
 				break;
-			case structure.Mission.State.Received:
+			case structure.Mission.State.End:
 				ProtoWriter.WriteInt32(4, dest);
 				break;
-			case structure.Mission.State.Expired:
+			case structure.Mission.State.Clear:
 				ProtoWriter.WriteInt32(5, dest);
 				break;
 			default:
@@ -836,21 +836,21 @@ public sealed partial class TalvoRio : TypeModel
 			ProtoWriter.WriteInt32(clearLimitDt, dest);
 		}
 		structure.Mission.TabType tabType = obj.missionTabType;
-		if (tabType != structure.Mission.TabType.Daily)
+		if (tabType != structure.Mission.TabType.Total)
 		{
 			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 			switch (tabType)
 			{
-			case structure.Mission.TabType.Daily:
+			case structure.Mission.TabType.Total:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case structure.Mission.TabType.Weekly:
+			case structure.Mission.TabType.Daily:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
-			case structure.Mission.TabType.Achievement:
+			case structure.Mission.TabType.Weekly:
 				ProtoWriter.WriteInt32(3, dest);
 				break;
-			case structure.Mission.TabType.Event:
+			case structure.Mission.TabType.Festival:
 				ProtoWriter.WriteInt32(4, dest);
 				break;
 			default:
