@@ -5,7 +5,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
         case 1:
             if(instance == null) { instance = new global::message.ResOpenRewardBox(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
             global::System.Collections.Generic.List<long> rewardBoxIdList = instance.rewardBoxIdList;
-            if(rewardBoxIdList == null) rewardBoxIdList = new global::System.Collections.Generic.List<long>();
+            if(rewardBoxIdList == null) instance.rewardBoxIdList = rewardBoxIdList = new global::System.Collections.Generic.List<long>();
             if (source.WireType != global::ProtoBuf.WireType.String)
             {
                 int fieldNumber3 = source.FieldNumber;
