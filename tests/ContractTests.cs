@@ -1,5 +1,8 @@
 using System.IO;
+using System.Linq;
 using battle;
+using message;
+using packet;
 using ProtoBuf;
 using structure;
 using Xunit;
@@ -36,5 +39,26 @@ public class ContractTests
         Assert.Equal(0.5f, back.repeatedHitRate);
         Assert.Equal(new[] { 0.25f, 4f }, back.paramList);
         Assert.Null(back.from);
+    }
+
+    [Fact]
+    public void LobbyPacketRoundTripsThroughAttributeModel()
+    {
+        var packet = new GamePacket
+        {
+            session = new Session { userId = 77, ticket = "abc", reqestId = 3 },
+            rpc = new Rpc { reqFinishBattle = new ReqFinishBattle { roomId = "r-1", card1 = new ReqFinishBattle.Card { cardId = 12 } } },
+        };
+        packet.rpc.reqFinishBattle.winMember.Add(new ReqFinishBattle.Member { userId = 5 });
+
+        var stream = new MemoryStream();
+        Serializer.Serialize(stream, packet);
+        stream.Position = 0;
+        var back = Serializer.Deserialize<GamePacket>(stream);
+
+        Assert.Equal((77, "abc", 3), (back.session.userId, back.session.ticket, back.session.reqestId));
+        Assert.Equal(("r-1", 12), (back.rpc.reqFinishBattle.roomId, back.rpc.reqFinishBattle.card1.cardId));
+        Assert.Equal(5, back.rpc.reqFinishBattle.winMember.Single().userId);
+        Assert.Null(back.rpc.reqLogin);
     }
 }
