@@ -38,18 +38,21 @@ public class ProofTests
         }
         var runtime = RuntimeTypeModel.Create();
         var filled = Fill(type, 0, new Counter());
+        Assert.Equal(Bytes(runtime, filled), Bytes(Model, filled));
         AssertSame(filled, RoundTrip(Model, runtime, filled, type), type.Name);
         AssertSame(filled, RoundTrip(runtime, Model, filled, type), type.Name);
         AssertSame(filled, RoundTrip(Model, Model, filled, type), type.Name);
     }
 
-    static object RoundTrip(TypeModel writer, TypeModel reader, object value, Type type)
+    static byte[] Bytes(TypeModel writer, object value)
     {
         var stream = new MemoryStream();
         writer.Serialize(stream, value);
-        stream.Position = 0;
-        return reader.Deserialize(stream, null, type);
+        return stream.ToArray();
     }
+
+    static object RoundTrip(TypeModel writer, TypeModel reader, object value, Type type) =>
+        reader.Deserialize(new MemoryStream(Bytes(writer, value)), null, type);
 
     class Counter { public int Next = 1; }
 

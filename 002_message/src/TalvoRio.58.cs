@@ -600,7 +600,7 @@ public sealed partial class TalvoRio : TypeModel
         uint cRC = instance.CRC;
         if (cRC != 0u)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, dest);
             ProtoWriter.WriteUInt32(cRC, dest);
         }
         else
@@ -762,7 +762,7 @@ public sealed partial class TalvoRio : TypeModel
         uint cRC = instance.CRC;
         if (cRC != 0u)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, dest);
             ProtoWriter.WriteUInt32(cRC, dest);
         }
         else
@@ -771,7 +771,7 @@ public sealed partial class TalvoRio : TypeModel
         long size = instance.Size;
         if (size != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Fixed64, dest);
             ProtoWriter.WriteInt64(size, dest);
         }
         else
