@@ -9,7 +9,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using Xunit;
 
-// MODEL.md's proof: every type in TalvoRio's key table agrees with its contract attributes.
+// Every type in TalvoRio's key table agrees with its contract attributes.
 public class ProofTests
 {
     const int Depth = 2;
