@@ -15,7 +15,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
             // The instance is created on the first field and registered with NoteObject before any
             // member is read, so the reader's reference tracking sees it as soon as it exists. A
             // passed-in object is never replaced.
-            if ((object)player == null)
+            if (player == null)
             {
                 global::structure.BattleReplayPlayer created = new global::structure.BattleReplayPlayer();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -50,7 +50,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
                         global::structure.BattleDeckInfo deckInfo = Read(existing, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         // A null result leaves the previous deckInfo in place.
-                        if ((object)deckInfo != null)
+                        if (deckInfo != null)
                         {
                             player.deckInfo = deckInfo;
                         }
@@ -160,7 +160,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
         }
         // An empty message never enters the loop, so the instance is created here. When called
         // with null, the method therefore never returns null, even for zero bytes.
-        if ((object)player == null)
+        if (player == null)
         {
             global::structure.BattleReplayPlayer created = new global::structure.BattleReplayPlayer();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -179,7 +179,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass instance throws here instead of being
         // written as its base, because this method writes only the base's fields.
-        var actualType = ((object)audience).GetType();
+        var actualType = audience.GetType();
         if (actualType != typeof(global::structure.BattleRoomAudience))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::structure.BattleRoomAudience), actualType);
@@ -235,7 +235,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)value, writer);
                     break;
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, ((object)value));
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
                     break;
             }
         }
@@ -262,7 +262,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)audience == null)
+            if (audience == null)
             {
                 global::structure.BattleRoomAudience created = new global::structure.BattleRoomAudience();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -317,7 +317,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
         }
         // A message with no fields still yields an instance, so a null input never produces a null
         // result.
-        if ((object)audience == null)
+        if (audience == null)
         {
             global::structure.BattleRoomAudience created = new global::structure.BattleRoomAudience();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -334,7 +334,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::structure.BattleRoomPlayer player, global::ProtoBuf.ProtoWriter writer)
     {
-        var actualType = ((object)player).GetType();
+        var actualType = player.GetType();
         if (actualType != typeof(global::structure.BattleRoomPlayer))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::structure.BattleRoomPlayer), actualType);
@@ -408,7 +408,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)value, writer);
                     break;
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, ((object)value));
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
                     break;
             }
         }
@@ -448,7 +448,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)value2, writer);
                     break;
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, ((object)value2));
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value2);
                     break;
             }
         }
@@ -503,7 +503,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if ((object)player == null)
+            if (player == null)
             {
                 global::structure.BattleRoomPlayer created = new global::structure.BattleRoomPlayer();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -611,7 +611,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
         }
         // A null input with no fields still returns a new BattleRoomPlayer, registered with
         // NoteObject like the one created inside the loop.
-        if ((object)player == null)
+        if (player == null)
         {
             global::structure.BattleRoomPlayer created = new global::structure.BattleRoomPlayer();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);

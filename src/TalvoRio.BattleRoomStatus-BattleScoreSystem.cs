@@ -51,7 +51,7 @@ public sealed partial class TalvoRio : TypeModel {
         // Any value outside the four named members, for example a cast such as (RoomStatus)7,
         // makes ProtoWriter throw instead of writing a number that Read would reject.
         default:
-          ProtoWriter.ThrowEnumException(dest, (object) roomStatus);
+          ProtoWriter.ThrowEnumException(dest, roomStatus);
           break;
       }
     }
@@ -71,7 +71,7 @@ public sealed partial class TalvoRio : TypeModel {
           // StartSubItem opens the length-delimited region and EndSubItem closes it with the final
           // length once the nested Write is done. The two calls must bracket exactly one nested
           // message.
-          SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+          SubItemToken token = ProtoWriter.StartSubItem(current, dest);
           Write(current, dest);
           ProtoWriter.EndSubItem(token, dest);
         }
@@ -84,7 +84,7 @@ public sealed partial class TalvoRio : TypeModel {
         while (enumerator.MoveNext()) {
           structure.BattleRoomAudience current = enumerator.Current;
           ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
-          SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+          SubItemToken token = ProtoWriter.StartSubItem(current, dest);
           Write(current, dest);
           ProtoWriter.EndSubItem(token, dest);
         }
@@ -122,12 +122,12 @@ public sealed partial class TalvoRio : TypeModel {
           // The object is created on the first field of any kind and registered with NoteObject.
           // Every case repeats this check because any field may come first.
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleRoomStatus()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleRoomStatus(), source);
           obj.hostIndex = source.ReadInt32();
           continue;
         case 2:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleRoomStatus()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleRoomStatus(), source);
           // Wire values 0 to 3 map back to the four named members, mirroring the writer; for
           // example, a 2 on the wire becomes IN_GAME.
           int statusValue = source.ReadInt32();
@@ -154,12 +154,12 @@ public sealed partial class TalvoRio : TypeModel {
           continue;
         case 3:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleRoomStatus()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleRoomStatus(), source);
           obj.startedTime = source.ReadInt32();
           continue;
         case 10:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleRoomStatus()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleRoomStatus(), source);
           List<structure.BattleRoomPlayer> players = obj.players;
           if (players == null)
             players = new List<structure.BattleRoomPlayer>();
@@ -179,7 +179,7 @@ public sealed partial class TalvoRio : TypeModel {
           continue;
         case 11:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleRoomStatus()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleRoomStatus(), source);
           List<structure.BattleRoomAudience> audiences = obj.audiences;
           if (audiences == null)
             audiences = new List<structure.BattleRoomAudience>();
@@ -195,21 +195,21 @@ public sealed partial class TalvoRio : TypeModel {
           continue;
         case 20:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleRoomStatus()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleRoomStatus(), source);
           obj.customRuleBattleTime = source.ReadInt32();
           continue;
         // Any other field number, including the gaps 4 to 9 and 12 to 19, is kept as raw extension
         // data so that Write can re-emit it unchanged.
         default:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleRoomStatus()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleRoomStatus(), source);
           source.AppendExtensionData((IExtensible) obj);
           continue;
       }
     }
     // An empty message still yields a new object, so the method never returns null.
     if (obj == null)
-      ProtoReader.NoteObject((object) (obj = new structure.BattleRoomStatus()), source);
+      ProtoReader.NoteObject(obj = new structure.BattleRoomStatus(), source);
     return obj;
   }
 
@@ -233,7 +233,7 @@ public sealed partial class TalvoRio : TypeModel {
         ProtoWriter.WriteInt32(3, dest);
         break;
       default:
-        ProtoWriter.ThrowEnumException(dest, (object) obj);
+        ProtoWriter.ThrowEnumException(dest, obj);
         break;
     }
   }
@@ -288,7 +288,7 @@ public sealed partial class TalvoRio : TypeModel {
     common.BattleScore score = key.score;
     if (score != null) {
       ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-      SubItemToken token = ProtoWriter.StartSubItem((object) score, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(score, dest);
       Write(score, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
@@ -304,12 +304,12 @@ public sealed partial class TalvoRio : TypeModel {
       switch (fieldNumber) {
         case 1:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleScoreInfo()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleScoreInfo(), source);
           obj.userId = source.ReadInt32();
           continue;
         case 2:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleScoreInfo()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleScoreInfo(), source);
           // Unlike list elements, the nested score is read into the existing obj.score. Repeated
           // field-2 entries, or a pre-filled object, therefore merge into one score instead of
           // replacing it.
@@ -323,13 +323,13 @@ public sealed partial class TalvoRio : TypeModel {
           continue;
         default:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleScoreInfo()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleScoreInfo(), source);
           source.AppendExtensionData((IExtensible) obj);
           continue;
       }
     }
     if (obj == null)
-      ProtoReader.NoteObject((object) (obj = new structure.BattleScoreInfo()), source);
+      ProtoReader.NoteObject(obj = new structure.BattleScoreInfo(), source);
     return obj;
   }
 
@@ -472,129 +472,129 @@ public sealed partial class TalvoRio : TypeModel {
       switch (fieldNumber) {
         case 1:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleScoreSystem()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleScoreSystem(), source);
           obj.heroId = source.ReadInt32();
           continue;
         case 2:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleScoreSystem()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleScoreSystem(), source);
           obj.battleCount = source.ReadInt64();
           continue;
         case 3:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleScoreSystem()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleScoreSystem(), source);
           obj.winCount = source.ReadInt64();
           continue;
         case 4:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleScoreSystem()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleScoreSystem(), source);
           obj.loseCount = source.ReadInt64();
           continue;
         case 10:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleScoreSystem()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleScoreSystem(), source);
           obj.killCount = source.ReadInt64();
           continue;
         case 11:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleScoreSystem()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleScoreSystem(), source);
           obj.deathCount = source.ReadInt64();
           continue;
         case 12:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleScoreSystem()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleScoreSystem(), source);
           obj.assistCount = source.ReadInt64();
           continue;
         case 13:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleScoreSystem()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleScoreSystem(), source);
           obj.battleScore = source.ReadInt64();
           continue;
         case 14:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleScoreSystem()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleScoreSystem(), source);
           obj.captureCount = source.ReadInt64();
           continue;
         case 15:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleScoreSystem()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleScoreSystem(), source);
           obj.sentDamage = source.ReadInt64();
           continue;
         case 16:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleScoreSystem()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleScoreSystem(), source);
           obj.receivedDamage = source.ReadInt64();
           continue;
         case 17:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleScoreSystem()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleScoreSystem(), source);
           obj.heal = source.ReadInt64();
           continue;
         case 18:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleScoreSystem()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleScoreSystem(), source);
           // Fields 18 and 21 are read as 4-byte floats, matching the Fixed32 wire type that Write
           // uses for them.
           obj.movingDistance = source.ReadSingle();
           continue;
         case 19:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleScoreSystem()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleScoreSystem(), source);
           obj.cardSkillCount = source.ReadInt64();
           continue;
         case 20:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleScoreSystem()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleScoreSystem(), source);
           obj.specialSkillCount = source.ReadInt64();
           continue;
         case 21:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleScoreSystem()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleScoreSystem(), source);
           obj.expandingAreaTimeSeconds = source.ReadSingle();
           continue;
         case 22:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleScoreSystem()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleScoreSystem(), source);
           obj.killAssistCount = source.ReadInt64();
           continue;
         case 23:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleScoreSystem()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleScoreSystem(), source);
           obj.cardHealCount = source.ReadInt64();
           continue;
         case 24:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleScoreSystem()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleScoreSystem(), source);
           obj.actionHealCount = source.ReadInt64();
           continue;
         case 25:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleScoreSystem()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleScoreSystem(), source);
           // Field 25 is read as a 32-bit value, matching the WriteInt32 call used for
           // heroSkillHealCount.
           obj.heroSkillHealCount = source.ReadInt32();
           continue;
         case 26:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleScoreSystem()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleScoreSystem(), source);
           obj.sentDamageRaw = source.ReadInt64();
           continue;
         case 27:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleScoreSystem()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleScoreSystem(), source);
           obj.receivedDamageRaw = source.ReadInt64();
           continue;
         // Unknown numbers, such as 5 to 9, go to extension data as in the other readers.
         default:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new structure.BattleScoreSystem()), source);
+            ProtoReader.NoteObject(obj = new structure.BattleScoreSystem(), source);
           source.AppendExtensionData((IExtensible) obj);
           continue;
       }
     }
     // Returns a new object for an empty message, so the result is never null.
     if (obj == null)
-      ProtoReader.NoteObject((object) (obj = new structure.BattleScoreSystem()), source);
+      ProtoReader.NoteObject(obj = new structure.BattleScoreSystem(), source);
     return obj;
   }
 }

@@ -5,7 +5,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
 {
     private static void Write(global::common.ChatMessage obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if((object)obj.GetType() != typeof(global::common.ChatMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::common.ChatMessage), obj.GetType());
+        if(obj.GetType() != typeof(global::common.ChatMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::common.ChatMessage), obj.GetType());
         {
             int val = obj.userId;
             if (val != default(int))

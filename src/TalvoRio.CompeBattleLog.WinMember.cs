@@ -5,7 +5,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
 {
     private static void Write(global::common.CompeBattleLog.WinMember obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if((object)obj.GetType() != typeof(global::common.CompeBattleLog.WinMember)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::common.CompeBattleLog.WinMember), obj.GetType());
+        if(obj.GetType() != typeof(global::common.CompeBattleLog.WinMember)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::common.CompeBattleLog.WinMember), obj.GetType());
         {
             string val = obj.name;
             if (val != default(string) && val != "")

@@ -5,7 +5,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
 {
     private static void Write(global::common.CompeBattleLog obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if((object)obj.GetType() != typeof(global::common.CompeBattleLog)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::common.CompeBattleLog), obj.GetType());
+        if(obj.GetType() != typeof(global::common.CompeBattleLog)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::common.CompeBattleLog), obj.GetType());
         {
             int val = obj.blueTeamLandCount;
             if (val != default(int))

@@ -20,7 +20,7 @@ public sealed partial class TalvoRio : TypeModel
   				case common.CompeMatchingEventInfo.EventType.EVENT_ERROR: ProtoWriter.WriteInt32((int)2, dest); break;
   				case common.CompeMatchingEventInfo.EventType.EVENT_DELETE: ProtoWriter.WriteInt32((int)3, dest); break;
   				case common.CompeMatchingEventInfo.EventType.EVENT_CANCEL: ProtoWriter.WriteInt32((int)4, dest); break;
-  				default: ProtoWriter.ThrowEnumException(dest, (object)obj.type); break;
+  				default: ProtoWriter.ThrowEnumException(dest, obj.type); break;
   			}
   		}
 		if(obj.stageId != default(int))
@@ -151,7 +151,7 @@ public sealed partial class TalvoRio : TypeModel
 			case common.CompeMatchingEventInfo.EventType.EVENT_ERROR: ProtoWriter.WriteInt32((int)2, dest); break;
 			case common.CompeMatchingEventInfo.EventType.EVENT_DELETE: ProtoWriter.WriteInt32((int)3, dest); break;
 			case common.CompeMatchingEventInfo.EventType.EVENT_CANCEL: ProtoWriter.WriteInt32((int)4, dest); break;
-			default: ProtoWriter.ThrowEnumException(dest, (object)obj); break;
+			default: ProtoWriter.ThrowEnumException(dest, obj); break;
 		}
 	}
 	static common.CompeMatchingEventInfo.EventType Read(common.CompeMatchingEventInfo.EventType obj, ProtoReader source)
@@ -218,7 +218,7 @@ public sealed partial class TalvoRio : TypeModel
 				case common.CompetitionTeam.TEAM_BLUE: ProtoWriter.WriteInt32((int)1, dest); break;
 				case common.CompetitionTeam.TEAM_RED: ProtoWriter.WriteInt32((int)2, dest); break;
 				case common.CompetitionTeam.TEAM_ALL: ProtoWriter.WriteInt32((int)3, dest); break;
-				default: ProtoWriter.ThrowEnumException(dest, (object)obj.team); break;
+				default: ProtoWriter.ThrowEnumException(dest, obj.team); break;
 			}
 		}
 		if(obj.score != default(float))
@@ -385,7 +385,7 @@ public sealed partial class TalvoRio : TypeModel
 				case common.BattleRank.BATTLE_RANK_S7: ProtoWriter.WriteInt32((int)12, dest); break;
 				case common.BattleRank.BATTLE_RANK_S8: ProtoWriter.WriteInt32((int)13, dest); break;
 				case common.BattleRank.BATTLE_RANK_S9: ProtoWriter.WriteInt32((int)14, dest); break;
-				default: ProtoWriter.ThrowEnumException(dest, (object)obj.battleRank); break;
+				default: ProtoWriter.ThrowEnumException(dest, obj.battleRank); break;
 			}
 		}
 		if(obj.mostBattleRank != (common.BattleRank)default)
@@ -408,7 +408,7 @@ public sealed partial class TalvoRio : TypeModel
 				case common.BattleRank.BATTLE_RANK_S7: ProtoWriter.WriteInt32((int)12, dest); break;
 				case common.BattleRank.BATTLE_RANK_S8: ProtoWriter.WriteInt32((int)13, dest); break;
 				case common.BattleRank.BATTLE_RANK_S9: ProtoWriter.WriteInt32((int)14, dest); break;
-				default: ProtoWriter.ThrowEnumException(dest, (object)obj.mostBattleRank); break;
+				default: ProtoWriter.ThrowEnumException(dest, obj.mostBattleRank); break;
 			}
 		}
 		if(obj.mainHeroId != default(int))
@@ -435,7 +435,7 @@ public sealed partial class TalvoRio : TypeModel
 				case common.CompetitionTeam.TEAM_BLUE: ProtoWriter.WriteInt32((int)1, dest); break;
 				case common.CompetitionTeam.TEAM_RED: ProtoWriter.WriteInt32((int)2, dest); break;
 				case common.CompetitionTeam.TEAM_ALL: ProtoWriter.WriteInt32((int)3, dest); break;
-				default: ProtoWriter.ThrowEnumException(dest, (object)obj.team); break;
+				default: ProtoWriter.ThrowEnumException(dest, obj.team); break;
 			}
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);

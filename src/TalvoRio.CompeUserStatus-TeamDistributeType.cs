@@ -47,8 +47,8 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
   }
   private static void Write(common.MatchingCardInfo obj, global::ProtoBuf.ProtoWriter writer)
   {
-    if( ((object)obj).GetType() != typeof(common.MatchingCardInfo) )
-      ThrowUnexpectedSubtype(typeof(common.MatchingCardInfo), ((object)obj).GetType());
+    if( obj.GetType() != typeof(common.MatchingCardInfo) )
+      ThrowUnexpectedSubtype(typeof(common.MatchingCardInfo), obj.GetType());
     var id = obj.id;
     if(id != 0)
     {
@@ -82,35 +82,35 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
     switch(field)
     {
       case 1:
-        if(((object)obj) == null) { var created = new common.MatchingCardInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { var created = new common.MatchingCardInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
         obj.id = reader.ReadInt32();
         break;
       case 2:
-        if(((object)obj) == null) { var created = new common.MatchingCardInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { var created = new common.MatchingCardInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
         obj.exp = reader.ReadInt32();
         break;
       case 3:
-        if(((object)obj) == null) { var created = new common.MatchingCardInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { var created = new common.MatchingCardInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
         obj.count = reader.ReadInt32();
         break;
       case 4:
-        if(((object)obj) == null) { var created = new common.MatchingCardInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { var created = new common.MatchingCardInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
         obj.limitBreak = reader.ReadInt32();
         break;
       default:
-        if(((object)obj) == null) { var created = new common.MatchingCardInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { var created = new common.MatchingCardInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
         reader.AppendExtensionData(obj);
         break;
     }
-    if(((object)obj) == null) { var created = new common.MatchingCardInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+    if(obj == null) { var created = new common.MatchingCardInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
     return obj;
   }
   private static void Write(common.MatchingDeckInfo obj, global::ProtoBuf.ProtoWriter writer)
   {
-    if( ((object)obj).GetType() != typeof(common.MatchingDeckInfo) )
-      ThrowUnexpectedSubtype(typeof(common.MatchingDeckInfo), ((object)obj).GetType());
+    if( obj.GetType() != typeof(common.MatchingDeckInfo) )
+      ThrowUnexpectedSubtype(typeof(common.MatchingDeckInfo), obj.GetType());
     common.MatchingCardInfo card1 = obj.card1;
-    if((object)card1 != null)
+    if(card1 != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
       var token1 = global::ProtoBuf.ProtoWriter.StartSubItem(card1, writer);
@@ -118,7 +118,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
       global::ProtoBuf.ProtoWriter.EndSubItem(token1, writer);
     }
     common.MatchingCardInfo card2 = obj.card2;
-    if((object)card2 != null)
+    if(card2 != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
       var token2 = global::ProtoBuf.ProtoWriter.StartSubItem(card2, writer);
@@ -126,7 +126,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
       global::ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
     }
     common.MatchingCardInfo card3 = obj.card3;
-    if((object)card3 != null)
+    if(card3 != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
       var token3 = global::ProtoBuf.ProtoWriter.StartSubItem(card3, writer);
@@ -134,7 +134,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
       global::ProtoBuf.ProtoWriter.EndSubItem(token3, writer);
     }
     common.MatchingCardInfo card4 = obj.card4;
-    if((object)card4 != null)
+    if(card4 != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
       var token4 = global::ProtoBuf.ProtoWriter.StartSubItem(card4, writer);
@@ -150,51 +150,51 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
     switch(field)
     {
       case 1:
-        if(((object)obj) == null) { var created = new common.MatchingDeckInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { var created = new common.MatchingDeckInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
       {
         common.MatchingCardInfo current = obj.card1;
         SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
         common.MatchingCardInfo card = Read(current, reader);
         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-        if((object)card != null) obj.card1 = card;
+        if(card != null) obj.card1 = card;
       }
         break;
       case 2:
-        if(((object)obj) == null) { var created = new common.MatchingDeckInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { var created = new common.MatchingDeckInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
       {
         common.MatchingCardInfo current = obj.card2;
         SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
         common.MatchingCardInfo card = Read(current, reader);
         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-        if((object)card != null) obj.card2 = card;
+        if(card != null) obj.card2 = card;
       }
         break;
       case 3:
-        if(((object)obj) == null) { var created = new common.MatchingDeckInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { var created = new common.MatchingDeckInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
       {
         common.MatchingCardInfo current = obj.card3;
         SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
         common.MatchingCardInfo card = Read(current, reader);
         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-        if((object)card != null) obj.card3 = card;
+        if(card != null) obj.card3 = card;
       }
         break;
       case 4:
-        if(((object)obj) == null) { var created = new common.MatchingDeckInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { var created = new common.MatchingDeckInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
       {
         common.MatchingCardInfo current = obj.card4;
         SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
         common.MatchingCardInfo card = Read(current, reader);
         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-        if((object)card != null) obj.card4 = card;
+        if(card != null) obj.card4 = card;
       }
         break;
       default:
-        if(((object)obj) == null) { var created = new common.MatchingDeckInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { var created = new common.MatchingDeckInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
         reader.AppendExtensionData(obj);
         break;
     }
-    if(((object)obj) == null) { var created = new common.MatchingDeckInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+    if(obj == null) { var created = new common.MatchingDeckInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
     return obj;
   }
   private static void Write(common.OfficialPlayer value, global::ProtoBuf.ProtoWriter writer)
@@ -253,8 +253,8 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
   }
   private static void Write(common.PushOptionInfo obj, global::ProtoBuf.ProtoWriter writer)
   {
-    if( ((object)obj).GetType() != typeof(common.PushOptionInfo) )
-      ThrowUnexpectedSubtype(typeof(common.PushOptionInfo), ((object)obj).GetType());
+    if( obj.GetType() != typeof(common.PushOptionInfo) )
+      ThrowUnexpectedSubtype(typeof(common.PushOptionInfo), obj.GetType());
     common.PushOptionInfo.Option option = obj.option;
     if(option != 0)
     {
@@ -286,7 +286,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
     switch(field)
     {
       case 1:
-        if(((object)obj) == null) { var created = new common.PushOptionInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { var created = new common.PushOptionInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
       {
         int raw = reader.ReadInt32();
         switch(raw) {
@@ -298,15 +298,15 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
       }
         break;
       case 2:
-        if(((object)obj) == null) { var created = new common.PushOptionInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { var created = new common.PushOptionInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
         obj.on = reader.ReadBoolean();
         break;
       default:
-        if(((object)obj) == null) { var created = new common.PushOptionInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { var created = new common.PushOptionInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
         reader.AppendExtensionData(obj);
         break;
     }
-    if(((object)obj) == null) { var created = new common.PushOptionInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+    if(obj == null) { var created = new common.PushOptionInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
     return obj;
   }
   private static void Write(common.PushOptionInfo.Option value, global::ProtoBuf.ProtoWriter writer)
@@ -336,8 +336,8 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
   }
   private static void Write(common.ServerInfo obj, global::ProtoBuf.ProtoWriter writer)
   {
-    if( ((object)obj).GetType() != typeof(common.ServerInfo) )
-      ThrowUnexpectedSubtype(typeof(common.ServerInfo), ((object)obj).GetType());
+    if( obj.GetType() != typeof(common.ServerInfo) )
+      ThrowUnexpectedSubtype(typeof(common.ServerInfo), obj.GetType());
     common.ServerInfo.Type type = obj.type;
     if(type != 0)
     {
@@ -385,7 +385,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
     switch(field)
     {
       case 1:
-        if(((object)obj) == null) { var created = new common.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { var created = new common.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
       {
         int raw = reader.ReadInt32();
         switch(raw) {
@@ -398,26 +398,26 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
       }
         break;
       case 2:
-        if(((object)obj) == null) { var created = new common.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { var created = new common.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
         obj.serverId = reader.ReadInt32();
         break;
       case 3:
-        if(((object)obj) == null) { var created = new common.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { var created = new common.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
       {
         string ip = reader.ReadString();
         if(ip != null) obj.ip = ip;
       }
         break;
       case 4:
-        if(((object)obj) == null) { var created = new common.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { var created = new common.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
         obj.port = reader.ReadInt32();
         break;
       default:
-        if(((object)obj) == null) { var created = new common.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { var created = new common.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
         reader.AppendExtensionData(obj);
         break;
     }
-    if(((object)obj) == null) { var created = new common.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+    if(obj == null) { var created = new common.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
     return obj;
   }
   private static void Write(common.ServerInfo.Type value, global::ProtoBuf.ProtoWriter writer)

@@ -27,13 +27,13 @@ public sealed partial class TalvoRio : TypeModel
 		common.CompetitionTeam c3 = default(common.CompetitionTeam);
 		int num;
 		while ((num = b.ReadFieldHeader()) > 0) { switch (num) {
-				case 1: if ((object)a == null) { a = new message.DbgResJoinCompetitionRoom(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
+				case 1: if (a == null) { a = new message.DbgResJoinCompetitionRoom(); ProtoBuf.ProtoReader.NoteObject(a, b); }
 					common.CompetitionRoom c2 = a.room; var t0 = ProtoReader.StartSubItem(b); common.CompetitionRoom x0 = Read(c2, b); ProtoReader.EndSubItem(t0, b); common.CompetitionRoom c4 = x0;
 					if (c4 != null) a.room = c4; break;
-				case 2: if ((object)a == null) { a = new message.DbgResJoinCompetitionRoom(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
+				case 2: if (a == null) { a = new message.DbgResJoinCompetitionRoom(); ProtoBuf.ProtoReader.NoteObject(a, b); }
 					List<common.CompeMemberProfile> c3_ = a.memberList; if (c3_ == null) c3_ = new List<common.CompeMemberProfile>();
 					int num_ = b.FieldNumber; do { var t1 = ProtoReader.StartSubItem(b); common.CompeMemberProfile x1 = Read((common.CompeMemberProfile)null, b); ProtoReader.EndSubItem(t1, b); c3_.Add(x1); } while (b.TryReadFieldHeader(num_)); break;
-				case 3: if ((object)a == null) { a = new message.DbgResJoinCompetitionRoom(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
+				case 3: if (a == null) { a = new message.DbgResJoinCompetitionRoom(); ProtoBuf.ProtoReader.NoteObject(a, b); }
 					num = b.ReadInt32(); switch (num)
 					{
 						case 0: c3 = common.CompetitionTeam.TEAM_NONE; break;
@@ -43,10 +43,10 @@ public sealed partial class TalvoRio : TypeModel
 						default: b.ThrowEnumException(typeof(common.CompetitionTeam), num); break;
 					}
 					c3 = (common.CompetitionTeam)(c3); a.team = c3; break;
-				default: if ((object)a == null) { a = new message.DbgResJoinCompetitionRoom(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
+				default: if (a == null) { a = new message.DbgResJoinCompetitionRoom(); ProtoBuf.ProtoReader.NoteObject(a, b); }
 					b.AppendExtensionData(a); break;
 			} }
-		if ((object)a == null) { a = new message.DbgResJoinCompetitionRoom(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
+		if (a == null) { a = new message.DbgResJoinCompetitionRoom(); ProtoBuf.ProtoReader.NoteObject(a, b); }
 		return a;
 	}
 
@@ -57,10 +57,10 @@ public sealed partial class TalvoRio : TypeModel
 	private static message.DbgResPutReplayData Read(message.DbgResPutReplayData a, ProtoBuf.ProtoReader b) {
 		int num;
 		while ((num = b.ReadFieldHeader()) > 0) { switch (num) {
-				default: if ((object)a == null) { a = new message.DbgResPutReplayData(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
+				default: if (a == null) { a = new message.DbgResPutReplayData(); ProtoBuf.ProtoReader.NoteObject(a, b); }
 					b.AppendExtensionData(a); break;
 			} }
-		if ((object)a == null) { a = new message.DbgResPutReplayData(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
+		if (a == null) { a = new message.DbgResPutReplayData(); ProtoBuf.ProtoReader.NoteObject(a, b); }
 		return a;
 	}
 
@@ -96,7 +96,7 @@ public sealed partial class TalvoRio : TypeModel
 		structure.BattleRank c3 = default(structure.BattleRank);
 		int num;
 		while ((num = b.ReadFieldHeader()) > 0) { switch (num) {
-				case 1: if ((object)a == null) { a = new message.DbgResRankChange(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
+				case 1: if (a == null) { a = new message.DbgResRankChange(); ProtoBuf.ProtoReader.NoteObject(a, b); }
 					num = b.ReadInt32(); switch (num)
 					{
 						case 0: c3 = structure.BattleRank.BATTLE_RANK_F; break;
@@ -117,13 +117,13 @@ public sealed partial class TalvoRio : TypeModel
 						default: b.ThrowEnumException(typeof(structure.BattleRank), num); break;
 					}
 					c3 = (structure.BattleRank)(c3); a.rank = c3; break;
-				case 2: if ((object)a == null) { a = new message.DbgResRankChange(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
+				case 2: if (a == null) { a = new message.DbgResRankChange(); ProtoBuf.ProtoReader.NoteObject(a, b); }
 					num = b.ReadInt32();
 					a.battlePoint = num; break;
-				default: if ((object)a == null) { a = new message.DbgResRankChange(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
+				default: if (a == null) { a = new message.DbgResRankChange(); ProtoBuf.ProtoReader.NoteObject(a, b); }
 					b.AppendExtensionData(a); break;
 			} }
-		if ((object)a == null) { a = new message.DbgResRankChange(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
+		if (a == null) { a = new message.DbgResRankChange(); ProtoBuf.ProtoReader.NoteObject(a, b); }
 		return a;
 	}
 
@@ -136,13 +136,13 @@ public sealed partial class TalvoRio : TypeModel
 	private static message.DbgResSetAllUserMedal Read(message.DbgResSetAllUserMedal a, ProtoBuf.ProtoReader b) {
 		int num;
 		while ((num = b.ReadFieldHeader()) > 0) { switch (num) {
-				case 1: if ((object)a == null) { a = new message.DbgResSetAllUserMedal(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
+				case 1: if (a == null) { a = new message.DbgResSetAllUserMedal(); ProtoBuf.ProtoReader.NoteObject(a, b); }
 					List<structure.UserMedalInfo> c2 = a.userMedalInfoList; if (c2 == null) c2 = new List<structure.UserMedalInfo>();
 					int num_ = b.FieldNumber; do { var t0 = ProtoReader.StartSubItem(b); structure.UserMedalInfo x0 = Read((structure.UserMedalInfo)null, b); ProtoReader.EndSubItem(t0, b); c2.Add(x0); } while (b.TryReadFieldHeader(num_)); break;
-				default: if ((object)a == null) { a = new message.DbgResSetAllUserMedal(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
+				default: if (a == null) { a = new message.DbgResSetAllUserMedal(); ProtoBuf.ProtoReader.NoteObject(a, b); }
 					b.AppendExtensionData(a); break;
 			} }
-		if ((object)a == null) { a = new message.DbgResSetAllUserMedal(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
+		if (a == null) { a = new message.DbgResSetAllUserMedal(); ProtoBuf.ProtoReader.NoteObject(a, b); }
 		return a;
 	}
 
@@ -153,10 +153,10 @@ public sealed partial class TalvoRio : TypeModel
 	private static message.DbgResTerminateCompetitionMatching Read(message.DbgResTerminateCompetitionMatching a, ProtoBuf.ProtoReader b) {
 		int num;
 		while ((num = b.ReadFieldHeader()) > 0) { switch (num) {
-				default: if ((object)a == null) { a = new message.DbgResTerminateCompetitionMatching(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
+				default: if (a == null) { a = new message.DbgResTerminateCompetitionMatching(); ProtoBuf.ProtoReader.NoteObject(a, b); }
 					b.AppendExtensionData(a); break;
 			} }
-		if ((object)a == null) { a = new message.DbgResTerminateCompetitionMatching(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
+		if (a == null) { a = new message.DbgResTerminateCompetitionMatching(); ProtoBuf.ProtoReader.NoteObject(a, b); }
 		return a;
 	}
 
@@ -169,13 +169,13 @@ public sealed partial class TalvoRio : TypeModel
 	private static message.DbgResTweet Read(message.DbgResTweet a, ProtoBuf.ProtoReader b) {
 		int num;
 		while ((num = b.ReadFieldHeader()) > 0) { switch (num) {
-				case 1: if ((object)a == null) { a = new message.DbgResTweet(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
+				case 1: if (a == null) { a = new message.DbgResTweet(); ProtoBuf.ProtoReader.NoteObject(a, b); }
 					structure.TweetInfo c2 = a.tweetInfo; var t0 = ProtoReader.StartSubItem(b); structure.TweetInfo x0 = Read(c2, b); ProtoReader.EndSubItem(t0, b); structure.TweetInfo c3 = x0;
 					if (c3 != null) a.tweetInfo = c3; break;
-				default: if ((object)a == null) { a = new message.DbgResTweet(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
+				default: if (a == null) { a = new message.DbgResTweet(); ProtoBuf.ProtoReader.NoteObject(a, b); }
 					b.AppendExtensionData(a); break;
 			} }
-		if ((object)a == null) { a = new message.DbgResTweet(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
+		if (a == null) { a = new message.DbgResTweet(); ProtoBuf.ProtoReader.NoteObject(a, b); }
 		return a;
 	}
 
@@ -186,10 +186,10 @@ public sealed partial class TalvoRio : TypeModel
 	private static message.DbgResUnlockAllCard Read(message.DbgResUnlockAllCard a, ProtoBuf.ProtoReader b) {
 		int num;
 		while ((num = b.ReadFieldHeader()) > 0) { switch (num) {
-				default: if ((object)a == null) { a = new message.DbgResUnlockAllCard(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
+				default: if (a == null) { a = new message.DbgResUnlockAllCard(); ProtoBuf.ProtoReader.NoteObject(a, b); }
 					b.AppendExtensionData(a); break;
 			} }
-		if ((object)a == null) { a = new message.DbgResUnlockAllCard(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
+		if (a == null) { a = new message.DbgResUnlockAllCard(); ProtoBuf.ProtoReader.NoteObject(a, b); }
 		return a;
 	}
 
@@ -200,17 +200,17 @@ public sealed partial class TalvoRio : TypeModel
 	private static message.DbgResUnlockAllHero Read(message.DbgResUnlockAllHero a, ProtoBuf.ProtoReader b) {
 		int num;
 		while ((num = b.ReadFieldHeader()) > 0) { switch (num) {
-				default: if ((object)a == null) { a = new message.DbgResUnlockAllHero(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
+				default: if (a == null) { a = new message.DbgResUnlockAllHero(); ProtoBuf.ProtoReader.NoteObject(a, b); }
 					b.AppendExtensionData(a); break;
 			} }
-		if ((object)a == null) { a = new message.DbgResUnlockAllHero(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
+		if (a == null) { a = new message.DbgResUnlockAllHero(); ProtoBuf.ProtoReader.NoteObject(a, b); }
 		return a;
 	}
 
 	private static void Write(message.HspItemInfo a, ProtoBuf.ProtoWriter b) {
 		if (a.GetType() != typeof(message.HspItemInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.HspItemInfo), a.GetType());
 		string c2 = a.itemId;
-		if ((object)c2 != null && c2 != "") { ProtoWriter.WriteFieldHeader(11, WireType.String, b); ProtoWriter.WriteString(c2, b); }
+		if (c2 != null && c2 != "") { ProtoWriter.WriteFieldHeader(11, WireType.String, b); ProtoWriter.WriteString(c2, b); }
 		long c3 = a.itemSequence;
 		if (c3 != 0L) { ProtoWriter.WriteFieldHeader(21, WireType.Variant, b); ProtoWriter.WriteInt64(c3, b); }
 		int c4 = a.quantity;
@@ -220,38 +220,38 @@ public sealed partial class TalvoRio : TypeModel
 	private static message.HspItemInfo Read(message.HspItemInfo a, ProtoBuf.ProtoReader b) {
 		int num;
 		while ((num = b.ReadFieldHeader()) > 0) { switch (num) {
-				case 11: if ((object)a == null) { a = new message.HspItemInfo(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
+				case 11: if (a == null) { a = new message.HspItemInfo(); ProtoBuf.ProtoReader.NoteObject(a, b); }
 					string c2 = b.ReadString();
 					if (c2 != null) a.itemId = c2; break;
-				case 21: if ((object)a == null) { a = new message.HspItemInfo(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
+				case 21: if (a == null) { a = new message.HspItemInfo(); ProtoBuf.ProtoReader.NoteObject(a, b); }
 					long c3 = b.ReadInt64();
 					a.itemSequence = c3; break;
-				case 31: if ((object)a == null) { a = new message.HspItemInfo(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
+				case 31: if (a == null) { a = new message.HspItemInfo(); ProtoBuf.ProtoReader.NoteObject(a, b); }
 					num = b.ReadInt32();
 					a.quantity = num; break;
-				default: if ((object)a == null) { a = new message.HspItemInfo(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
+				default: if (a == null) { a = new message.HspItemInfo(); ProtoBuf.ProtoReader.NoteObject(a, b); }
 					b.AppendExtensionData(a); break;
 			} }
-		if ((object)a == null) { a = new message.HspItemInfo(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
+		if (a == null) { a = new message.HspItemInfo(); ProtoBuf.ProtoReader.NoteObject(a, b); }
 		return a;
 	}
 
 	private static void Write(message.PshAnnounce a, ProtoBuf.ProtoWriter b) {
 		if (a.GetType() != typeof(message.PshAnnounce)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.PshAnnounce), a.GetType());
 		string c2 = a.announce;
-		if ((object)c2 != null && c2 != "") { ProtoWriter.WriteFieldHeader(1, WireType.String, b); ProtoWriter.WriteString(c2, b); }
+		if (c2 != null && c2 != "") { ProtoWriter.WriteFieldHeader(1, WireType.String, b); ProtoWriter.WriteString(c2, b); }
 		ProtoWriter.AppendExtensionData(a, b);
 	}
 	private static message.PshAnnounce Read(message.PshAnnounce a, ProtoBuf.ProtoReader b) {
 		int num;
 		while ((num = b.ReadFieldHeader()) > 0) { switch (num) {
-				case 1: if ((object)a == null) { a = new message.PshAnnounce(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
+				case 1: if (a == null) { a = new message.PshAnnounce(); ProtoBuf.ProtoReader.NoteObject(a, b); }
 					string c2 = b.ReadString();
 					if (c2 != null) a.announce = c2; break;
-				default: if ((object)a == null) { a = new message.PshAnnounce(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
+				default: if (a == null) { a = new message.PshAnnounce(); ProtoBuf.ProtoReader.NoteObject(a, b); }
 					b.AppendExtensionData(a); break;
 			} }
-		if ((object)a == null) { a = new message.PshAnnounce(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
+		if (a == null) { a = new message.PshAnnounce(); ProtoBuf.ProtoReader.NoteObject(a, b); }
 		return a;
 	}
 

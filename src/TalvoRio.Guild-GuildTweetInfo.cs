@@ -21,7 +21,7 @@ public sealed partial class TalvoRio : TypeModel
 	{
 		// The type check is exact, so an instance of a subclass is rejected with an exception
 		// instead of being written as a plain Guild and losing its extra members.
-		if ((object)obj.GetType() != (object)typeof(global::structure.Guild))
+		if (obj.GetType() != typeof(global::structure.Guild))
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::structure.Guild), obj.GetType());
 		}
@@ -686,7 +686,7 @@ public sealed partial class TalvoRio : TypeModel
 	/// </summary>
 	private static void Write(global::structure.GuildTweetInfo obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		if ((object)obj.GetType() != (object)typeof(global::structure.GuildTweetInfo))
+		if (obj.GetType() != typeof(global::structure.GuildTweetInfo))
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::structure.GuildTweetInfo), obj.GetType());
 		}

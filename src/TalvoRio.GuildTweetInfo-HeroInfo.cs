@@ -371,7 +371,7 @@ public sealed partial class TalvoRio: TypeModel {
                 ProtoWriter.WriteInt32(1, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(dest, (object)official);
+                ProtoWriter.ThrowEnumException(dest, official);
                 break;
             }
         }
@@ -658,7 +658,7 @@ public sealed partial class TalvoRio: TypeModel {
             ProtoWriter.WriteInt32(6, dest);
             break;
         default:
-            ProtoWriter.ThrowEnumException(dest, (object)value);
+            ProtoWriter.ThrowEnumException(dest, value);
             break;
         }
     }

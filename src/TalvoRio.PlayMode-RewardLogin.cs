@@ -18,7 +18,7 @@ public sealed partial class TalvoRio : TypeModel
         ProtoWriter.WriteInt32(2, dest);
         break;
       default:
-        ProtoWriter.ThrowEnumException(dest, (object) value);
+        ProtoWriter.ThrowEnumException(dest, value);
         break;
     }
   }
@@ -82,7 +82,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.Position position = new structure.Position();
-            ProtoReader.NoteObject((object) position, source);
+            ProtoReader.NoteObject(position, source);
             instance = position;
           }
           instance.x = source.ReadSingle();
@@ -91,7 +91,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.Position position = new structure.Position();
-            ProtoReader.NoteObject((object) position, source);
+            ProtoReader.NoteObject(position, source);
             instance = position;
           }
           instance.y = source.ReadSingle();
@@ -100,7 +100,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.Position position = new structure.Position();
-            ProtoReader.NoteObject((object) position, source);
+            ProtoReader.NoteObject(position, source);
             instance = position;
           }
           instance.z = source.ReadSingle();
@@ -109,7 +109,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.Position position = new structure.Position();
-            ProtoReader.NoteObject((object) position, source);
+            ProtoReader.NoteObject(position, source);
             instance = position;
           }
           source.AppendExtensionData((IExtensible) instance);
@@ -119,7 +119,7 @@ public sealed partial class TalvoRio : TypeModel
     if (instance == null)
     {
       structure.Position position = new structure.Position();
-      ProtoReader.NoteObject((object) position, source);
+      ProtoReader.NoteObject(position, source);
       instance = position;
     }
     return instance;
@@ -184,7 +184,7 @@ public sealed partial class TalvoRio : TypeModel
           ProtoWriter.WriteInt32(1, dest);
           break;
         default:
-          ProtoWriter.ThrowEnumException(dest, (object) official);
+          ProtoWriter.ThrowEnumException(dest, official);
           break;
       }
     }
@@ -258,7 +258,7 @@ public sealed partial class TalvoRio : TypeModel
           ProtoWriter.WriteInt32(14, dest);
           break;
         default:
-          ProtoWriter.ThrowEnumException(dest, (object) battleRank);
+          ProtoWriter.ThrowEnumException(dest, battleRank);
           break;
       }
     }
@@ -314,7 +314,7 @@ public sealed partial class TalvoRio : TypeModel
           ProtoWriter.WriteInt32(14, dest);
           break;
         default:
-          ProtoWriter.ThrowEnumException(dest, (object) mostBattleRank);
+          ProtoWriter.ThrowEnumException(dest, mostBattleRank);
           break;
       }
     }
@@ -338,7 +338,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.Profile profile = new structure.Profile();
-            ProtoReader.NoteObject((object) profile, source);
+            ProtoReader.NoteObject(profile, source);
             instance = profile;
           }
           instance.userId = source.ReadInt32();
@@ -347,7 +347,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.Profile profile = new structure.Profile();
-            ProtoReader.NoteObject((object) profile, source);
+            ProtoReader.NoteObject(profile, source);
             instance = profile;
           }
           string str = source.ReadString();
@@ -361,7 +361,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.Profile profile = new structure.Profile();
-            ProtoReader.NoteObject((object) profile, source);
+            ProtoReader.NoteObject(profile, source);
             instance = profile;
           }
           instance.iconNo = source.ReadInt32();
@@ -370,7 +370,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.Profile profile = new structure.Profile();
-            ProtoReader.NoteObject((object) profile, source);
+            ProtoReader.NoteObject(profile, source);
             instance = profile;
           }
           instance.lastLogin = source.ReadInt32();
@@ -379,7 +379,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.Profile profile = new structure.Profile();
-            ProtoReader.NoteObject((object) profile, source);
+            ProtoReader.NoteObject(profile, source);
             instance = profile;
           }
           instance.level = source.ReadInt32();
@@ -388,7 +388,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.Profile profile = new structure.Profile();
-            ProtoReader.NoteObject((object) profile, source);
+            ProtoReader.NoteObject(profile, source);
             instance = profile;
           }
           instance.exp = source.ReadInt32();
@@ -397,7 +397,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.Profile profile = new structure.Profile();
-            ProtoReader.NoteObject((object) profile, source);
+            ProtoReader.NoteObject(profile, source);
             instance = profile;
           }
           instance.isPrime = source.ReadBoolean();
@@ -406,7 +406,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.Profile profile = new structure.Profile();
-            ProtoReader.NoteObject((object) profile, source);
+            ProtoReader.NoteObject(profile, source);
             instance = profile;
           }
           int num1 = source.ReadInt32();
@@ -430,7 +430,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.Profile profile = new structure.Profile();
-            ProtoReader.NoteObject((object) profile, source);
+            ProtoReader.NoteObject(profile, source);
             instance = profile;
           }
           instance.followNum = source.ReadInt32();
@@ -439,7 +439,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.Profile profile = new structure.Profile();
-            ProtoReader.NoteObject((object) profile, source);
+            ProtoReader.NoteObject(profile, source);
             instance = profile;
           }
           instance.followerNum = source.ReadInt32();
@@ -448,7 +448,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.Profile profile = new structure.Profile();
-            ProtoReader.NoteObject((object) profile, source);
+            ProtoReader.NoteObject(profile, source);
             instance = profile;
           }
           instance.battlePoint = source.ReadInt32();
@@ -457,7 +457,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.Profile profile = new structure.Profile();
-            ProtoReader.NoteObject((object) profile, source);
+            ProtoReader.NoteObject(profile, source);
             instance = profile;
           }
           int num2 = source.ReadInt32();
@@ -520,7 +520,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.Profile profile = new structure.Profile();
-            ProtoReader.NoteObject((object) profile, source);
+            ProtoReader.NoteObject(profile, source);
             instance = profile;
           }
           int num3 = source.ReadInt32();
@@ -583,7 +583,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.Profile profile = new structure.Profile();
-            ProtoReader.NoteObject((object) profile, source);
+            ProtoReader.NoteObject(profile, source);
             instance = profile;
           }
           instance.mainHeroId = source.ReadInt32();
@@ -592,7 +592,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.Profile profile = new structure.Profile();
-            ProtoReader.NoteObject((object) profile, source);
+            ProtoReader.NoteObject(profile, source);
             instance = profile;
           }
           source.AppendExtensionData((IExtensible) instance);
@@ -602,7 +602,7 @@ public sealed partial class TalvoRio : TypeModel
     if (instance == null)
     {
       structure.Profile profile = new structure.Profile();
-      ProtoReader.NoteObject((object) profile, source);
+      ProtoReader.NoteObject(profile, source);
       instance = profile;
     }
     return instance;
@@ -628,7 +628,7 @@ public sealed partial class TalvoRio : TypeModel
     if (profile != null)
     {
       ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-      SubItemToken token = ProtoWriter.StartSubItem((object) profile, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(profile, dest);
       TalvoRio.Write(profile, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
@@ -652,7 +652,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.RankingInfo rankingInfo = new structure.RankingInfo();
-            ProtoReader.NoteObject((object) rankingInfo, source);
+            ProtoReader.NoteObject(rankingInfo, source);
             instance = rankingInfo;
           }
           instance.ranking = source.ReadInt32();
@@ -661,7 +661,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.RankingInfo rankingInfo = new structure.RankingInfo();
-            ProtoReader.NoteObject((object) rankingInfo, source);
+            ProtoReader.NoteObject(rankingInfo, source);
             instance = rankingInfo;
           }
           instance.point = source.ReadInt32();
@@ -670,7 +670,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.RankingInfo rankingInfo = new structure.RankingInfo();
-            ProtoReader.NoteObject((object) rankingInfo, source);
+            ProtoReader.NoteObject(rankingInfo, source);
             instance = rankingInfo;
           }
           SubItemToken token = ProtoReader.StartSubItem(source);
@@ -686,7 +686,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.RankingInfo rankingInfo = new structure.RankingInfo();
-            ProtoReader.NoteObject((object) rankingInfo, source);
+            ProtoReader.NoteObject(rankingInfo, source);
             instance = rankingInfo;
           }
           instance.rankValue = source.ReadInt32();
@@ -695,7 +695,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.RankingInfo rankingInfo = new structure.RankingInfo();
-            ProtoReader.NoteObject((object) rankingInfo, source);
+            ProtoReader.NoteObject(rankingInfo, source);
             instance = rankingInfo;
           }
           source.AppendExtensionData((IExtensible) instance);
@@ -705,7 +705,7 @@ public sealed partial class TalvoRio : TypeModel
     if (instance == null)
     {
       structure.RankingInfo rankingInfo = new structure.RankingInfo();
-      ProtoReader.NoteObject((object) rankingInfo, source);
+      ProtoReader.NoteObject(rankingInfo, source);
       instance = rankingInfo;
     }
     return instance;
@@ -771,7 +771,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.RewardBox rewardBox = new structure.RewardBox();
-            ProtoReader.NoteObject((object) rewardBox, source);
+            ProtoReader.NoteObject(rewardBox, source);
             instance = rewardBox;
           }
           instance.id = source.ReadInt64();
@@ -780,7 +780,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.RewardBox rewardBox = new structure.RewardBox();
-            ProtoReader.NoteObject((object) rewardBox, source);
+            ProtoReader.NoteObject(rewardBox, source);
             instance = rewardBox;
           }
           int num2 = source.ReadInt32();
@@ -790,7 +790,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.RewardBox rewardBox = new structure.RewardBox();
-            ProtoReader.NoteObject((object) rewardBox, source);
+            ProtoReader.NoteObject(rewardBox, source);
             instance = rewardBox;
           }
           instance.isNew = source.ReadBoolean();
@@ -799,7 +799,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.RewardBox rewardBox = new structure.RewardBox();
-            ProtoReader.NoteObject((object) rewardBox, source);
+            ProtoReader.NoteObject(rewardBox, source);
             instance = rewardBox;
           }
           int num3 = source.ReadInt32();
@@ -809,7 +809,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.RewardBox rewardBox = new structure.RewardBox();
-            ProtoReader.NoteObject((object) rewardBox, source);
+            ProtoReader.NoteObject(rewardBox, source);
             instance = rewardBox;
           }
           int num4 = source.ReadInt32();
@@ -819,7 +819,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.RewardBox rewardBox = new structure.RewardBox();
-            ProtoReader.NoteObject((object) rewardBox, source);
+            ProtoReader.NoteObject(rewardBox, source);
             instance = rewardBox;
           }
           instance.collected = source.ReadBoolean();
@@ -828,7 +828,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.RewardBox rewardBox = new structure.RewardBox();
-            ProtoReader.NoteObject((object) rewardBox, source);
+            ProtoReader.NoteObject(rewardBox, source);
             instance = rewardBox;
           }
           int num5 = source.ReadInt32();
@@ -838,7 +838,7 @@ public sealed partial class TalvoRio : TypeModel
           if (instance == null)
           {
             structure.RewardBox rewardBox = new structure.RewardBox();
-            ProtoReader.NoteObject((object) rewardBox, source);
+            ProtoReader.NoteObject(rewardBox, source);
             instance = rewardBox;
           }
           source.AppendExtensionData((IExtensible) instance);
@@ -848,7 +848,7 @@ public sealed partial class TalvoRio : TypeModel
     if (instance == null)
     {
       structure.RewardBox rewardBox = new structure.RewardBox();
-      ProtoReader.NoteObject((object) rewardBox, source);
+      ProtoReader.NoteObject(rewardBox, source);
       instance = rewardBox;
     }
     return instance;

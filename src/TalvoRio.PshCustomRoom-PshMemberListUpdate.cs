@@ -48,7 +48,7 @@ public sealed partial class TalvoRio : TypeModel
           break;
 
         default:
-          ProtoWriter.ThrowEnumException(writer, (object) type);
+          ProtoWriter.ThrowEnumException(writer, type);
           break;
       }
     }
@@ -116,7 +116,7 @@ public sealed partial class TalvoRio : TypeModel
     if (regulationList != null)
     {
       ProtoWriter.WriteFieldHeader(16, WireType.String, writer);
-      SubItemToken token = ProtoWriter.StartSubItem((object) regulationList, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(regulationList, writer);
       TalvoRio.Write(regulationList, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
@@ -141,7 +141,7 @@ public sealed partial class TalvoRio : TypeModel
         {
           structure.Player current = enumerator.Current;
           ProtoWriter.WriteFieldHeader(21, WireType.String, writer);
-          SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+          SubItemToken token = ProtoWriter.StartSubItem(current, writer);
           TalvoRio.Write(current, writer);
           ProtoWriter.EndSubItem(token, writer);
         }
@@ -161,7 +161,7 @@ public sealed partial class TalvoRio : TypeModel
         {
           structure.Profile current = enumerator.Current;
           ProtoWriter.WriteFieldHeader(22, WireType.String, writer);
-          SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+          SubItemToken token = ProtoWriter.StartSubItem(current, writer);
           TalvoRio.Write(current, writer);
           ProtoWriter.EndSubItem(token, writer);
         }
@@ -175,7 +175,7 @@ public sealed partial class TalvoRio : TypeModel
     if (battleServer != null)
     {
       ProtoWriter.WriteFieldHeader(31, WireType.String, writer);
-      SubItemToken token = ProtoWriter.StartSubItem((object) battleServer, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(battleServer, writer);
       TalvoRio.Write(battleServer, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
@@ -482,7 +482,7 @@ public sealed partial class TalvoRio : TypeModel
         ProtoWriter.WriteInt32(7, writer);
         break;
       default:
-        ProtoWriter.ThrowEnumException(writer, (object) value);
+        ProtoWriter.ThrowEnumException(writer, value);
         break;
     }
   }
@@ -534,7 +534,7 @@ public sealed partial class TalvoRio : TypeModel
           ProtoWriter.WriteInt32(2, writer);
           break;
         default:
-          ProtoWriter.ThrowEnumException(writer, (object) eventType);
+          ProtoWriter.ThrowEnumException(writer, eventType);
           break;
       }
     }
@@ -608,7 +608,7 @@ public sealed partial class TalvoRio : TypeModel
         ProtoWriter.WriteInt32(2, writer);
         break;
       default:
-        ProtoWriter.ThrowEnumException(writer, (object) value);
+        ProtoWriter.ThrowEnumException(writer, value);
         break;
     }
   }
@@ -667,7 +667,7 @@ public sealed partial class TalvoRio : TypeModel
     if (memberInfo != null)
     {
       ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-      SubItemToken token = ProtoWriter.StartSubItem((object) memberInfo, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(memberInfo, writer);
       TalvoRio.Write(memberInfo, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
@@ -687,7 +687,7 @@ public sealed partial class TalvoRio : TypeModel
           ProtoWriter.WriteInt32(2, writer);
           break;
         default:
-          ProtoWriter.ThrowEnumException(writer, (object) eventType);
+          ProtoWriter.ThrowEnumException(writer, eventType);
           break;
       }
     }
@@ -811,7 +811,7 @@ public sealed partial class TalvoRio : TypeModel
         ProtoWriter.WriteInt32(2, writer);
         break;
       default:
-        ProtoWriter.ThrowEnumException(writer, (object) value);
+        ProtoWriter.ThrowEnumException(writer, value);
         break;
     }
   }

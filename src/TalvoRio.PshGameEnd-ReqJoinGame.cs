@@ -34,7 +34,7 @@ public sealed partial class TalvoRio : TypeModel {
                     // instance before any data is read into it.
                     if(obj==null) {
                         obj = new battle.PshGameEnd();
-                        ProtoReader.NoteObject((object)obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                         }
                     ((battle.PshGameEnd)obj).winner = reader.ReadInt32();
                     // Jumping to the next header keeps a known field from also falling through to
@@ -46,7 +46,7 @@ public sealed partial class TalvoRio : TypeModel {
             // them on unchanged.
             if(obj==null) {
                 obj = new battle.PshGameEnd();
-                ProtoReader.NoteObject((object)obj, reader);
+                ProtoReader.NoteObject(obj, reader);
                 }
             reader.AppendExtensionData(obj);
         }
@@ -54,7 +54,7 @@ public sealed partial class TalvoRio : TypeModel {
         // loop, so this fallback makes sure the caller always gets an object rather than null.
         if(obj == null) {
             obj = new battle.PshGameEnd();
-            ProtoReader.NoteObject((object)obj, reader);
+            ProtoReader.NoteObject(obj, reader);
             }
         return (battle.PshGameEnd)obj;
     }
@@ -79,13 +79,13 @@ public sealed partial class TalvoRio : TypeModel {
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
             if(obj==null) {
                 obj = new battle.PshGameLost();
-                ProtoReader.NoteObject((object)obj, reader);
+                ProtoReader.NoteObject(obj, reader);
                 }
             reader.AppendExtensionData(obj);
         }
         if(obj == null) {
             obj = new battle.PshGameLost();
-            ProtoReader.NoteObject((object)obj, reader);
+            ProtoReader.NoteObject(obj, reader);
             }
         return (battle.PshGameLost)obj;
     }
@@ -118,20 +118,20 @@ public sealed partial class TalvoRio : TypeModel {
                 case 1:
                     if(obj==null) {
                         obj = new battle.PshGameReady();
-                        ProtoReader.NoteObject((object)obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                         }
                     ((battle.PshGameReady)obj).userId = reader.ReadInt32();
                     continue;
             }
             if(obj==null) {
                 obj = new battle.PshGameReady();
-                ProtoReader.NoteObject((object)obj, reader);
+                ProtoReader.NoteObject(obj, reader);
                 }
             reader.AppendExtensionData(obj);
         }
         if(obj == null) {
             obj = new battle.PshGameReady();
-            ProtoReader.NoteObject((object)obj, reader);
+            ProtoReader.NoteObject(obj, reader);
             }
         return (battle.PshGameReady)obj;
     }
@@ -153,13 +153,13 @@ public sealed partial class TalvoRio : TypeModel {
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
             if(obj==null) {
                 obj = new battle.PshGameStart();
-                ProtoReader.NoteObject((object)obj, reader);
+                ProtoReader.NoteObject(obj, reader);
                 }
             reader.AppendExtensionData(obj);
         }
         if(obj == null) {
             obj = new battle.PshGameStart();
-            ProtoReader.NoteObject((object)obj, reader);
+            ProtoReader.NoteObject(obj, reader);
             }
         return (battle.PshGameStart)obj;
     }
@@ -182,13 +182,13 @@ public sealed partial class TalvoRio : TypeModel {
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
             if(obj==null) {
                 obj = new battle.PshGameTeamAppearance();
-                ProtoReader.NoteObject((object)obj, reader);
+                ProtoReader.NoteObject(obj, reader);
                 }
             reader.AppendExtensionData(obj);
         }
         if(obj == null) {
             obj = new battle.PshGameTeamAppearance();
-            ProtoReader.NoteObject((object)obj, reader);
+            ProtoReader.NoteObject(obj, reader);
             }
         return (battle.PshGameTeamAppearance)obj;
     }
@@ -217,20 +217,20 @@ public sealed partial class TalvoRio : TypeModel {
                 case 1:
                     if(obj==null) {
                         obj = new battle.PshHostTimeOut();
-                        ProtoReader.NoteObject((object)obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                         }
                     ((battle.PshHostTimeOut)obj).hostId = reader.ReadInt32();
                     continue;
             }
             if(obj==null) {
                 obj = new battle.PshHostTimeOut();
-                ProtoReader.NoteObject((object)obj, reader);
+                ProtoReader.NoteObject(obj, reader);
                 }
             reader.AppendExtensionData(obj);
         }
         if(obj == null) {
             obj = new battle.PshHostTimeOut();
-            ProtoReader.NoteObject((object)obj, reader);
+            ProtoReader.NoteObject(obj, reader);
             }
         return (battle.PshHostTimeOut)obj;
     }
@@ -260,20 +260,20 @@ public sealed partial class TalvoRio : TypeModel {
                 case 1:
                     if(obj==null) {
                         obj = new battle.PshPlayerTimeOut();
-                        ProtoReader.NoteObject((object)obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                         }
                     ((battle.PshPlayerTimeOut)obj).userId = reader.ReadInt32();
                     continue;
             }
             if(obj==null) {
                 obj = new battle.PshPlayerTimeOut();
-                ProtoReader.NoteObject((object)obj, reader);
+                ProtoReader.NoteObject(obj, reader);
                 }
             reader.AppendExtensionData(obj);
         }
         if(obj == null) {
             obj = new battle.PshPlayerTimeOut();
-            ProtoReader.NoteObject((object)obj, reader);
+            ProtoReader.NoteObject(obj, reader);
             }
         return (battle.PshPlayerTimeOut)obj;
     }
@@ -308,7 +308,7 @@ public sealed partial class TalvoRio : TypeModel {
                 case 1:
                     if(obj==null) {
                         obj = new battle.PshRemovePlayer();
-                        ProtoReader.NoteObject((object)obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                         }
                     // The current user is passed into the nested Read, so if field 1 appears more
                     // than once, the later data merges into the existing object instead of
@@ -329,13 +329,13 @@ public sealed partial class TalvoRio : TypeModel {
             }
             if(obj==null) {
                 obj = new battle.PshRemovePlayer();
-                ProtoReader.NoteObject((object)obj, reader);
+                ProtoReader.NoteObject(obj, reader);
                 }
             reader.AppendExtensionData(obj);
         }
         if(obj == null) {
             obj = new battle.PshRemovePlayer();
-            ProtoReader.NoteObject((object)obj, reader);
+            ProtoReader.NoteObject(obj, reader);
             }
         return (battle.PshRemovePlayer)obj;
     }
@@ -357,13 +357,13 @@ public sealed partial class TalvoRio : TypeModel {
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
             if(obj==null) {
                 obj = new battle.PshRequestSyncGame();
-                ProtoReader.NoteObject((object)obj, reader);
+                ProtoReader.NoteObject(obj, reader);
                 }
             reader.AppendExtensionData(obj);
         }
         if(obj == null) {
             obj = new battle.PshRequestSyncGame();
-            ProtoReader.NoteObject((object)obj, reader);
+            ProtoReader.NoteObject(obj, reader);
             }
         return (battle.PshRequestSyncGame)obj;
     }
@@ -391,20 +391,20 @@ public sealed partial class TalvoRio : TypeModel {
                 case 1:
                     if(obj==null) {
                         obj = new battle.PshRequestSyncHero();
-                        ProtoReader.NoteObject((object)obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                         }
                     ((battle.PshRequestSyncHero)obj).userId = reader.ReadInt32();
                     continue;
             }
             if(obj==null) {
                 obj = new battle.PshRequestSyncHero();
-                ProtoReader.NoteObject((object)obj, reader);
+                ProtoReader.NoteObject(obj, reader);
                 }
             reader.AppendExtensionData(obj);
         }
         if(obj == null) {
             obj = new battle.PshRequestSyncHero();
-            ProtoReader.NoteObject((object)obj, reader);
+            ProtoReader.NoteObject(obj, reader);
             }
         return (battle.PshRequestSyncHero)obj;
     }
@@ -437,7 +437,7 @@ public sealed partial class TalvoRio : TypeModel {
                 case 1:
                     if(obj==null) {
                         obj = new battle.PshSyncGame();
-                        ProtoReader.NoteObject((object)obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                         }
                     // As in PshRemovePlayer, passing the existing syncGame in makes a repeated
                     // field 1 merge into it rather than start over.
@@ -453,13 +453,13 @@ public sealed partial class TalvoRio : TypeModel {
             }
             if(obj==null) {
                 obj = new battle.PshSyncGame();
-                ProtoReader.NoteObject((object)obj, reader);
+                ProtoReader.NoteObject(obj, reader);
                 }
             reader.AppendExtensionData(obj);
         }
         if(obj == null) {
             obj = new battle.PshSyncGame();
-            ProtoReader.NoteObject((object)obj, reader);
+            ProtoReader.NoteObject(obj, reader);
             }
         return (battle.PshSyncGame)obj;
     }
@@ -498,7 +498,7 @@ public sealed partial class TalvoRio : TypeModel {
                 case 1:
                     if(obj==null) {
                         obj = new battle.PshSyncLastKill();
-                        ProtoReader.NoteObject((object)obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                         }
                     var lastKillPlayers = ((battle.PshSyncLastKill)obj).lastKillPlayers;
                     if(lastKillPlayers == null) lastKillPlayers = new List<structure.Target>();
@@ -523,13 +523,13 @@ public sealed partial class TalvoRio : TypeModel {
             }
             if(obj==null) {
                 obj = new battle.PshSyncLastKill();
-                ProtoReader.NoteObject((object)obj, reader);
+                ProtoReader.NoteObject(obj, reader);
                 }
             reader.AppendExtensionData(obj);
         }
         if(obj == null) {
             obj = new battle.PshSyncLastKill();
-            ProtoReader.NoteObject((object)obj, reader);
+            ProtoReader.NoteObject(obj, reader);
             }
         return (battle.PshSyncLastKill)obj;
     }
@@ -557,20 +557,20 @@ public sealed partial class TalvoRio : TypeModel {
                 case 1:
                     if(obj==null) {
                         obj = new battle.PshTimeOut();
-                        ProtoReader.NoteObject((object)obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                         }
                     ((battle.PshTimeOut)obj).hostId = reader.ReadInt32();
                     continue;
             }
             if(obj==null) {
                 obj = new battle.PshTimeOut();
-                ProtoReader.NoteObject((object)obj, reader);
+                ProtoReader.NoteObject(obj, reader);
                 }
             reader.AppendExtensionData(obj);
         }
         if(obj == null) {
             obj = new battle.PshTimeOut();
-            ProtoReader.NoteObject((object)obj, reader);
+            ProtoReader.NoteObject(obj, reader);
             }
         return (battle.PshTimeOut)obj;
     }
@@ -598,20 +598,20 @@ public sealed partial class TalvoRio : TypeModel {
                 case 1:
                     if(obj==null) {
                         obj = new battle.ReqAltPlayer();
-                        ProtoReader.NoteObject((object)obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                         }
                     ((battle.ReqAltPlayer)obj).userId = reader.ReadInt32();
                     continue;
             }
             if(obj==null) {
                 obj = new battle.ReqAltPlayer();
-                ProtoReader.NoteObject((object)obj, reader);
+                ProtoReader.NoteObject(obj, reader);
                 }
             reader.AppendExtensionData(obj);
         }
         if(obj == null) {
             obj = new battle.ReqAltPlayer();
-            ProtoReader.NoteObject((object)obj, reader);
+            ProtoReader.NoteObject(obj, reader);
             }
         return (battle.ReqAltPlayer)obj;
     }
@@ -647,27 +647,27 @@ public sealed partial class TalvoRio : TypeModel {
                 case 1:
                     if(obj==null) {
                         obj = new battle.ReqChangeHostComplete();
-                        ProtoReader.NoteObject((object)obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                         }
                     ((battle.ReqChangeHostComplete)obj).userId = reader.ReadInt32();
                     continue;
                 case 2:
                     if(obj==null) {
                         obj = new battle.ReqChangeHostComplete();
-                        ProtoReader.NoteObject((object)obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                         }
                     ((battle.ReqChangeHostComplete)obj).hostId = reader.ReadInt32();
                     continue;
             }
             if(obj==null) {
                 obj = new battle.ReqChangeHostComplete();
-                ProtoReader.NoteObject((object)obj, reader);
+                ProtoReader.NoteObject(obj, reader);
                 }
             reader.AppendExtensionData(obj);
         }
         if(obj == null) {
             obj = new battle.ReqChangeHostComplete();
-            ProtoReader.NoteObject((object)obj, reader);
+            ProtoReader.NoteObject(obj, reader);
             }
         return (battle.ReqChangeHostComplete)obj;
     }
@@ -689,13 +689,13 @@ public sealed partial class TalvoRio : TypeModel {
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
             if(obj==null) {
                 obj = new battle.ReqCheckRoomAlive();
-                ProtoReader.NoteObject((object)obj, reader);
+                ProtoReader.NoteObject(obj, reader);
                 }
             reader.AppendExtensionData(obj);
         }
         if(obj == null) {
             obj = new battle.ReqCheckRoomAlive();
-            ProtoReader.NoteObject((object)obj, reader);
+            ProtoReader.NoteObject(obj, reader);
             }
         return (battle.ReqCheckRoomAlive)obj;
     }
@@ -716,13 +716,13 @@ public sealed partial class TalvoRio : TypeModel {
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
             if(obj==null) {
                 obj = new battle.ReqGameRule();
-                ProtoReader.NoteObject((object)obj, reader);
+                ProtoReader.NoteObject(obj, reader);
                 }
             reader.AppendExtensionData(obj);
         }
         if(obj == null) {
             obj = new battle.ReqGameRule();
-            ProtoReader.NoteObject((object)obj, reader);
+            ProtoReader.NoteObject(obj, reader);
             }
         return (battle.ReqGameRule)obj;
     }
@@ -779,7 +779,7 @@ public sealed partial class TalvoRio : TypeModel {
                 case 1:
                     if(obj==null) {
                         obj = new battle.ReqJoinGame();
-                        ProtoReader.NoteObject((object)obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                         }
                     // The existing player is passed in so that a repeated field 1 merges into it,
                     // and a null result leaves the field unchanged.
@@ -795,7 +795,7 @@ public sealed partial class TalvoRio : TypeModel {
                 case 4:
                     if(obj==null) {
                         obj = new battle.ReqJoinGame();
-                        ProtoReader.NoteObject((object)obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                         }
                     var botPlayer = ((battle.ReqJoinGame)obj).botPlayer;
                     if(botPlayer == null) botPlayer = new List<structure.BattleRoomPlayer>();
@@ -816,20 +816,20 @@ public sealed partial class TalvoRio : TypeModel {
                 case 11:
                     if(obj==null) {
                         obj = new battle.ReqJoinGame();
-                        ProtoReader.NoteObject((object)obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                         }
                     ((battle.ReqJoinGame)obj).isReturnFromSuspend = reader.ReadBoolean();
                     continue;
             }
             if(obj==null) {
                 obj = new battle.ReqJoinGame();
-                ProtoReader.NoteObject((object)obj, reader);
+                ProtoReader.NoteObject(obj, reader);
                 }
             reader.AppendExtensionData(obj);
         }
         if(obj == null) {
             obj = new battle.ReqJoinGame();
-            ProtoReader.NoteObject((object)obj, reader);
+            ProtoReader.NoteObject(obj, reader);
             }
         return (battle.ReqJoinGame)obj;
     }

@@ -7,7 +7,7 @@ public sealed partial class TalvoRio : TypeModel
 {
     private static void Write(message.PshRankMatch a, ProtoWriter b)
     {
-        if ((object)a.GetType() != typeof(message.PshRankMatch))
+        if (a.GetType() != typeof(message.PshRankMatch))
         {
             ThrowUnexpectedSubtype(typeof(message.PshRankMatch), a.GetType());
         }
@@ -391,7 +391,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(message.PshSendChat a, ProtoWriter b)
     {
-        if ((object)a.GetType() != typeof(message.PshSendChat))
+        if (a.GetType() != typeof(message.PshSendChat))
         {
             ThrowUnexpectedSubtype(typeof(message.PshSendChat), a.GetType());
         }
@@ -489,7 +489,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(message.PshTopPlayer a, ProtoWriter b)
     {
-        if ((object)a.GetType() != typeof(message.PshTopPlayer))
+        if (a.GetType() != typeof(message.PshTopPlayer))
         {
             ThrowUnexpectedSubtype(typeof(message.PshTopPlayer), a.GetType());
         }
@@ -552,7 +552,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(message.ReqAuth a, ProtoWriter b)
     {
-        if ((object)a.GetType() != typeof(message.ReqAuth))
+        if (a.GetType() != typeof(message.ReqAuth))
         {
             ThrowUnexpectedSubtype(typeof(message.ReqAuth), a.GetType());
         }
@@ -719,7 +719,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(message.ReqBadReputationTweetUser a, ProtoWriter b)
     {
-        if ((object)a.GetType() != typeof(message.ReqBadReputationTweetUser))
+        if (a.GetType() != typeof(message.ReqBadReputationTweetUser))
         {
             ThrowUnexpectedSubtype(typeof(message.ReqBadReputationTweetUser), a.GetType());
         }
@@ -791,7 +791,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(message.ReqBlock a, ProtoWriter b)
     {
-        if ((object)a.GetType() != typeof(message.ReqBlock))
+        if (a.GetType() != typeof(message.ReqBlock))
         {
             ThrowUnexpectedSubtype(typeof(message.ReqBlock), a.GetType());
         }
@@ -845,7 +845,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(message.ReqBuyPrimeByBitMoney a, ProtoWriter b)
     {
-        if ((object)a.GetType() != typeof(message.ReqBuyPrimeByBitMoney))
+        if (a.GetType() != typeof(message.ReqBuyPrimeByBitMoney))
         {
             ThrowUnexpectedSubtype(typeof(message.ReqBuyPrimeByBitMoney), a.GetType());
         }
@@ -920,7 +920,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(message.ReqCancelJoinGuild a, ProtoWriter b)
     {
-        if ((object)a.GetType() != typeof(message.ReqCancelJoinGuild))
+        if (a.GetType() != typeof(message.ReqCancelJoinGuild))
         {
             ThrowUnexpectedSubtype(typeof(message.ReqCancelJoinGuild), a.GetType());
         }

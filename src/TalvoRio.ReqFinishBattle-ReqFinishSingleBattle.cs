@@ -12,9 +12,9 @@ public sealed partial class TalvoRio : TypeModel {
     while((key = reader.ReadFieldHeader()) > 0)
     switch (key) {
       case 1: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle newObj = new message.ReqFinishBattle();
-          ProtoReader.NoteObject((object) newObj, reader);
+          ProtoReader.NoteObject(newObj, reader);
           obj = newObj;
         }
         string roomId = reader.ReadString();
@@ -24,9 +24,9 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 2: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle newObj0 = new message.ReqFinishBattle();
-          ProtoReader.NoteObject((object) newObj0, reader);
+          ProtoReader.NoteObject(newObj0, reader);
           obj = newObj0;
         }
         bool isHost = reader.ReadBoolean();
@@ -34,9 +34,9 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 3: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle newObj1 = new message.ReqFinishBattle();
-          ProtoReader.NoteObject((object) newObj1, reader);
+          ProtoReader.NoteObject(newObj1, reader);
           obj = newObj1;
         }
         int resultValue = reader.ReadInt32();
@@ -66,24 +66,24 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 4: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle newObj2 = new message.ReqFinishBattle();
-          ProtoReader.NoteObject((object) newObj2, reader);
+          ProtoReader.NoteObject(newObj2, reader);
           obj = newObj2;
         }
         common.BattleScore oldScore = obj.score;
         SubItemToken token = ProtoReader.StartSubItem(reader);
         common.BattleScore score = Read(oldScore, reader);
         ProtoReader.EndSubItem(token, reader);
-        if ((object) score != null) {
+        if (score != null) {
           obj.score = score;
         }
         break;
       }
       case 5: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle newObj3 = new message.ReqFinishBattle();
-          ProtoReader.NoteObject((object) newObj3, reader);
+          ProtoReader.NoteObject(newObj3, reader);
           obj = newObj3;
         }
         int teamRank = reader.ReadInt32();
@@ -91,9 +91,9 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 6: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle newObj4 = new message.ReqFinishBattle();
-          ProtoReader.NoteObject((object) newObj4, reader);
+          ProtoReader.NoteObject(newObj4, reader);
           obj = newObj4;
         }
         int useHeroId = reader.ReadInt32();
@@ -101,9 +101,9 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 7: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle newObj5 = new message.ReqFinishBattle();
-          ProtoReader.NoteObject((object) newObj5, reader);
+          ProtoReader.NoteObject(newObj5, reader);
           obj = newObj5;
         }
         bool isCustomBattle = reader.ReadBoolean();
@@ -111,9 +111,9 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 8: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle newObj6 = new message.ReqFinishBattle();
-          ProtoReader.NoteObject((object) newObj6, reader);
+          ProtoReader.NoteObject(newObj6, reader);
           obj = newObj6;
         }
         int useCostumeId = reader.ReadInt32();
@@ -121,9 +121,9 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 9: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle newObj7 = new message.ReqFinishBattle();
-          ProtoReader.NoteObject((object) newObj7, reader);
+          ProtoReader.NoteObject(newObj7, reader);
           obj = newObj7;
         }
         bool isAudience = reader.ReadBoolean();
@@ -131,69 +131,69 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 10: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle newObj8 = new message.ReqFinishBattle();
-          ProtoReader.NoteObject((object) newObj8, reader);
+          ProtoReader.NoteObject(newObj8, reader);
           obj = newObj8;
         }
         message.ReqFinishBattle.Card oldCard = obj.card1;
         SubItemToken token = ProtoReader.StartSubItem(reader);
         message.ReqFinishBattle.Card card = Read(oldCard, reader);
         ProtoReader.EndSubItem(token, reader);
-        if ((object) card != null) {
+        if (card != null) {
           obj.card1 = card;
         }
         break;
       }
       case 11: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle newObj9 = new message.ReqFinishBattle();
-          ProtoReader.NoteObject((object) newObj9, reader);
+          ProtoReader.NoteObject(newObj9, reader);
           obj = newObj9;
         }
         message.ReqFinishBattle.Card oldCard = obj.card2;
         SubItemToken token = ProtoReader.StartSubItem(reader);
         message.ReqFinishBattle.Card card = Read(oldCard, reader);
         ProtoReader.EndSubItem(token, reader);
-        if ((object) card != null) {
+        if (card != null) {
           obj.card2 = card;
         }
         break;
       }
       case 12: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle newObj10 = new message.ReqFinishBattle();
-          ProtoReader.NoteObject((object) newObj10, reader);
+          ProtoReader.NoteObject(newObj10, reader);
           obj = newObj10;
         }
         message.ReqFinishBattle.Card oldCard = obj.card3;
         SubItemToken token = ProtoReader.StartSubItem(reader);
         message.ReqFinishBattle.Card card = Read(oldCard, reader);
         ProtoReader.EndSubItem(token, reader);
-        if ((object) card != null) {
+        if (card != null) {
           obj.card3 = card;
         }
         break;
       }
       case 13: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle newObj11 = new message.ReqFinishBattle();
-          ProtoReader.NoteObject((object) newObj11, reader);
+          ProtoReader.NoteObject(newObj11, reader);
           obj = newObj11;
         }
         message.ReqFinishBattle.Card oldCard = obj.card4;
         SubItemToken token = ProtoReader.StartSubItem(reader);
         message.ReqFinishBattle.Card card = Read(oldCard, reader);
         ProtoReader.EndSubItem(token, reader);
-        if ((object) card != null) {
+        if (card != null) {
           obj.card4 = card;
         }
         break;
       }
       case 20: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle newObj12 = new message.ReqFinishBattle();
-          ProtoReader.NoteObject((object) newObj12, reader);
+          ProtoReader.NoteObject(newObj12, reader);
           obj = newObj12;
         }
         bool isUpdateMainDeckHero = reader.ReadBoolean();
@@ -201,9 +201,9 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 21: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle newObj13 = new message.ReqFinishBattle();
-          ProtoReader.NoteObject((object) newObj13, reader);
+          ProtoReader.NoteObject(newObj13, reader);
           obj = newObj13;
         }
         int mainHeroId = reader.ReadInt32();
@@ -211,9 +211,9 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 22: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle newObj14 = new message.ReqFinishBattle();
-          ProtoReader.NoteObject((object) newObj14, reader);
+          ProtoReader.NoteObject(newObj14, reader);
           obj = newObj14;
         }
         int mainDeckId = reader.ReadInt32();
@@ -221,9 +221,9 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 23: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle newObj15 = new message.ReqFinishBattle();
-          ProtoReader.NoteObject((object) newObj15, reader);
+          ProtoReader.NoteObject(newObj15, reader);
           obj = newObj15;
         }
         int mainCostumeId = reader.ReadInt32();
@@ -231,9 +231,9 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 24: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle newObj16 = new message.ReqFinishBattle();
-          ProtoReader.NoteObject((object) newObj16, reader);
+          ProtoReader.NoteObject(newObj16, reader);
           obj = newObj16;
         }
         List<message.ReqFinishBattle.Member> members = obj.winMember;
@@ -250,9 +250,9 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 30: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle newObj17 = new message.ReqFinishBattle();
-          ProtoReader.NoteObject((object) newObj17, reader);
+          ProtoReader.NoteObject(newObj17, reader);
           obj = newObj17;
         }
         int blueTeamLandCount = reader.ReadInt32();
@@ -260,9 +260,9 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 31: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle newObj18 = new message.ReqFinishBattle();
-          ProtoReader.NoteObject((object) newObj18, reader);
+          ProtoReader.NoteObject(newObj18, reader);
           obj = newObj18;
         }
         int redTeamLandCount = reader.ReadInt32();
@@ -270,9 +270,9 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 32: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle newObj19 = new message.ReqFinishBattle();
-          ProtoReader.NoteObject((object) newObj19, reader);
+          ProtoReader.NoteObject(newObj19, reader);
           obj = newObj19;
         }
         int suspendCount = reader.ReadInt32();
@@ -280,9 +280,9 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 33: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle newObj20 = new message.ReqFinishBattle();
-          ProtoReader.NoteObject((object) newObj20, reader);
+          ProtoReader.NoteObject(newObj20, reader);
           obj = newObj20;
         }
         int stageId = reader.ReadInt32();
@@ -290,9 +290,9 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 34: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle newObj21 = new message.ReqFinishBattle();
-          ProtoReader.NoteObject((object) newObj21, reader);
+          ProtoReader.NoteObject(newObj21, reader);
           obj = newObj21;
         }
         int firstLandCaptureGroupId = reader.ReadInt32();
@@ -300,9 +300,9 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 40: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle newObj22 = new message.ReqFinishBattle();
-          ProtoReader.NoteObject((object) newObj22, reader);
+          ProtoReader.NoteObject(newObj22, reader);
           obj = newObj22;
         }
         bool isNicoNicoPublishing = reader.ReadBoolean();
@@ -310,9 +310,9 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 41: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle newObj23 = new message.ReqFinishBattle();
-          ProtoReader.NoteObject((object) newObj23, reader);
+          ProtoReader.NoteObject(newObj23, reader);
           obj = newObj23;
         }
         int maxNicoNicoWatchCount = reader.ReadInt32();
@@ -320,9 +320,9 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 50: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle newObj24 = new message.ReqFinishBattle();
-          ProtoReader.NoteObject((object) newObj24, reader);
+          ProtoReader.NoteObject(newObj24, reader);
           obj = newObj24;
         }
         int typeValue = reader.ReadInt32();
@@ -352,9 +352,9 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 51: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle newObj25 = new message.ReqFinishBattle();
-          ProtoReader.NoteObject((object) newObj25, reader);
+          ProtoReader.NoteObject(newObj25, reader);
           obj = newObj25;
         }
         int eventId = reader.ReadInt32();
@@ -362,9 +362,9 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 99: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle newObj26 = new message.ReqFinishBattle();
-          ProtoReader.NoteObject((object) newObj26, reader);
+          ProtoReader.NoteObject(newObj26, reader);
           obj = newObj26;
         }
         bool isDebugFinish = reader.ReadBoolean();
@@ -372,25 +372,25 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       default: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle newObj27 = new message.ReqFinishBattle();
-          ProtoReader.NoteObject((object) newObj27, reader);
+          ProtoReader.NoteObject(newObj27, reader);
           obj = newObj27;
         }
         reader.AppendExtensionData((IExtensible) obj);
         break;
       }
     }
-    if ((object) obj == null) {
+    if (obj == null) {
       message.ReqFinishBattle newObj28 = new message.ReqFinishBattle();
-      ProtoReader.NoteObject((object) newObj28, reader);
+      ProtoReader.NoteObject(newObj28, reader);
       obj = newObj28;
     }
     return obj;
   }
   private static void Write(message.ReqFinishBattle.Card obj, ProtoWriter writer) {
-    if ((object) ((object) obj).GetType() != (object) typeof(message.ReqFinishBattle.Card)) {
-      TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishBattle.Card), ((object) obj).GetType());
+    if (obj.GetType() != typeof(message.ReqFinishBattle.Card)) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishBattle.Card), obj.GetType());
     }
 
     int cardId = obj.cardId;
@@ -425,9 +425,9 @@ public sealed partial class TalvoRio : TypeModel {
     while((key = reader.ReadFieldHeader()) > 0)
     switch (key) {
       case 1: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle.Card newObj = new message.ReqFinishBattle.Card();
-          ProtoReader.NoteObject((object) newObj, reader);
+          ProtoReader.NoteObject(newObj, reader);
           obj = newObj;
         }
         int cardId = reader.ReadInt32();
@@ -435,9 +435,9 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 2: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle.Card newObj0 = new message.ReqFinishBattle.Card();
-          ProtoReader.NoteObject((object) newObj0, reader);
+          ProtoReader.NoteObject(newObj0, reader);
           obj = newObj0;
         }
         int useCount = reader.ReadInt32();
@@ -445,9 +445,9 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 3: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle.Card newObj1 = new message.ReqFinishBattle.Card();
-          ProtoReader.NoteObject((object) newObj1, reader);
+          ProtoReader.NoteObject(newObj1, reader);
           obj = newObj1;
         }
         int exp = reader.ReadInt32();
@@ -455,9 +455,9 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 4: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle.Card newObj2 = new message.ReqFinishBattle.Card();
-          ProtoReader.NoteObject((object) newObj2, reader);
+          ProtoReader.NoteObject(newObj2, reader);
           obj = newObj2;
         }
         int count = reader.ReadInt32();
@@ -465,9 +465,9 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 5: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle.Card newObj3 = new message.ReqFinishBattle.Card();
-          ProtoReader.NoteObject((object) newObj3, reader);
+          ProtoReader.NoteObject(newObj3, reader);
           obj = newObj3;
         }
         int limitBreak = reader.ReadInt32();
@@ -475,25 +475,25 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       default: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle.Card newObj4 = new message.ReqFinishBattle.Card();
-          ProtoReader.NoteObject((object) newObj4, reader);
+          ProtoReader.NoteObject(newObj4, reader);
           obj = newObj4;
         }
         reader.AppendExtensionData((IExtensible) obj);
         break;
       }
     }
-    if ((object) obj == null) {
+    if (obj == null) {
       message.ReqFinishBattle.Card newObj5 = new message.ReqFinishBattle.Card();
-      ProtoReader.NoteObject((object) newObj5, reader);
+      ProtoReader.NoteObject(newObj5, reader);
       obj = newObj5;
     }
     return obj;
   }
   private static void Write(message.ReqFinishBattle.Member obj, ProtoWriter writer) {
-    if ((object) ((object) obj).GetType() != (object) typeof(message.ReqFinishBattle.Member)) {
-      TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishBattle.Member), ((object) obj).GetType());
+    if (obj.GetType() != typeof(message.ReqFinishBattle.Member)) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishBattle.Member), obj.GetType());
     }
 
     int userId = obj.userId;
@@ -518,9 +518,9 @@ public sealed partial class TalvoRio : TypeModel {
     while((key = reader.ReadFieldHeader()) > 0)
     switch (key) {
       case 1: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle.Member newObj = new message.ReqFinishBattle.Member();
-          ProtoReader.NoteObject((object) newObj, reader);
+          ProtoReader.NoteObject(newObj, reader);
           obj = newObj;
         }
         int userId = reader.ReadInt32();
@@ -528,9 +528,9 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 2: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle.Member newObj0 = new message.ReqFinishBattle.Member();
-          ProtoReader.NoteObject((object) newObj0, reader);
+          ProtoReader.NoteObject(newObj0, reader);
           obj = newObj0;
         }
         int mainHeroId = reader.ReadInt32();
@@ -538,9 +538,9 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 3: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle.Member newObj1 = new message.ReqFinishBattle.Member();
-          ProtoReader.NoteObject((object) newObj1, reader);
+          ProtoReader.NoteObject(newObj1, reader);
           obj = newObj1;
         }
         int mainCostumeId = reader.ReadInt32();
@@ -548,25 +548,25 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       default: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishBattle.Member newObj2 = new message.ReqFinishBattle.Member();
-          ProtoReader.NoteObject((object) newObj2, reader);
+          ProtoReader.NoteObject(newObj2, reader);
           obj = newObj2;
         }
         reader.AppendExtensionData((IExtensible) obj);
         break;
       }
     }
-    if ((object) obj == null) {
+    if (obj == null) {
       message.ReqFinishBattle.Member newObj3 = new message.ReqFinishBattle.Member();
-      ProtoReader.NoteObject((object) newObj3, reader);
+      ProtoReader.NoteObject(newObj3, reader);
       obj = newObj3;
     }
     return obj;
   }
   private static void Write(message.ReqFinishCustomRoom obj, ProtoWriter writer) {
-    if ((object) ((object) obj).GetType() != (object) typeof(message.ReqFinishCustomRoom)) {
-      TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishCustomRoom), ((object) obj).GetType());
+    if (obj.GetType() != typeof(message.ReqFinishCustomRoom)) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishCustomRoom), obj.GetType());
     }
 
     int roomId = obj.roomId;
@@ -581,9 +581,9 @@ public sealed partial class TalvoRio : TypeModel {
     while((key = reader.ReadFieldHeader()) > 0)
     switch (key) {
       case 1: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishCustomRoom newObj = new message.ReqFinishCustomRoom();
-          ProtoReader.NoteObject((object) newObj, reader);
+          ProtoReader.NoteObject(newObj, reader);
           obj = newObj;
         }
         int roomId = reader.ReadInt32();
@@ -591,25 +591,25 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       default: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishCustomRoom newObj0 = new message.ReqFinishCustomRoom();
-          ProtoReader.NoteObject((object) newObj0, reader);
+          ProtoReader.NoteObject(newObj0, reader);
           obj = newObj0;
         }
         reader.AppendExtensionData((IExtensible) obj);
         break;
       }
     }
-    if ((object) obj == null) {
+    if (obj == null) {
       message.ReqFinishCustomRoom newObj1 = new message.ReqFinishCustomRoom();
-      ProtoReader.NoteObject((object) newObj1, reader);
+      ProtoReader.NoteObject(newObj1, reader);
       obj = newObj1;
     }
     return obj;
   }
   private static void Write(message.ReqFinishHeroChallenge obj, ProtoWriter writer) {
-    if ((object) ((object) obj).GetType() != (object) typeof(message.ReqFinishHeroChallenge)) {
-      TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishHeroChallenge), ((object) obj).GetType());
+    if (obj.GetType() != typeof(message.ReqFinishHeroChallenge)) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishHeroChallenge), obj.GetType());
     }
 
     int heroId = obj.heroId;
@@ -631,9 +631,9 @@ public sealed partial class TalvoRio : TypeModel {
     while((key = reader.ReadFieldHeader()) > 0)
     switch (key) {
       case 1: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishHeroChallenge newObj = new message.ReqFinishHeroChallenge();
-          ProtoReader.NoteObject((object) newObj, reader);
+          ProtoReader.NoteObject(newObj, reader);
           obj = newObj;
         }
         int heroId = reader.ReadInt32();
@@ -641,9 +641,9 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 2: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishHeroChallenge newObj0 = new message.ReqFinishHeroChallenge();
-          ProtoReader.NoteObject((object) newObj0, reader);
+          ProtoReader.NoteObject(newObj0, reader);
           obj = newObj0;
         }
         List<int> challengeNo = obj.challengeNo;
@@ -666,25 +666,25 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       default: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishHeroChallenge newObj1 = new message.ReqFinishHeroChallenge();
-          ProtoReader.NoteObject((object) newObj1, reader);
+          ProtoReader.NoteObject(newObj1, reader);
           obj = newObj1;
         }
         reader.AppendExtensionData((IExtensible) obj);
         break;
       }
     }
-    if ((object) obj == null) {
+    if (obj == null) {
       message.ReqFinishHeroChallenge newObj2 = new message.ReqFinishHeroChallenge();
-      ProtoReader.NoteObject((object) newObj2, reader);
+      ProtoReader.NoteObject(newObj2, reader);
       obj = newObj2;
     }
     return obj;
   }
   private static void Write(message.ReqFinishLiveBroadcasting obj, ProtoWriter writer) {
-    if ((object) ((object) obj).GetType() != (object) typeof(message.ReqFinishLiveBroadcasting)) {
-      TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishLiveBroadcasting), ((object) obj).GetType());
+    if (obj.GetType() != typeof(message.ReqFinishLiveBroadcasting)) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishLiveBroadcasting), obj.GetType());
     }
 
     ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
@@ -692,23 +692,23 @@ public sealed partial class TalvoRio : TypeModel {
   private static message.ReqFinishLiveBroadcasting Read(message.ReqFinishLiveBroadcasting obj, ProtoReader reader) {
     int key;
     while((key = reader.ReadFieldHeader()) > 0) {
-      if ((object) obj == null) {
+      if (obj == null) {
         message.ReqFinishLiveBroadcasting newObj = new message.ReqFinishLiveBroadcasting();
-        ProtoReader.NoteObject((object) newObj, reader);
+        ProtoReader.NoteObject(newObj, reader);
         obj = newObj;
       }
       reader.AppendExtensionData((IExtensible) obj);
     }
-    if ((object) obj == null) {
+    if (obj == null) {
       message.ReqFinishLiveBroadcasting newObj0 = new message.ReqFinishLiveBroadcasting();
-      ProtoReader.NoteObject((object) newObj0, reader);
+      ProtoReader.NoteObject(newObj0, reader);
       obj = newObj0;
     }
     return obj;
   }
   private static void Write(message.ReqFinishSingleBattle obj, ProtoWriter writer) {
-    if ((object) ((object) obj).GetType() != (object) typeof(message.ReqFinishSingleBattle)) {
-      TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishSingleBattle), ((object) obj).GetType());
+    if (obj.GetType() != typeof(message.ReqFinishSingleBattle)) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishSingleBattle), obj.GetType());
     }
 
     common.BattleResult result = obj.result;
@@ -740,7 +740,7 @@ public sealed partial class TalvoRio : TypeModel {
     common.BattleScore score = obj.score;
     if(score != null) {
       ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-      SubItemToken token = ProtoWriter.StartSubItem((object) score, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(score, writer);
       Write(score, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
@@ -767,9 +767,9 @@ public sealed partial class TalvoRio : TypeModel {
     while((key = reader.ReadFieldHeader()) > 0)
     switch (key) {
       case 1: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishSingleBattle newObj = new message.ReqFinishSingleBattle();
-          ProtoReader.NoteObject((object) newObj, reader);
+          ProtoReader.NoteObject(newObj, reader);
           obj = newObj;
         }
         int resultValue = reader.ReadInt32();
@@ -799,24 +799,24 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 2: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishSingleBattle newObj0 = new message.ReqFinishSingleBattle();
-          ProtoReader.NoteObject((object) newObj0, reader);
+          ProtoReader.NoteObject(newObj0, reader);
           obj = newObj0;
         }
         common.BattleScore oldScore = obj.score;
         SubItemToken token = ProtoReader.StartSubItem(reader);
         common.BattleScore score = Read(oldScore, reader);
         ProtoReader.EndSubItem(token, reader);
-        if ((object) score != null) {
+        if (score != null) {
           obj.score = score;
         }
         break;
       }
       case 3: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishSingleBattle newObj1 = new message.ReqFinishSingleBattle();
-          ProtoReader.NoteObject((object) newObj1, reader);
+          ProtoReader.NoteObject(newObj1, reader);
           obj = newObj1;
         }
         int heroId = reader.ReadInt32();
@@ -824,9 +824,9 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 4: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishSingleBattle newObj2 = new message.ReqFinishSingleBattle();
-          ProtoReader.NoteObject((object) newObj2, reader);
+          ProtoReader.NoteObject(newObj2, reader);
           obj = newObj2;
         }
         int challengeNo = reader.ReadInt32();
@@ -834,9 +834,9 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       case 5: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishSingleBattle newObj3 = new message.ReqFinishSingleBattle();
-          ProtoReader.NoteObject((object) newObj3, reader);
+          ProtoReader.NoteObject(newObj3, reader);
           obj = newObj3;
         }
         bool isChallengeSuccess = reader.ReadBoolean();
@@ -844,18 +844,18 @@ public sealed partial class TalvoRio : TypeModel {
         break;
       }
       default: {
-        if ((object) obj == null) {
+        if (obj == null) {
           message.ReqFinishSingleBattle newObj4 = new message.ReqFinishSingleBattle();
-          ProtoReader.NoteObject((object) newObj4, reader);
+          ProtoReader.NoteObject(newObj4, reader);
           obj = newObj4;
         }
         reader.AppendExtensionData((IExtensible) obj);
         break;
       }
     }
-    if ((object) obj == null) {
+    if (obj == null) {
       message.ReqFinishSingleBattle newObj5 = new message.ReqFinishSingleBattle();
-      ProtoReader.NoteObject((object) newObj5, reader);
+      ProtoReader.NoteObject(newObj5, reader);
       obj = newObj5;
     }
     return obj;

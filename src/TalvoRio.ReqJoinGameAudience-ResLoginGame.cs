@@ -44,7 +44,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
         // Unknown fields kept on the object by an earlier Read are written after the known ones,
         // so a message passed through this code keeps fields that this model does not define.
-        ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -140,7 +140,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteInt32(num, writer);
         }
 
-        ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -214,7 +214,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
     {
         Type type = obj.GetType();
         if (type != typeof(ReqLogoutGame)) TypeModel.ThrowUnexpectedSubtype(typeof(ReqLogoutGame), type);
-        ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -262,7 +262,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteInt32(num, writer);
         }
 
-        ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -320,7 +320,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
     {
         Type type = obj.GetType();
         if (type != typeof(ReqReceivedGameEnd)) TypeModel.ThrowUnexpectedSubtype(typeof(ReqReceivedGameEnd), type);
-        ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -367,7 +367,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteInt32(num, writer);
         }
 
-        ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -425,7 +425,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
     {
         Type type = obj.GetType();
         if (type != typeof(ResChangeHostComplete)) TypeModel.ThrowUnexpectedSubtype(typeof(ResChangeHostComplete), type);
-        ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -507,7 +507,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             }
         }
 
-        ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -721,7 +721,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             ProtoWriter.EndSubItem(val2, writer);
         }
 
-        ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -837,7 +837,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             }
         }
 
-        ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -997,7 +997,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteInt32(num, writer);
         }
 
-        ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -1128,6 +1128,6 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
         // Preserved unknown fields are appended after the repeated lists, so they always come at
         // the end of the login response.
-        ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

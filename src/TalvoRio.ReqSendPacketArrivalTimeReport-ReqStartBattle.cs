@@ -25,7 +25,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	private static void Write(global::message.ReqSendPacketArrivalTimeReport value, ProtoBuf.ProtoWriter writer) {
 		// Only the exact declared type is accepted; a subclass instance throws here, before any
 		// byte is written.
-		if(((object) value.GetType()) != (typeof(global::message.ReqSendPacketArrivalTimeReport))) TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqSendPacketArrivalTimeReport), value.GetType());
+		if(value.GetType() != typeof(global::message.ReqSendPacketArrivalTimeReport)) TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqSendPacketArrivalTimeReport), value.GetType());
 		string battleId;
 		// Null and empty both leave field 1 out, so a reader sees no battle id and keeps whatever
 		// the target object already holds.
@@ -49,7 +49,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		global::System.Collections.Generic.List<global::structure.PacketArrivalTimeReport> reportList;
 		// A null list writes nothing, and an empty list also writes nothing, so both look the same
 		// on the wire.
-		if((object)(reportList = value.reportList) != null) {
+		if((reportList = value.reportList) != null) {
 			foreach(global::structure.PacketArrivalTimeReport report in reportList) {
 				// The header is repeated for every element. For field 3 with wire type String the
 				// tag byte is (3 << 3) | 2 = 26.
@@ -144,9 +144,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	/// fields 2 and 3. Each deck number is skipped when it is 0.
 	/// </summary>
 	private static void Write(global::message.ReqSetDeckList value, ProtoBuf.ProtoWriter writer) {
-		if(((object) value.GetType()) != (typeof(global::message.ReqSetDeckList))) TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqSetDeckList), value.GetType());
+		if(value.GetType() != typeof(global::message.ReqSetDeckList)) TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqSetDeckList), value.GetType());
 		global::System.Collections.Generic.List<global::structure.DeckInfo> deckList;
-		if((object)(deckList = value.deck) != null) {
+		if((deckList = value.deck) != null) {
 			foreach(global::structure.DeckInfo deck in deckList) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(deck, writer);
@@ -227,7 +227,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	/// message are both left out.
 	/// </summary>
 	private static void Write(global::message.ReqSetGuildUserMessage value, ProtoBuf.ProtoWriter writer) {
-		if(((object) value.GetType()) != (typeof(global::message.ReqSetGuildUserMessage))) TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqSetGuildUserMessage), value.GetType());
+		if(value.GetType() != typeof(global::message.ReqSetGuildUserMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqSetGuildUserMessage), value.GetType());
 		int guildId;
 		if((guildId = value.guildId) != default(int)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -290,14 +290,14 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	/// Variation overload below.
 	/// </summary>
 	private static void Write(global::message.ReqSetHeroList value, ProtoBuf.ProtoWriter writer) {
-		if(((object) value.GetType()) != (typeof(global::message.ReqSetHeroList))) TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqSetHeroList), value.GetType());
+		if(value.GetType() != typeof(global::message.ReqSetHeroList)) TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqSetHeroList), value.GetType());
 		int mainHeroId;
 		if((mainHeroId = value.mainHeroId) != default(int)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(mainHeroId, writer);
 		}
 		global::System.Collections.Generic.List<global::message.ReqSetHeroList.Variation> variationList;
-		if((object)(variationList = value.variationlist) != null) {
+		if((variationList = value.variationlist) != null) {
 			foreach(global::message.ReqSetHeroList.Variation variation in variationList) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(variation, writer);
@@ -358,7 +358,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	/// zero length, the two bytes 0x12 0x00.
 	/// </summary>
 	private static void Write(global::message.ReqSetHeroList.Variation value, ProtoBuf.ProtoWriter writer) {
-		if(((object) value.GetType()) != (typeof(global::message.ReqSetHeroList.Variation))) TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqSetHeroList.Variation), value.GetType());
+		if(value.GetType() != typeof(global::message.ReqSetHeroList.Variation)) TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqSetHeroList.Variation), value.GetType());
 		int heroId;
 		if((heroId = value.heroId) != default(int)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -415,7 +415,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	/// cannot be told apart from one that was never set.
 	/// </summary>
 	private static void Write(global::message.ReqSetHeroMedal value, ProtoBuf.ProtoWriter writer) {
-		if(((object) value.GetType()) != (typeof(global::message.ReqSetHeroMedal))) TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqSetHeroMedal), value.GetType());
+		if(value.GetType() != typeof(global::message.ReqSetHeroMedal)) TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqSetHeroMedal), value.GetType());
 		int heroId;
 		if((heroId = value.heroId) != default(int)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -497,7 +497,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	/// A single-field message: a guild id of 0 produces no bytes except any kept extension data.
 	/// </summary>
 	private static void Write(global::message.ReqSetMainGuild value, ProtoBuf.ProtoWriter writer) {
-		if(((object) value.GetType()) != (typeof(global::message.ReqSetMainGuild))) TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqSetMainGuild), value.GetType());
+		if(value.GetType() != typeof(global::message.ReqSetMainGuild)) TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqSetMainGuild), value.GetType());
 		int guildId;
 		if((guildId = value.guildId) != default(int)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -537,9 +537,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	/// overload.
 	/// </summary>
 	private static void Write(global::message.ReqSetPushOptionInfoList value, ProtoBuf.ProtoWriter writer) {
-		if(((object) value.GetType()) != (typeof(global::message.ReqSetPushOptionInfoList))) TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqSetPushOptionInfoList), value.GetType());
+		if(value.GetType() != typeof(global::message.ReqSetPushOptionInfoList)) TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqSetPushOptionInfoList), value.GetType());
 		global::System.Collections.Generic.List<global::common.PushOptionInfo> pushOptionList;
-		if((object)(pushOptionList = value.pushOptionList) != null) {
+		if((pushOptionList = value.pushOptionList) != null) {
 			foreach(global::common.PushOptionInfo pushOption in pushOptionList) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(pushOption, writer);
@@ -591,7 +591,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	/// Writes only the version as field 1; version 0 produces no field.
 	/// </summary>
 	private static void Write(global::message.ReqSetReviewFlg value, ProtoBuf.ProtoWriter writer) {
-		if(((object) value.GetType()) != (typeof(global::message.ReqSetReviewFlg))) TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqSetReviewFlg), value.GetType());
+		if(value.GetType() != typeof(global::message.ReqSetReviewFlg)) TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqSetReviewFlg), value.GetType());
 		int version;
 		if((version = value.version) != default(int)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -631,9 +631,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	/// 2 become the bytes 08 01 08 02.
 	/// </summary>
 	private static void Write(global::message.ReqSetTutorial value, ProtoBuf.ProtoWriter writer) {
-		if(((object) value.GetType()) != (typeof(global::message.ReqSetTutorial))) TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqSetTutorial), value.GetType());
+		if(value.GetType() != typeof(global::message.ReqSetTutorial)) TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqSetTutorial), value.GetType());
 		global::System.Collections.Generic.List<int> tutorialIds;
-		if((object)(tutorialIds = value.tutorialId) != null) {
+		if((tutorialIds = value.tutorialId) != null) {
 			foreach(int tutorialId in tutorialIds) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(tutorialId, writer);
@@ -695,7 +695,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	/// one that holds its default.
 	/// </summary>
 	private static void Write(global::message.ReqStartBattle value, ProtoBuf.ProtoWriter writer) {
-		if(((object) value.GetType()) != (typeof(global::message.ReqStartBattle))) TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqStartBattle), value.GetType());
+		if(value.GetType() != typeof(global::message.ReqStartBattle)) TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqStartBattle), value.GetType());
 		global::common.BattleType battleType;
 		// A battle type equal to default(BattleType) is never written, whichever named member that
 		// is.
@@ -748,7 +748,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		global::common.ServerInfo battleServer;
 		// A null server skips field 4 entirely; otherwise the ServerInfo overload writes it as a
 		// nested length-delimited message.
-		if((object)(battleServer = value.battleServer) != null) {
+		if((battleServer = value.battleServer) != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
 			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(battleServer, writer);
 			Write(battleServer, writer);

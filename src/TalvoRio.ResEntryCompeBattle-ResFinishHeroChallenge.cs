@@ -554,7 +554,7 @@ public sealed partial class TalvoRio : TypeModel {
   private static global::message.ResFinishBattle.RankResult Read(global::message.ResFinishBattle.RankResult value, ProtoReader reader)
   {
     global::message.ResFinishBattle.RankResult result = default(global::message.ResFinishBattle.RankResult);
-    int num = (int)reader.ReadInt32();
+    int num = reader.ReadInt32();
     switch(num) {
       case 1: result = global::message.ResFinishBattle.RankResult.None; break;
       case 2: result = global::message.ResFinishBattle.RankResult.Up; break;

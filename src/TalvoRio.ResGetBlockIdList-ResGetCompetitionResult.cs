@@ -4,7 +4,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
     {
         // The check compares exact runtime types, so a subclass of ResGetBlockIdList throws here
         // instead of being written with only the base fields.
-        if (((object)obj).GetType() != typeof(message.ResGetBlockIdList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetBlockIdList), ((object)obj).GetType());
+        if (obj.GetType() != typeof(message.ResGetBlockIdList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetBlockIdList), obj.GetType());
         // A null list writes nothing for field 1. An empty list also writes nothing, so the two
         // cannot be told apart on the wire.
         System.Collections.Generic.List<int> listValue = obj.blockUserId;
@@ -45,7 +45,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     // The instance is created only when the first field arrives. NoteObject
                     // registers it with the reader for the reader's own object tracking, and must
                     // run before any nested reads.
-                    if ((object)obj == null) { obj = new message.ResGetBlockIdList(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+                    if (obj == null) { obj = new message.ResGetBlockIdList(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     {
                         // The list is taken from obj. If it is null, the ids read below are added
                         // to the local list newItem1.
@@ -78,7 +78,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                 default:
                     // Unknown field numbers still force creation of the instance, because the
                     // unread field has to be stored somewhere.
-                    if ((object)obj == null) { obj = new message.ResGetBlockIdList(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+                    if (obj == null) { obj = new message.ResGetBlockIdList(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     // The unrecognised field is copied into the object's extension data rather
                     // than skipped, which lets the matching Write emit it again.
                     reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
@@ -86,7 +86,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             }
         // An empty message with no fields at all still produces a new instance, so callers never
         // get null back from a read.
-        if ((object)obj == null) { obj = new message.ResGetBlockIdList(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+        if (obj == null) { obj = new message.ResGetBlockIdList(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
 
@@ -96,7 +96,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(message.ResGetBlockList obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(message.ResGetBlockList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetBlockList), ((object)obj).GetType());
+        if (obj.GetType() != typeof(message.ResGetBlockList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetBlockList), obj.GetType());
         System.Collections.Generic.List<structure.Profile> listValue = obj.profile;
         if (listValue != null)
         {
@@ -106,7 +106,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                 // StartSubItem reserves room for the length prefix and EndSubItem fills it in once
                 // the nested Write has finished. The nested writer is picked by overload
                 // resolution on the static type structure.Profile.
-                structure.Profile s = en.Current; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)s, writer); Write(s, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+                structure.Profile s = en.Current; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(s, writer); Write(s, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -121,7 +121,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
             {
                 case 1:
-                    if ((object)obj == null) { obj = new message.ResGetBlockList(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+                    if (obj == null) { obj = new message.ResGetBlockList(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     {
                         // Sub-messages cannot be packed, so unlike the int list there is no wire
                         // type branch here. Every element arrives under its own header.
@@ -139,12 +139,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 default:
-                    if ((object)obj == null) { obj = new message.ResGetBlockList(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+                    if (obj == null) { obj = new message.ResGetBlockList(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
                     break;
             }
         // Guarantees a non-null result even when the input held no fields.
-        if ((object)obj == null) { obj = new message.ResGetBlockList(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+        if (obj == null) { obj = new message.ResGetBlockList(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
 
@@ -154,7 +154,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(message.ResGetCardGachaList obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(message.ResGetCardGachaList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetCardGachaList), ((object)obj).GetType());
+        if (obj.GetType() != typeof(message.ResGetCardGachaList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetCardGachaList), obj.GetType());
         System.Collections.Generic.List<structure.CardGacha> listValue = obj.gacha;
         if (listValue != null)
         {
@@ -163,7 +163,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             {
                 // The length prefix for each entry is filled in by EndSubItem after the nested
                 // Write for structure.CardGacha completes.
-                structure.CardGacha s = en.Current; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)s, writer); Write(s, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+                structure.CardGacha s = en.Current; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(s, writer); Write(s, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -178,7 +178,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
             {
                 case 1:
-                    if ((object)obj == null) { obj = new message.ResGetCardGachaList(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+                    if (obj == null) { obj = new message.ResGetCardGachaList(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     {
                         System.Collections.Generic.List<structure.CardGacha> newItem1 = obj.gacha; if (newItem1 == null) newItem1 = new System.Collections.Generic.List<structure.CardGacha>();
                         int num3 = reader.FieldNumber;
@@ -191,11 +191,11 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 default:
-                    if ((object)obj == null) { obj = new message.ResGetCardGachaList(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+                    if (obj == null) { obj = new message.ResGetCardGachaList(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
                     break;
             }
-        if ((object)obj == null) { obj = new message.ResGetCardGachaList(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+        if (obj == null) { obj = new message.ResGetCardGachaList(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
 
@@ -205,7 +205,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(message.ResGetCardList obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(message.ResGetCardList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetCardList), ((object)obj).GetType());
+        if (obj.GetType() != typeof(message.ResGetCardList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetCardList), obj.GetType());
         System.Collections.Generic.List<structure.CardInfo> listValue = obj.card;
         if (listValue != null)
         {
@@ -214,7 +214,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             {
                 // The nested Write overload for structure.CardInfo produces the element body
                 // between StartSubItem and EndSubItem.
-                structure.CardInfo s = en.Current; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)s, writer); Write(s, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+                structure.CardInfo s = en.Current; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(s, writer); Write(s, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -229,7 +229,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
             {
                 case 1:
-                    if ((object)obj == null) { obj = new message.ResGetCardList(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+                    if (obj == null) { obj = new message.ResGetCardList(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     {
                         System.Collections.Generic.List<structure.CardInfo> newItem1 = obj.card; if (newItem1 == null) newItem1 = new System.Collections.Generic.List<structure.CardInfo>();
                         int num3 = reader.FieldNumber;
@@ -242,12 +242,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 default:
-                    if ((object)obj == null) { obj = new message.ResGetCardList(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+                    if (obj == null) { obj = new message.ResGetCardList(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
                     break;
             }
         // An input with no fields still yields an empty ResGetCardList, not null.
-        if ((object)obj == null) { obj = new message.ResGetCardList(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+        if (obj == null) { obj = new message.ResGetCardList(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
 
@@ -258,7 +258,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(message.ResGetCompetitionInfo obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(message.ResGetCompetitionInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetCompetitionInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(message.ResGetCompetitionInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetCompetitionInfo), obj.GetType());
         common.CompetitionRoom instance0 = obj.room;
         // A single nested message is written only when non-null. When absent, no bytes appear, so
         // the reader leaves that member as it was.
@@ -271,7 +271,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             {
                 // Members go out as repeated field 2, one length-delimited sub-message each, in
                 // list order.
-                common.CompeMemberProfile s = en.Current; ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)s, writer); Write(s, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+                common.CompeMemberProfile s = en.Current; ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(s, writer); Write(s, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         System.Collections.Generic.List<common.ChatMessage> listValue1 = obj.recentChatList;
@@ -282,7 +282,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             {
                 // Recent chat entries use field 3. A null list and an empty list both write
                 // nothing.
-                common.ChatMessage s1 = en1.Current; ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem((object)s1, writer); Write(s1, writer); ProtoBuf.ProtoWriter.EndSubItem(token1, writer);
+                common.ChatMessage s1 = en1.Current; ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem(s1, writer); Write(s1, writer); ProtoBuf.ProtoWriter.EndSubItem(token1, writer);
             }
         }
         System.Collections.Generic.List<common.CompeBattleLog> listValue2 = obj.battleLogList;
@@ -292,7 +292,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             while (en2.MoveNext())
             {
                 // Battle log entries use field 4, each framed by its own sub-item length prefix.
-                common.CompeBattleLog s2 = en2.Current; ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem((object)s2, writer); Write(s2, writer); ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
+                common.CompeBattleLog s2 = en2.Current; ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(s2, writer); Write(s2, writer); ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
             }
         }
         System.Collections.Generic.List<common.CompeMission> listValue3 = obj.missionList;
@@ -302,7 +302,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             while (en3.MoveNext())
             {
                 // Missions use field 5, written in list order.
-                common.CompeMission s3 = en3.Current; ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem((object)s3, writer); Write(s3, writer); ProtoBuf.ProtoWriter.EndSubItem(token3, writer);
+                common.CompeMission s3 = en3.Current; ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(s3, writer); Write(s3, writer); ProtoBuf.ProtoWriter.EndSubItem(token3, writer);
             }
         }
         common.BattleRegulationList instance5 = obj.regulationList;
@@ -338,7 +338,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if ((object)obj == null) { obj = new message.ResGetCompetitionInfo(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+                        if (obj == null) { obj = new message.ResGetCompetitionInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                         // The existing room is passed in, so a second occurrence of field 1 merges
                         // into the same object instead of replacing it, following protobuf merge
                         // rules for single message fields.
@@ -350,7 +350,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     }
                 case 2:
                     {
-                        if ((object)obj == null) { obj = new message.ResGetCompetitionInfo(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+                        if (obj == null) { obj = new message.ResGetCompetitionInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                         // If obj already has a member list, new members are appended after its
                         // current entries.
                         System.Collections.Generic.List<common.CompeMemberProfile> newItem2 = obj.memberList; if (newItem2 == null) newItem2 = new System.Collections.Generic.List<common.CompeMemberProfile>();
@@ -367,7 +367,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     }
                 case 3:
                     {
-                        if ((object)obj == null) { obj = new message.ResGetCompetitionInfo(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+                        if (obj == null) { obj = new message.ResGetCompetitionInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                         // Chat entries accumulate the same way, one fresh ChatMessage per field 3
                         // occurrence.
                         System.Collections.Generic.List<common.ChatMessage> newItem6 = obj.recentChatList; if (newItem6 == null) newItem6 = new System.Collections.Generic.List<common.ChatMessage>();
@@ -380,7 +380,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     }
                 case 4:
                     {
-                        if ((object)obj == null) { obj = new message.ResGetCompetitionInfo(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+                        if (obj == null) { obj = new message.ResGetCompetitionInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                         // Battle logs on field 4 are read one sub-message at a time until the next
                         // header is a different field.
                         System.Collections.Generic.List<common.CompeBattleLog> newItem10 = obj.battleLogList; if (newItem10 == null) newItem10 = new System.Collections.Generic.List<common.CompeBattleLog>();
@@ -393,7 +393,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     }
                 case 5:
                     {
-                        if ((object)obj == null) { obj = new message.ResGetCompetitionInfo(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+                        if (obj == null) { obj = new message.ResGetCompetitionInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                         // Missions on field 5 follow the same append pattern as the other lists.
                         System.Collections.Generic.List<common.CompeMission> newItem14 = obj.missionList; if (newItem14 == null) newItem14 = new System.Collections.Generic.List<common.CompeMission>();
                         int num7 = reader.FieldNumber;
@@ -405,7 +405,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     }
                 case 6:
                     {
-                        if ((object)obj == null) { obj = new message.ResGetCompetitionInfo(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+                        if (obj == null) { obj = new message.ResGetCompetitionInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                         // The regulation list merges into any existing value, like the room on
                         // field 1.
                         common.BattleRegulationList oldValue5 = obj.regulationList; ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(reader); common.BattleRegulationList newValue5 = Read(oldValue5, reader); ProtoBuf.ProtoReader.EndSubItem(token4, reader);
@@ -414,14 +414,14 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     }
                 case 7:
                     {
-                        if ((object)obj == null) { obj = new message.ResGetCompetitionInfo(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+                        if (obj == null) { obj = new message.ResGetCompetitionInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                         // If field 7 occurs more than once, the last value read wins.
                         int num1 = reader.ReadInt32(); obj.moneyCharge = num1;
                         break;
                     }
                 case 8:
                     {
-                        if ((object)obj == null) { obj = new message.ResGetCompetitionInfo(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+                        if (obj == null) { obj = new message.ResGetCompetitionInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                         // moneyFree is overwritten the same way. When field 8 is absent it keeps
                         // whatever the instance held before the read.
                         int num2 = reader.ReadInt32(); obj.moneyFree = num2;
@@ -429,7 +429,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     }
                 case 9:
                     {
-                        if ((object)obj == null) { obj = new message.ResGetCompetitionInfo(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+                        if (obj == null) { obj = new message.ResGetCompetitionInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                         // The player score merges into an existing instance when one is present.
                         common.CompePlayerScoreInfo oldValue8 = obj.playerScore; ProtoBuf.SubItemToken token5 = ProtoBuf.ProtoReader.StartSubItem(reader); common.CompePlayerScoreInfo newValue8 = Read(oldValue8, reader); ProtoBuf.ProtoReader.EndSubItem(token5, reader);
                         if (newValue8 != null) obj.playerScore = newValue8;
@@ -437,7 +437,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     }
                 case 10:
                     {
-                        if ((object)obj == null) { obj = new message.ResGetCompetitionInfo(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+                        if (obj == null) { obj = new message.ResGetCompetitionInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                         // Field 10 always fills blueTeamGuild and field 11 fills redTeamGuild.
                         // Only the number tells them apart.
                         common.CompeGuildInfo oldValue9 = obj.blueTeamGuild; ProtoBuf.SubItemToken token6 = ProtoBuf.ProtoReader.StartSubItem(reader); common.CompeGuildInfo newValue9 = Read(oldValue9, reader); ProtoBuf.ProtoReader.EndSubItem(token6, reader);
@@ -446,20 +446,20 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     }
                 case 11:
                     {
-                        if ((object)obj == null) { obj = new message.ResGetCompetitionInfo(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+                        if (obj == null) { obj = new message.ResGetCompetitionInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                         common.CompeGuildInfo oldValue10 = obj.redTeamGuild; ProtoBuf.SubItemToken token7 = ProtoBuf.ProtoReader.StartSubItem(reader); common.CompeGuildInfo newValue10 = Read(oldValue10, reader); ProtoBuf.ProtoReader.EndSubItem(token7, reader);
                         if (newValue10 != null) obj.redTeamGuild = newValue10;
                         break;
                     }
                 default:
-                    if ((object)obj == null) { obj = new message.ResGetCompetitionInfo(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+                    if (obj == null) { obj = new message.ResGetCompetitionInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     // Unknown fields are kept in extension data, so a newer sender's extra fields
                     // survive a read followed by a write.
                     reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
                     break;
             }
         // Ensures a non-null instance for an empty payload.
-        if ((object)obj == null) { obj = new message.ResGetCompetitionInfo(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+        if (obj == null) { obj = new message.ResGetCompetitionInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
 
@@ -469,7 +469,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(message.ResGetCompetitionList obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(message.ResGetCompetitionList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetCompetitionList), ((object)obj).GetType());
+        if (obj.GetType() != typeof(message.ResGetCompetitionList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetCompetitionList), obj.GetType());
         System.Collections.Generic.List<common.CompetitionRoom> listValue = obj.competitionRoomList;
         if (listValue != null)
         {
@@ -478,7 +478,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             {
                 // Each room body comes from the CompetitionRoom writer, the same one used for the
                 // single room in ResGetCompetitionInfo.
-                common.CompetitionRoom s = en.Current; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)s, writer); Write(s, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+                common.CompetitionRoom s = en.Current; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(s, writer); Write(s, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -493,7 +493,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
             {
                 case 1:
-                    if ((object)obj == null) { obj = new message.ResGetCompetitionList(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+                    if (obj == null) { obj = new message.ResGetCompetitionList(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     {
                         System.Collections.Generic.List<common.CompetitionRoom> newItem1 = obj.competitionRoomList; if (newItem1 == null) newItem1 = new System.Collections.Generic.List<common.CompetitionRoom>();
                         int num3 = reader.FieldNumber;
@@ -506,11 +506,11 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 default:
-                    if ((object)obj == null) { obj = new message.ResGetCompetitionList(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+                    if (obj == null) { obj = new message.ResGetCompetitionList(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
                     break;
             }
-        if ((object)obj == null) { obj = new message.ResGetCompetitionList(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+        if (obj == null) { obj = new message.ResGetCompetitionList(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
 
@@ -520,7 +520,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(message.ResGetCompetitionResult obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(message.ResGetCompetitionResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetCompetitionResult), ((object)obj).GetType());
+        if (obj.GetType() != typeof(message.ResGetCompetitionResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetCompetitionResult), obj.GetType());
         // A land count of zero is not written, so a zero count and a missing count are the same on
         // the wire.
         int num0 = obj.blueTeamLandCount; if (num0 != default) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(num0, writer); }
@@ -536,7 +536,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             while (en.MoveNext())
             {
                 // Prize winners are repeated field 4, each framed by its own length prefix.
-                common.CompePrizeWinner s = en.Current; ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)s, writer); Write(s, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+                common.CompePrizeWinner s = en.Current; ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(s, writer); Write(s, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         // States map to wire numbers in listed order, READY 0 through INITIALIZING 7; for example

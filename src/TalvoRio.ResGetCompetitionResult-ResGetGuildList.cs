@@ -16,7 +16,7 @@ public sealed partial class TalvoRio : TypeModel
             switch (field)
             {
                 case 1:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         global::message.ResGetCompetitionResult created = new global::message.ResGetCompetitionResult();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -26,7 +26,7 @@ public sealed partial class TalvoRio : TypeModel
                     obj.blueTeamLandCount = value;
                     break;
                 case 2:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         global::message.ResGetCompetitionResult created = new global::message.ResGetCompetitionResult();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -36,7 +36,7 @@ public sealed partial class TalvoRio : TypeModel
                     obj.redTeamLandCount = value;
                     break;
                 case 3:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         global::message.ResGetCompetitionResult created = new global::message.ResGetCompetitionResult();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -64,7 +64,7 @@ public sealed partial class TalvoRio : TypeModel
                     obj.winTeam = team;
                     break;
                 case 4:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         global::message.ResGetCompetitionResult created = new global::message.ResGetCompetitionResult();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -86,7 +86,7 @@ public sealed partial class TalvoRio : TypeModel
                     while (reader.TryReadFieldHeader(value));
                     break;
                 case 5:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         global::message.ResGetCompetitionResult created = new global::message.ResGetCompetitionResult();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -126,7 +126,7 @@ public sealed partial class TalvoRio : TypeModel
                     obj.competitionState = state;
                     break;
                 case 6:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         global::message.ResGetCompetitionResult created = new global::message.ResGetCompetitionResult();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -136,7 +136,7 @@ public sealed partial class TalvoRio : TypeModel
                     obj.roughlyAggregateTime = value;
                     break;
                 case 7:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         global::message.ResGetCompetitionResult created = new global::message.ResGetCompetitionResult();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -146,7 +146,7 @@ public sealed partial class TalvoRio : TypeModel
                     obj.getRewardCount = value;
                     break;
                 case 8:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         global::message.ResGetCompetitionResult created = new global::message.ResGetCompetitionResult();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -156,7 +156,7 @@ public sealed partial class TalvoRio : TypeModel
                     obj.moneyCharge = value;
                     break;
                 case 9:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         global::message.ResGetCompetitionResult created = new global::message.ResGetCompetitionResult();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -166,7 +166,7 @@ public sealed partial class TalvoRio : TypeModel
                     obj.moneyFree = value;
                     break;
                 default:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         global::message.ResGetCompetitionResult created = new global::message.ResGetCompetitionResult();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -176,7 +176,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)obj == null)
+        if (obj == null)
         {
             global::message.ResGetCompetitionResult created = new global::message.ResGetCompetitionResult();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -210,7 +210,7 @@ public sealed partial class TalvoRio : TypeModel
         {
             if (field == 1)
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     global::message.ResGetDeckList created = new global::message.ResGetDeckList();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -232,7 +232,7 @@ public sealed partial class TalvoRio : TypeModel
                 while (reader.TryReadFieldHeader(fieldNumber));
                 continue;
             }
-            if ((object)obj == null)
+            if (obj == null)
             {
                 global::message.ResGetDeckList created = new global::message.ResGetDeckList();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -240,7 +240,7 @@ public sealed partial class TalvoRio : TypeModel
             }
             reader.AppendExtensionData(obj);
         }
-        if ((object)obj == null)
+        if (obj == null)
         {
             global::message.ResGetDeckList created = new global::message.ResGetDeckList();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -272,7 +272,7 @@ public sealed partial class TalvoRio : TypeModel
         {
             if (field == 1)
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     global::message.ResGetFollowerIdList created = new global::message.ResGetFollowerIdList();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -303,7 +303,7 @@ public sealed partial class TalvoRio : TypeModel
                 }
                 continue;
             }
-            if ((object)obj == null)
+            if (obj == null)
             {
                 global::message.ResGetFollowerIdList created = new global::message.ResGetFollowerIdList();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -311,7 +311,7 @@ public sealed partial class TalvoRio : TypeModel
             }
             reader.AppendExtensionData(obj);
         }
-        if ((object)obj == null)
+        if (obj == null)
         {
             global::message.ResGetFollowerIdList created = new global::message.ResGetFollowerIdList();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -359,7 +359,7 @@ public sealed partial class TalvoRio : TypeModel
             SubItemToken token;
             if (field == 1)
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     global::message.ResGetFollowerList created = new global::message.ResGetFollowerList();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -383,7 +383,7 @@ public sealed partial class TalvoRio : TypeModel
             }
             if (field == 2)
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     global::message.ResGetFollowerList created = new global::message.ResGetFollowerList();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -405,7 +405,7 @@ public sealed partial class TalvoRio : TypeModel
                 while (reader.TryReadFieldHeader(fieldNumber));
                 continue;
             }
-            if ((object)obj == null)
+            if (obj == null)
             {
                 global::message.ResGetFollowerList created = new global::message.ResGetFollowerList();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -413,7 +413,7 @@ public sealed partial class TalvoRio : TypeModel
             }
             reader.AppendExtensionData(obj);
         }
-        if ((object)obj == null)
+        if (obj == null)
         {
             global::message.ResGetFollowerList created = new global::message.ResGetFollowerList();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -461,7 +461,7 @@ public sealed partial class TalvoRio : TypeModel
             SubItemToken token;
             if (field == 1)
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     global::message.ResGetFollowList created = new global::message.ResGetFollowList();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -485,7 +485,7 @@ public sealed partial class TalvoRio : TypeModel
             }
             if (field == 2)
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     global::message.ResGetFollowList created = new global::message.ResGetFollowList();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -507,7 +507,7 @@ public sealed partial class TalvoRio : TypeModel
                 while (reader.TryReadFieldHeader(fieldNumber));
                 continue;
             }
-            if ((object)obj == null)
+            if (obj == null)
             {
                 global::message.ResGetFollowList created = new global::message.ResGetFollowList();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -515,7 +515,7 @@ public sealed partial class TalvoRio : TypeModel
             }
             reader.AppendExtensionData(obj);
         }
-        if ((object)obj == null)
+        if (obj == null)
         {
             global::message.ResGetFollowList created = new global::message.ResGetFollowList();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -549,7 +549,7 @@ public sealed partial class TalvoRio : TypeModel
         {
             if (field == 1)
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     global::message.ResGetFriendBattleRankingList created = new global::message.ResGetFriendBattleRankingList();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -571,7 +571,7 @@ public sealed partial class TalvoRio : TypeModel
                 while (reader.TryReadFieldHeader(fieldNumber));
                 continue;
             }
-            if ((object)obj == null)
+            if (obj == null)
             {
                 global::message.ResGetFriendBattleRankingList created = new global::message.ResGetFriendBattleRankingList();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -579,7 +579,7 @@ public sealed partial class TalvoRio : TypeModel
             }
             reader.AppendExtensionData(obj);
         }
-        if ((object)obj == null)
+        if (obj == null)
         {
             global::message.ResGetFriendBattleRankingList created = new global::message.ResGetFriendBattleRankingList();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -613,7 +613,7 @@ public sealed partial class TalvoRio : TypeModel
         {
             if (field == 1)
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     global::message.ResGetFriendDeck created = new global::message.ResGetFriendDeck();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -635,7 +635,7 @@ public sealed partial class TalvoRio : TypeModel
                 while (reader.TryReadFieldHeader(fieldNumber));
                 continue;
             }
-            if ((object)obj == null)
+            if (obj == null)
             {
                 global::message.ResGetFriendDeck created = new global::message.ResGetFriendDeck();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -643,7 +643,7 @@ public sealed partial class TalvoRio : TypeModel
             }
             reader.AppendExtensionData(obj);
         }
-        if ((object)obj == null)
+        if (obj == null)
         {
             global::message.ResGetFriendDeck created = new global::message.ResGetFriendDeck();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -674,7 +674,7 @@ public sealed partial class TalvoRio : TypeModel
         {
             if (field == 1)
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     global::message.ResGetGuildInfo created = new global::message.ResGetGuildInfo();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -690,7 +690,7 @@ public sealed partial class TalvoRio : TypeModel
                 }
                 continue;
             }
-            if ((object)obj == null)
+            if (obj == null)
             {
                 global::message.ResGetGuildInfo created = new global::message.ResGetGuildInfo();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -698,7 +698,7 @@ public sealed partial class TalvoRio : TypeModel
             }
             reader.AppendExtensionData(obj);
         }
-        if ((object)obj == null)
+        if (obj == null)
         {
             global::message.ResGetGuildInfo created = new global::message.ResGetGuildInfo();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -732,7 +732,7 @@ public sealed partial class TalvoRio : TypeModel
         {
             if (field == 1)
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     global::message.ResGetGuildJoinRequest created = new global::message.ResGetGuildJoinRequest();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -754,7 +754,7 @@ public sealed partial class TalvoRio : TypeModel
                 while (reader.TryReadFieldHeader(fieldNumber));
                 continue;
             }
-            if ((object)obj == null)
+            if (obj == null)
             {
                 global::message.ResGetGuildJoinRequest created = new global::message.ResGetGuildJoinRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -762,7 +762,7 @@ public sealed partial class TalvoRio : TypeModel
             }
             reader.AppendExtensionData(obj);
         }
-        if ((object)obj == null)
+        if (obj == null)
         {
             global::message.ResGetGuildJoinRequest created = new global::message.ResGetGuildJoinRequest();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -796,7 +796,7 @@ public sealed partial class TalvoRio : TypeModel
         {
             if (field == 1)
             {
-                if ((object)obj == null)
+                if (obj == null)
                 {
                     global::message.ResGetGuildList created = new global::message.ResGetGuildList();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -818,7 +818,7 @@ public sealed partial class TalvoRio : TypeModel
                 while (reader.TryReadFieldHeader(fieldNumber));
                 continue;
             }
-            if ((object)obj == null)
+            if (obj == null)
             {
                 global::message.ResGetGuildList created = new global::message.ResGetGuildList();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -826,7 +826,7 @@ public sealed partial class TalvoRio : TypeModel
             }
             reader.AppendExtensionData(obj);
         }
-        if ((object)obj == null)
+        if (obj == null)
         {
             global::message.ResGetGuildList created = new global::message.ResGetGuildList();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);

@@ -57,7 +57,7 @@ public sealed partial class TalvoRio : TypeModel
   /// ResGetIcon itself.
   /// </summary>
   static void Write(ResGetIcon ser, ProtoWriter dest)
-  { if((object)ser.GetType() != (object)typeof(ResGetIcon)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetIcon), ser.GetType());
+  { if(ser.GetType() != typeof(ResGetIcon)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetIcon), ser.GetType());
     { System.Collections.Generic.List<global::System.Int32> tmp = ser.iconIdList;
       // A null list and an empty list both write nothing, so both read back the same way.
       if(tmp != null)
@@ -122,7 +122,7 @@ public sealed partial class TalvoRio : TypeModel
   /// the CompetitionRoom overload through the element's static type.
   /// </summary>
   static void Write(ResGetJoinCompetition ser, ProtoWriter dest)
-  { if((object)ser.GetType() != (object)typeof(ResGetJoinCompetition)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetJoinCompetition), ser.GetType());
+  { if(ser.GetType() != typeof(ResGetJoinCompetition)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetJoinCompetition), ser.GetType());
     { System.Collections.Generic.List<global::common.CompetitionRoom> tmp = ser.joinRoomList;
       if(tmp != null)
       { System.Collections.Generic.List<global::common.CompetitionRoom>.Enumerator en = tmp.GetEnumerator();
@@ -175,7 +175,7 @@ public sealed partial class TalvoRio : TypeModel
   /// Writes the mission list on field 1, then the two counters on fields 2 and 3.
   /// </summary>
   static void Write(ResGetMissionList ser, ProtoWriter dest)
-  { if((object)ser.GetType() != (object)typeof(ResGetMissionList)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetMissionList), ser.GetType());
+  { if(ser.GetType() != typeof(ResGetMissionList)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetMissionList), ser.GetType());
     { System.Collections.Generic.List<global::structure.Mission> tmp = ser.mission;
       if(tmp != null)
       { System.Collections.Generic.List<global::structure.Mission>.Enumerator en = tmp.GetEnumerator();
@@ -249,7 +249,7 @@ public sealed partial class TalvoRio : TypeModel
   /// extension data.
   /// </summary>
   static void Write(ResGetPhrase ser, ProtoWriter dest)
-  { if((object)ser.GetType() != (object)typeof(ResGetPhrase)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetPhrase), ser.GetType());
+  { if(ser.GetType() != typeof(ResGetPhrase)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetPhrase), ser.GetType());
     { System.Collections.Generic.List<global::System.Int32> tmp = ser.phraseIdList;
       if(tmp != null)
       { System.Collections.Generic.List<global::System.Int32>.Enumerator en = tmp.GetEnumerator();
@@ -298,7 +298,7 @@ public sealed partial class TalvoRio : TypeModel
   /// only in the type that receives them.
   /// </summary>
   static void Write(ResGetPhraseList ser, ProtoWriter dest)
-  { if((object)ser.GetType() != (object)typeof(ResGetPhraseList)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetPhraseList), ser.GetType());
+  { if(ser.GetType() != typeof(ResGetPhraseList)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetPhraseList), ser.GetType());
     { System.Collections.Generic.List<global::System.Int32> tmp = ser.phraseIdList;
       if(tmp != null)
       { System.Collections.Generic.List<global::System.Int32>.Enumerator en = tmp.GetEnumerator();
@@ -347,7 +347,7 @@ public sealed partial class TalvoRio : TypeModel
   /// Writes each push option as a nested message under field 1, using the PushOptionInfo overload.
   /// </summary>
   static void Write(ResGetPushOptionInfoList ser, ProtoWriter dest)
-  { if((object)ser.GetType() != (object)typeof(ResGetPushOptionInfoList)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetPushOptionInfoList), ser.GetType());
+  { if(ser.GetType() != typeof(ResGetPushOptionInfoList)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetPushOptionInfoList), ser.GetType());
     { System.Collections.Generic.List<global::common.PushOptionInfo> tmp = ser.pushOptionList;
       if(tmp != null)
       { System.Collections.Generic.List<global::common.PushOptionInfo>.Enumerator en = tmp.GetEnumerator();
@@ -394,7 +394,7 @@ public sealed partial class TalvoRio : TypeModel
   /// Writes each recommended guild as a nested message under field 1.
   /// </summary>
   static void Write(ResGetRecommendGuild ser, ProtoWriter dest)
-  { if((object)ser.GetType() != (object)typeof(ResGetRecommendGuild)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetRecommendGuild), ser.GetType());
+  { if(ser.GetType() != typeof(ResGetRecommendGuild)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetRecommendGuild), ser.GetType());
     { System.Collections.Generic.List<global::structure.Guild> tmp = ser.guildList;
       if(tmp != null)
       { System.Collections.Generic.List<global::structure.Guild>.Enumerator en = tmp.GetEnumerator();
@@ -442,7 +442,7 @@ public sealed partial class TalvoRio : TypeModel
   /// overload below.
   /// </summary>
   static void Write(ResGetRecommendUser ser, ProtoWriter dest)
-  { if((object)ser.GetType() != (object)typeof(ResGetRecommendUser)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetRecommendUser), ser.GetType());
+  { if(ser.GetType() != typeof(ResGetRecommendUser)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetRecommendUser), ser.GetType());
     { System.Collections.Generic.List<ResGetRecommendUser.RecommendUser> tmp = ser.recommendUser;
       if(tmp != null)
       { System.Collections.Generic.List<ResGetRecommendUser.RecommendUser>.Enumerator en = tmp.GetEnumerator();
@@ -490,7 +490,7 @@ public sealed partial class TalvoRio : TypeModel
   /// when non-null.
   /// </summary>
   static void Write(ResGetRecommendUser.RecommendUser ser, ProtoWriter dest)
-  { if((object)ser.GetType() != (object)typeof(ResGetRecommendUser.RecommendUser)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetRecommendUser.RecommendUser), ser.GetType());
+  { if(ser.GetType() != typeof(ResGetRecommendUser.RecommendUser)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetRecommendUser.RecommendUser), ser.GetType());
     { int tmp = ser.recommendType;
       if (tmp != 0)
       { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -562,7 +562,7 @@ public sealed partial class TalvoRio : TypeModel
   /// nested message.
   /// </summary>
   static void Write(ResGetReplay ser, ProtoWriter dest)
-  { if((object)ser.GetType() != (object)typeof(ResGetReplay)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetReplay), ser.GetType());
+  { if(ser.GetType() != typeof(ResGetReplay)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetReplay), ser.GetType());
     { List<BattleReplayInfo> tmp = ser.featuredRankReplays;
       // This list's enumerator is disposed through using. Disposing a List enumerator has no
       // effect, so this loop and the two below behave alike.

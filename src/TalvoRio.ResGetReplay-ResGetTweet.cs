@@ -180,19 +180,19 @@ using ProtoBuf;
 					case 2:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new message.ResGetReplayData(), source);
-						(instance).startIdx = (int)source.ReadInt32();
+						(instance).startIdx = source.ReadInt32();
 						continue;
 					}
 					case 3:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new message.ResGetReplayData(), source);
-						(instance).totalNum = (int)source.ReadInt32();
+						(instance).totalNum = source.ReadInt32();
 						continue;
 					}
 					case 4:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new message.ResGetReplayData(), source);
-						(instance).isEnd = (bool)source.ReadBoolean();
+						(instance).isEnd = source.ReadBoolean();
 						continue;
 					}
 					default:
@@ -371,19 +371,19 @@ using ProtoBuf;
 						// Field 1 sets seasonId; header bytes arrive as 0x08 because the wire type
 						// is Variant.
 						if (instance == null) ProtoReader.NoteObject(instance = new message.ResGetSeasonHistory.SeasonHistory(), source);
-						(instance).seasonId = (int)source.ReadInt32();
+						(instance).seasonId = source.ReadInt32();
 						continue;
 					}
 					case 2:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new message.ResGetSeasonHistory.SeasonHistory(), source);
-						(instance).rank = (int)source.ReadInt32();
+						(instance).rank = source.ReadInt32();
 						continue;
 					}
 					case 3:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new message.ResGetSeasonHistory.SeasonHistory(), source);
-						(instance).point = (int)source.ReadInt32();
+						(instance).point = source.ReadInt32();
 						continue;
 					}
 					default:
@@ -637,7 +637,7 @@ using ProtoBuf;
 							// each varint, so an empty block adds nothing.
 							while (ProtoReader.HasSubValue(WireType.Variant, source))
 							{
-							tmp.Add((int)source.ReadInt32());
+							tmp.Add(source.ReadInt32());
 							}
 							ProtoReader.EndSubItem(packedToken, source);
 						}
@@ -648,7 +648,7 @@ using ProtoBuf;
 							int field = source.FieldNumber;
 							do
 							{
-							tmp.Add((int)source.ReadInt32());
+							tmp.Add(source.ReadInt32());
 							} while (source.TryReadFieldHeader(field));
 						}
 						continue;

@@ -7,8 +7,8 @@ public sealed partial class TalvoRio : TypeModel
 {
 private static void Write(message.ResGetUserMedal value, ProtoWriter writer)
 {
-if (((object)((object)value).GetType())!=((object)(typeof(message.ResGetUserMedal))))
-TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetUserMedal), ((object)value).GetType());
+if (value.GetType()!=typeof(message.ResGetUserMedal))
+TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetUserMedal), value.GetType());
 {
 List<structure.UserMedalInfo> medalList = value.userMedalList;
 if(medalList == null) {
@@ -16,7 +16,7 @@ if(medalList == null) {
 List<structure.UserMedalInfo> items = medalList;
 foreach(structure.UserMedalInfo medal in items) {
 ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-SubItemToken token = ProtoWriter.StartSubItem((object)medal, writer);
+SubItemToken token = ProtoWriter.StartSubItem(medal, writer);
 Write(medal, writer);
 ProtoWriter.EndSubItem(token, writer);
 }
@@ -30,9 +30,9 @@ private static message.ResGetUserMedal Read(message.ResGetUserMedal value, Proto
 int fieldNumber;
 while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 if (fieldNumber==1) {
-if(((object)(message.ResGetUserMedal)value) == null) {
+if(value == null) {
 message.ResGetUserMedal created = new message.ResGetUserMedal();
-ProtoReader.NoteObject((object)created, reader);
+ProtoReader.NoteObject(created, reader);
 value = created;
 }
 {
@@ -49,24 +49,24 @@ medalList.Add(medal);
 } while (reader.TryReadFieldHeader(field));
 }
 } else {
-if(((object)(message.ResGetUserMedal)value) == null) {
+if(value == null) {
 message.ResGetUserMedal created = new message.ResGetUserMedal();
-ProtoReader.NoteObject((object)created, reader);
+ProtoReader.NoteObject(created, reader);
 value = created;
 }
 reader.AppendExtensionData((ProtoBuf.IExtensible)value);
 }
 }
-if(((object)(message.ResGetUserMedal)value) == null) {
+if(value == null) {
 message.ResGetUserMedal created = new message.ResGetUserMedal();
-ProtoReader.NoteObject((object)created, reader);
+ProtoReader.NoteObject(created, reader);
 value = created;
 }
 return value;
     }private static void Write(message.ResGuildJoinRequestApprove value, ProtoWriter writer)
 {
-if (((object)((object)value).GetType())!=((object)(typeof(message.ResGuildJoinRequestApprove))))
-TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGuildJoinRequestApprove), ((object)value).GetType());
+if (value.GetType()!=typeof(message.ResGuildJoinRequestApprove))
+TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGuildJoinRequestApprove), value.GetType());
 ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
 }
 
@@ -74,23 +74,23 @@ private static message.ResGuildJoinRequestApprove Read(message.ResGuildJoinReque
 {
 int fieldNumber;
 while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
-if(((object)(message.ResGuildJoinRequestApprove)value) == null) {
+if(value == null) {
 message.ResGuildJoinRequestApprove created = new message.ResGuildJoinRequestApprove();
-ProtoReader.NoteObject((object)created, reader);
+ProtoReader.NoteObject(created, reader);
 value = created;
 }
 reader.AppendExtensionData((ProtoBuf.IExtensible)value);
 }
-if(((object)(message.ResGuildJoinRequestApprove)value) == null) {
+if(value == null) {
 message.ResGuildJoinRequestApprove created = new message.ResGuildJoinRequestApprove();
-ProtoReader.NoteObject((object)created, reader);
+ProtoReader.NoteObject(created, reader);
 value = created;
 }
 return value;
     }private static void Write(message.ResGuildJoinRequestCancel value, ProtoWriter writer)
 {
-if (((object)((object)value).GetType())!=((object)(typeof(message.ResGuildJoinRequestCancel))))
-TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGuildJoinRequestCancel), ((object)value).GetType());
+if (value.GetType()!=typeof(message.ResGuildJoinRequestCancel))
+TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGuildJoinRequestCancel), value.GetType());
 ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
 }
 
@@ -98,23 +98,23 @@ private static message.ResGuildJoinRequestCancel Read(message.ResGuildJoinReques
 {
 int fieldNumber;
 while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
-if(((object)(message.ResGuildJoinRequestCancel)value) == null) {
+if(value == null) {
 message.ResGuildJoinRequestCancel created = new message.ResGuildJoinRequestCancel();
-ProtoReader.NoteObject((object)created, reader);
+ProtoReader.NoteObject(created, reader);
 value = created;
 }
 reader.AppendExtensionData((ProtoBuf.IExtensible)value);
 }
-if(((object)(message.ResGuildJoinRequestCancel)value) == null) {
+if(value == null) {
 message.ResGuildJoinRequestCancel created = new message.ResGuildJoinRequestCancel();
-ProtoReader.NoteObject((object)created, reader);
+ProtoReader.NoteObject(created, reader);
 value = created;
 }
 return value;
     }private static void Write(message.ResGuildMasterMigration value, ProtoWriter writer)
 {
-if (((object)((object)value).GetType())!=((object)(typeof(message.ResGuildMasterMigration))))
-TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGuildMasterMigration), ((object)value).GetType());
+if (value.GetType()!=typeof(message.ResGuildMasterMigration))
+TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGuildMasterMigration), value.GetType());
 {
 int mainGuildId = value.mainGuildId;
 if(mainGuildId != default(int)) {
@@ -131,37 +131,37 @@ private static message.ResGuildMasterMigration Read(message.ResGuildMasterMigrat
 int fieldNumber;
 while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 if (fieldNumber==1) {
-if(((object)(message.ResGuildMasterMigration)value) == null) {
+if(value == null) {
 message.ResGuildMasterMigration created = new message.ResGuildMasterMigration();
-ProtoReader.NoteObject((object)created, reader);
+ProtoReader.NoteObject(created, reader);
 value = created;
 }
 int mainGuildId = reader.ReadInt32();
 value.mainGuildId = ((int)mainGuildId);
 } else {
-if(((object)(message.ResGuildMasterMigration)value) == null) {
+if(value == null) {
 message.ResGuildMasterMigration created = new message.ResGuildMasterMigration();
-ProtoReader.NoteObject((object)created, reader);
+ProtoReader.NoteObject(created, reader);
 value = created;
 }
 reader.AppendExtensionData((ProtoBuf.IExtensible)value);
 }
 }
-if(((object)(message.ResGuildMasterMigration)value) == null) {
+if(value == null) {
 message.ResGuildMasterMigration created = new message.ResGuildMasterMigration();
-ProtoReader.NoteObject((object)created, reader);
+ProtoReader.NoteObject(created, reader);
 value = created;
 }
 return value;
     }private static void Write(message.ResGuildTweet value, ProtoWriter writer)
 {
-if (((object)((object)value).GetType())!=((object)(typeof(message.ResGuildTweet))))
-TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGuildTweet), ((object)value).GetType());
+if (value.GetType()!=typeof(message.ResGuildTweet))
+TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGuildTweet), value.GetType());
 {
 structure.GuildTweetInfo tweetInfo = value.tweetInfo;
 if((tweetInfo != null)) {
 ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-SubItemToken token = ProtoWriter.StartSubItem((object)tweetInfo, writer);
+SubItemToken token = ProtoWriter.StartSubItem(tweetInfo, writer);
 Write(tweetInfo, writer);
 ProtoWriter.EndSubItem(token, writer);
 } else {
@@ -175,9 +175,9 @@ private static message.ResGuildTweet Read(message.ResGuildTweet value, ProtoRead
 int fieldNumber;
 while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 if (fieldNumber==1) {
-if(((object)(message.ResGuildTweet)value) == null) {
+if(value == null) {
 message.ResGuildTweet created = new message.ResGuildTweet();
-ProtoReader.NoteObject((object)created, reader);
+ProtoReader.NoteObject(created, reader);
 value = created;
 }
 structure.GuildTweetInfo current  = value.tweetInfo;
@@ -193,24 +193,24 @@ if(tweetInfo != null) {
 value.tweetInfo = tweetInfo;
 }
 } else {
-if(((object)(message.ResGuildTweet)value) == null) {
+if(value == null) {
 message.ResGuildTweet created = new message.ResGuildTweet();
-ProtoReader.NoteObject((object)created, reader);
+ProtoReader.NoteObject(created, reader);
 value = created;
 }
 reader.AppendExtensionData((ProtoBuf.IExtensible)value);
 }
 }
-if(((object)(message.ResGuildTweet)value) == null) {
+if(value == null) {
 message.ResGuildTweet created = new message.ResGuildTweet();
-ProtoReader.NoteObject((object)created, reader);
+ProtoReader.NoteObject(created, reader);
 value = created;
 }
 return value;
     }private static void Write(message.ResHeartbeat value, ProtoWriter writer)
 {
-if (((object)((object)value).GetType())!=((object)(typeof(message.ResHeartbeat))))
-TypeModel.ThrowUnexpectedSubtype(typeof(message.ResHeartbeat), ((object)value).GetType());
+if (value.GetType()!=typeof(message.ResHeartbeat))
+TypeModel.ThrowUnexpectedSubtype(typeof(message.ResHeartbeat), value.GetType());
 {
 int seqNo = value.seqNo;
 if(seqNo != default(int)) {
@@ -227,32 +227,32 @@ private static message.ResHeartbeat Read(message.ResHeartbeat value, ProtoReader
 int fieldNumber;
 while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 if (fieldNumber==1) {
-if(((object)(message.ResHeartbeat)value) == null) {
+if(value == null) {
 message.ResHeartbeat created = new message.ResHeartbeat();
-ProtoReader.NoteObject((object)created, reader);
+ProtoReader.NoteObject(created, reader);
 value = created;
 }
 int seqNo = reader.ReadInt32();
 value.seqNo = ((int)seqNo);
 } else {
-if(((object)(message.ResHeartbeat)value) == null) {
+if(value == null) {
 message.ResHeartbeat created = new message.ResHeartbeat();
-ProtoReader.NoteObject((object)created, reader);
+ProtoReader.NoteObject(created, reader);
 value = created;
 }
 reader.AppendExtensionData((ProtoBuf.IExtensible)value);
 }
 }
-if(((object)(message.ResHeartbeat)value) == null) {
+if(value == null) {
 message.ResHeartbeat created = new message.ResHeartbeat();
-ProtoReader.NoteObject((object)created, reader);
+ProtoReader.NoteObject(created, reader);
 value = created;
 }
 return value;
     }private static void Write(message.ResInviteArenaRoom value, ProtoWriter writer)
 {
-if (((object)((object)value).GetType())!=((object)(typeof(message.ResInviteArenaRoom))))
-TypeModel.ThrowUnexpectedSubtype(typeof(message.ResInviteArenaRoom), ((object)value).GetType());
+if (value.GetType()!=typeof(message.ResInviteArenaRoom))
+TypeModel.ThrowUnexpectedSubtype(typeof(message.ResInviteArenaRoom), value.GetType());
 ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
 }
 
@@ -260,23 +260,23 @@ private static message.ResInviteArenaRoom Read(message.ResInviteArenaRoom value,
 {
 int fieldNumber;
 while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
-if(((object)(message.ResInviteArenaRoom)value) == null) {
+if(value == null) {
 message.ResInviteArenaRoom created = new message.ResInviteArenaRoom();
-ProtoReader.NoteObject((object)created, reader);
+ProtoReader.NoteObject(created, reader);
 value = created;
 }
 reader.AppendExtensionData((ProtoBuf.IExtensible)value);
 }
-if(((object)(message.ResInviteArenaRoom)value) == null) {
+if(value == null) {
 message.ResInviteArenaRoom created = new message.ResInviteArenaRoom();
-ProtoReader.NoteObject((object)created, reader);
+ProtoReader.NoteObject(created, reader);
 value = created;
 }
 return value;
     }private static void Write(message.ResInviteArenaRoomGuild value, ProtoWriter writer)
 {
-if (((object)((object)value).GetType())!=((object)(typeof(message.ResInviteArenaRoomGuild))))
-TypeModel.ThrowUnexpectedSubtype(typeof(message.ResInviteArenaRoomGuild), ((object)value).GetType());
+if (value.GetType()!=typeof(message.ResInviteArenaRoomGuild))
+TypeModel.ThrowUnexpectedSubtype(typeof(message.ResInviteArenaRoomGuild), value.GetType());
 ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
 }
 
@@ -284,23 +284,23 @@ private static message.ResInviteArenaRoomGuild Read(message.ResInviteArenaRoomGu
 {
 int fieldNumber;
 while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
-if(((object)(message.ResInviteArenaRoomGuild)value) == null) {
+if(value == null) {
 message.ResInviteArenaRoomGuild created = new message.ResInviteArenaRoomGuild();
-ProtoReader.NoteObject((object)created, reader);
+ProtoReader.NoteObject(created, reader);
 value = created;
 }
 reader.AppendExtensionData((ProtoBuf.IExtensible)value);
 }
-if(((object)(message.ResInviteArenaRoomGuild)value) == null) {
+if(value == null) {
 message.ResInviteArenaRoomGuild created = new message.ResInviteArenaRoomGuild();
-ProtoReader.NoteObject((object)created, reader);
+ProtoReader.NoteObject(created, reader);
 value = created;
 }
 return value;
     }private static void Write(message.ResInviteCustomRoom value, ProtoWriter writer)
 {
-if (((object)((object)value).GetType())!=((object)(typeof(message.ResInviteCustomRoom))))
-TypeModel.ThrowUnexpectedSubtype(typeof(message.ResInviteCustomRoom), ((object)value).GetType());
+if (value.GetType()!=typeof(message.ResInviteCustomRoom))
+TypeModel.ThrowUnexpectedSubtype(typeof(message.ResInviteCustomRoom), value.GetType());
 ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
 }
 
@@ -308,23 +308,23 @@ private static message.ResInviteCustomRoom Read(message.ResInviteCustomRoom valu
 {
 int fieldNumber;
 while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
-if(((object)(message.ResInviteCustomRoom)value) == null) {
+if(value == null) {
 message.ResInviteCustomRoom created = new message.ResInviteCustomRoom();
-ProtoReader.NoteObject((object)created, reader);
+ProtoReader.NoteObject(created, reader);
 value = created;
 }
 reader.AppendExtensionData((ProtoBuf.IExtensible)value);
 }
-if(((object)(message.ResInviteCustomRoom)value) == null) {
+if(value == null) {
 message.ResInviteCustomRoom created = new message.ResInviteCustomRoom();
-ProtoReader.NoteObject((object)created, reader);
+ProtoReader.NoteObject(created, reader);
 value = created;
 }
 return value;
     }private static void Write(message.ResInviteCustomRoomGuild value, ProtoWriter writer)
 {
-if (((object)((object)value).GetType())!=((object)(typeof(message.ResInviteCustomRoomGuild))))
-TypeModel.ThrowUnexpectedSubtype(typeof(message.ResInviteCustomRoomGuild), ((object)value).GetType());
+if (value.GetType()!=typeof(message.ResInviteCustomRoomGuild))
+TypeModel.ThrowUnexpectedSubtype(typeof(message.ResInviteCustomRoomGuild), value.GetType());
 ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
 }
 
@@ -332,23 +332,23 @@ private static message.ResInviteCustomRoomGuild Read(message.ResInviteCustomRoom
 {
 int fieldNumber;
 while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
-if(((object)(message.ResInviteCustomRoomGuild)value) == null) {
+if(value == null) {
 message.ResInviteCustomRoomGuild created = new message.ResInviteCustomRoomGuild();
-ProtoReader.NoteObject((object)created, reader);
+ProtoReader.NoteObject(created, reader);
 value = created;
 }
 reader.AppendExtensionData((ProtoBuf.IExtensible)value);
 }
-if(((object)(message.ResInviteCustomRoomGuild)value) == null) {
+if(value == null) {
 message.ResInviteCustomRoomGuild created = new message.ResInviteCustomRoomGuild();
-ProtoReader.NoteObject((object)created, reader);
+ProtoReader.NoteObject(created, reader);
 value = created;
 }
 return value;
     }private static void Write(message.ResJoinArenaRoom value, ProtoWriter writer)
 {
-if (((object)((object)value).GetType())!=((object)(typeof(message.ResJoinArenaRoom))))
-TypeModel.ThrowUnexpectedSubtype(typeof(message.ResJoinArenaRoom), ((object)value).GetType());
+if (value.GetType()!=typeof(message.ResJoinArenaRoom))
+TypeModel.ThrowUnexpectedSubtype(typeof(message.ResJoinArenaRoom), value.GetType());
 {
 int arenaId = value.arenaId;
 if(arenaId != default(int)) {
@@ -494,7 +494,7 @@ continue; }
 if((int)regulation != 303){} else {
 ProtoWriter.WriteInt32((int)303, writer);
 continue; }
-ProtoWriter.ThrowEnumException( writer, (object)regulation);
+ProtoWriter.ThrowEnumException( writer, regulation);
 }
 }
 }

@@ -14,7 +14,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
         {
             case 1:
                 if(@__type == null) { @__type = new global::message.ResJoinArenaRoom(); global::ProtoBuf.ProtoReader.NoteObject(@__type, reader); }
-                (@__type).arenaId = (int)reader.ReadInt32();
+                (@__type).arenaId = reader.ReadInt32();
                 break;
             case 2:
                 if(@__type == null) { @__type = new global::message.ResJoinArenaRoom(); global::ProtoBuf.ProtoReader.NoteObject(@__type, reader); }
@@ -144,7 +144,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::message.ResJoinCancelCompetition @__type, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)@__type.GetType() != (object)typeof(global::message.ResJoinCancelCompetition)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ResJoinCancelCompetition), @__type.GetType());
+        if(@__type.GetType() != typeof(global::message.ResJoinCancelCompetition)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ResJoinCancelCompetition), @__type.GetType());
         global::ProtoBuf.ProtoWriter.AppendExtensionData(@__type, writer);
     }
     private static global::message.ResJoinCancelCompetition Read(global::message.ResJoinCancelCompetition @__type, global::ProtoBuf.ProtoReader reader)
@@ -162,7 +162,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::message.ResJoinCompetition @__type, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)@__type.GetType() != (object)typeof(global::message.ResJoinCompetition)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ResJoinCompetition), @__type.GetType());
+        if(@__type.GetType() != typeof(global::message.ResJoinCompetition)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ResJoinCompetition), @__type.GetType());
         global::common.CompetitionRoom _room = (@__type).room;
         if (_room != null)
         {
@@ -198,7 +198,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)@__type.team);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, @__type.team);
                         break;
                 }
                 break;
@@ -286,7 +286,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::message.ResJoinCustomRoom @__type, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)@__type.GetType() != (object)typeof(global::message.ResJoinCustomRoom)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ResJoinCustomRoom), @__type.GetType());
+        if(@__type.GetType() != typeof(global::message.ResJoinCustomRoom)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ResJoinCustomRoom), @__type.GetType());
         List<global::common.BattleRegulation.RegulationType> ngList = @__type.ngList;
         if (ngList != null) foreach (common.BattleRegulation.RegulationType _ngList_item in ngList)
         {
@@ -423,7 +423,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)303, writer);
                     break;
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)_ngList_item);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, _ngList_item);
                     break;
             }
         }

@@ -106,8 +106,8 @@ public sealed partial class TalvoRio : TypeModel {
 		return obj;
 	}
 	private static void Write(battle.ResLogoutGame obj, ProtoWriter dest) {
-		if (((object)obj).GetType() != typeof(battle.ResLogoutGame)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(battle.ResLogoutGame), ((object)obj).GetType());
+		if (obj.GetType() != typeof(battle.ResLogoutGame)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(battle.ResLogoutGame), obj.GetType());
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -130,8 +130,8 @@ public sealed partial class TalvoRio : TypeModel {
 		return obj;
 	}
 	private static void Write(battle.ResPlayerReturn obj, ProtoWriter dest) {
-		if (((object)obj).GetType() != typeof(battle.ResPlayerReturn)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(battle.ResPlayerReturn), ((object)obj).GetType());
+		if (obj.GetType() != typeof(battle.ResPlayerReturn)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(battle.ResPlayerReturn), obj.GetType());
 		}
 		{
 			int value = obj.userId;
@@ -202,8 +202,8 @@ public sealed partial class TalvoRio : TypeModel {
 		return obj;
 	}
 	private static void Write(battle.ResReceivedGameEnd obj, ProtoWriter dest) {
-		if (((object)obj).GetType() != typeof(battle.ResReceivedGameEnd)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(battle.ResReceivedGameEnd), ((object)obj).GetType());
+		if (obj.GetType() != typeof(battle.ResReceivedGameEnd)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(battle.ResReceivedGameEnd), obj.GetType());
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -288,8 +288,8 @@ public sealed partial class TalvoRio : TypeModel {
 		return value;
 	}
 	private static void Write(common.BattleRegulation obj, ProtoWriter dest) {
-		if (((object)obj).GetType() != typeof(common.BattleRegulation)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(common.BattleRegulation), ((object)obj).GetType());
+		if (obj.GetType() != typeof(common.BattleRegulation)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(common.BattleRegulation), obj.GetType());
 		}
 		{
 			common.BattleRegulation.RegulationType value = obj.type;

@@ -45,8 +45,8 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
         return instance;
     }
     private static void Write(global::message.ResOpenTimeReward instance, global::ProtoBuf.ProtoWriter dest) {
-        if (((object)instance).GetType() != typeof(global::message.ResOpenTimeReward))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ResOpenTimeReward), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::message.ResOpenTimeReward))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ResOpenTimeReward), instance.GetType());
         {
             var tmp = instance.cardInfo;
             if(tmp != null) {
@@ -160,21 +160,21 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
         case 2:
             if(instance == null) { instance = new global::message.ResOpenTimeReward(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
             {
-                var tmp = (int)(source.ReadInt32());
+                var tmp = source.ReadInt32();
                 instance.addCnt = tmp;
             }
             break;
         case 3:
             if(instance == null) { instance = new global::message.ResOpenTimeReward(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
             {
-                var tmp = (int)(source.ReadInt32());
+                var tmp = source.ReadInt32();
                 instance.addBattleExp = tmp;
             }
             break;
         case 4:
             if(instance == null) { instance = new global::message.ResOpenTimeReward(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
             {
-                var tmp = (int)(source.ReadInt32());
+                var tmp = source.ReadInt32();
                 instance.totalBattleExp = tmp;
             }
             break;
@@ -193,35 +193,35 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
         case 6:
             if(instance == null) { instance = new global::message.ResOpenTimeReward(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
             {
-                var tmp = (int)(source.ReadInt32());
+                var tmp = source.ReadInt32();
                 instance.moneyCharge = tmp;
             }
             break;
         case 7:
             if(instance == null) { instance = new global::message.ResOpenTimeReward(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
             {
-                var tmp = (int)(source.ReadInt32());
+                var tmp = source.ReadInt32();
                 instance.moneyFree = tmp;
             }
             break;
         case 8:
             if(instance == null) { instance = new global::message.ResOpenTimeReward(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
             {
-                var tmp = (int)(source.ReadInt32());
+                var tmp = source.ReadInt32();
                 instance.addUserExp = tmp;
             }
             break;
         case 9:
             if(instance == null) { instance = new global::message.ResOpenTimeReward(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
             {
-                var tmp = (int)(source.ReadInt32());
+                var tmp = source.ReadInt32();
                 instance.totalUserExp = tmp;
             }
             break;
         case 10:
             if(instance == null) { instance = new global::message.ResOpenTimeReward(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
             {
-                var tmp = (int)(source.ReadInt32());
+                var tmp = source.ReadInt32();
                 instance.addBattleExpPrime = tmp;
             }
             break;
@@ -252,7 +252,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
         case 22:
             if(instance == null) { instance = new global::message.ResOpenTimeReward(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
             {
-                var tmp = (int)(source.ReadInt32());
+                var tmp = source.ReadInt32();
                 instance.nowNewRewardCnt = tmp;
             }
             break;
@@ -265,8 +265,8 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
         return instance;
     }
     private static void Write(global::message.ResPlayCardGacha instance, global::ProtoBuf.ProtoWriter dest) {
-        if (((object)instance).GetType() != typeof(global::message.ResPlayCardGacha))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ResPlayCardGacha), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::message.ResPlayCardGacha))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ResPlayCardGacha), instance.GetType());
         {
             var tmp = instance.forEffect;
             if(tmp != null) {
@@ -473,7 +473,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
         case 3:
             if(instance == null) { instance = new global::message.ResPlayCardGacha(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
             {
-                var tmp = (int)(source.ReadInt32());
+                var tmp = source.ReadInt32();
                 instance.totalBattleExp = tmp;
             }
             break;
@@ -508,21 +508,21 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
         case 6:
             if(instance == null) { instance = new global::message.ResPlayCardGacha(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
             {
-                var tmp = (int)(source.ReadInt32());
+                var tmp = source.ReadInt32();
                 instance.moneyCharge = tmp;
             }
             break;
         case 7:
             if(instance == null) { instance = new global::message.ResPlayCardGacha(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
             {
-                var tmp = (int)(source.ReadInt32());
+                var tmp = source.ReadInt32();
                 instance.moneyFree = tmp;
             }
             break;
         case 8:
             if(instance == null) { instance = new global::message.ResPlayCardGacha(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
             {
-                var tmp = (int)(source.ReadInt32());
+                var tmp = source.ReadInt32();
                 instance.ticketHeroGacha = tmp;
             }
             break;

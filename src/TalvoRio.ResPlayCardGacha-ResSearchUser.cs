@@ -29,9 +29,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
     private static void Write(message.ResPlayHeroGacha value,  ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object)value).GetType()!=(object)typeof(message.ResPlayHeroGacha))
+        if(value.GetType()!=typeof(message.ResPlayHeroGacha))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResPlayHeroGacha),((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResPlayHeroGacha),value.GetType());
         }
         System.Collections.Generic.List<structure.HeroInfo> forEffectList;
         if((forEffectList = value.forEffect) != null)
@@ -135,7 +135,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             switch(field)
             {
                 case 1:
-                    if((object)value==null)
+                    if(value==null)
                     {
                         value=new message.ResPlayHeroGacha();
                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -157,7 +157,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     while(reader.TryReadFieldHeader(number));
                     break;
                 case 2:
-                    if((object)value==null)
+                    if(value==null)
                     {
                         value=new message.ResPlayHeroGacha();
                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -188,7 +188,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 case 3:
-                    if((object)value==null)
+                    if(value==null)
                     {
                         value=new message.ResPlayHeroGacha();
                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -197,7 +197,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     value.totalBattleExp = number;
                     break;
                 case 4:
-                    if((object)value==null)
+                    if(value==null)
                     {
                         value=new message.ResPlayHeroGacha();
                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -219,7 +219,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     while(reader.TryReadFieldHeader(number));
                     break;
                 case 5:
-                    if((object)value==null)
+                    if(value==null)
                     {
                         value=new message.ResPlayHeroGacha();
                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -229,13 +229,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     structure.HeroGacha readGacha=Read(existingGacha,reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     structure.HeroGacha gacha = readGacha;
-                    if((object)gacha!=null)
+                    if(gacha!=null)
                     {
                         value.gachaInfo = gacha;
                     }
                     break;
                 case 6:
-                    if((object)value==null)
+                    if(value==null)
                     {
                         value=new message.ResPlayHeroGacha();
                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -244,7 +244,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     value.moneyCharge = number;
                     break;
                 case 7:
-                    if((object)value==null)
+                    if(value==null)
                     {
                         value=new message.ResPlayHeroGacha();
                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -253,7 +253,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     value.moneyFree = number;
                     break;
                 case 8:
-                    if((object)value==null)
+                    if(value==null)
                     {
                         value=new message.ResPlayHeroGacha();
                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -262,7 +262,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     value.ticketHeroGacha = number;
                     break;
                 case 9:
-                    if((object)value==null)
+                    if(value==null)
                     {
                         value=new message.ResPlayHeroGacha();
                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -272,13 +272,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     structure.TicketInfo readTicket=Read(existingTicket,reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     structure.TicketInfo ticket = readTicket;
-                    if((object)ticket!=null)
+                    if(ticket!=null)
                     {
                         value.ticketInfo = ticket;
                     }
                     break;
                 case 10:
-                    if((object)value==null)
+                    if(value==null)
                     {
                         value=new message.ResPlayHeroGacha();
                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -288,13 +288,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     structure.UserMedalInfo readMedal=Read(existingMedal,reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     structure.UserMedalInfo medal = readMedal;
-                    if((object)medal!=null)
+                    if(medal!=null)
                     {
                         value.userMedalInfo = medal;
                     }
                     break;
                 case 11:
-                    if((object)value==null)
+                    if(value==null)
                     {
                         value=new message.ResPlayHeroGacha();
                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -325,7 +325,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 default:
-                    if((object)value==null)
+                    if(value==null)
                     {
                         value=new message.ResPlayHeroGacha();
                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -334,7 +334,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        if((object)value==null)
+        if(value==null)
         {
             value=new message.ResPlayHeroGacha();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -344,9 +344,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
     private static void Write(message.ResPrepareBattle value,  ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object)value).GetType()!=(object)typeof(message.ResPrepareBattle))
+        if(value.GetType()!=typeof(message.ResPrepareBattle))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResPrepareBattle),((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResPrepareBattle),value.GetType());
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(value,writer);
     }
@@ -359,7 +359,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             switch(field)
             {
                 default:
-                    if((object)value==null)
+                    if(value==null)
                     {
                         value=new message.ResPrepareBattle();
                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -368,7 +368,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        if((object)value==null)
+        if(value==null)
         {
             value=new message.ResPrepareBattle();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -378,9 +378,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
     private static void Write(message.ResRegistHonor value,  ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object)value).GetType()!=(object)typeof(message.ResRegistHonor))
+        if(value.GetType()!=typeof(message.ResRegistHonor))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResRegistHonor),((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResRegistHonor),value.GetType());
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(value,writer);
     }
@@ -393,7 +393,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             switch(field)
             {
                 default:
-                    if((object)value==null)
+                    if(value==null)
                     {
                         value=new message.ResRegistHonor();
                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -402,7 +402,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        if((object)value==null)
+        if(value==null)
         {
             value=new message.ResRegistHonor();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -412,9 +412,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
     private static void Write(message.ResReinforceCard value,  ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object)value).GetType()!=(object)typeof(message.ResReinforceCard))
+        if(value.GetType()!=typeof(message.ResReinforceCard))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResReinforceCard),((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResReinforceCard),value.GetType());
         }
         structure.CardInfo cardInfo;
         if((cardInfo = value.cardInfo) != null)
@@ -443,7 +443,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             switch(field)
             {
                 case 1:
-                    if((object)value==null)
+                    if(value==null)
                     {
                         value=new message.ResReinforceCard();
                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -453,13 +453,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     structure.CardInfo readCard=Read(existingCard,reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     structure.CardInfo card = readCard;
-                    if((object)card!=null)
+                    if(card!=null)
                     {
                         value.cardInfo = card;
                     }
                     break;
                 case 2:
-                    if((object)value==null)
+                    if(value==null)
                     {
                         value=new message.ResReinforceCard();
                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -468,7 +468,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     value.battleExp = battleExp;
                     break;
                 default:
-                    if((object)value==null)
+                    if(value==null)
                     {
                         value=new message.ResReinforceCard();
                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -477,7 +477,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        if((object)value==null)
+        if(value==null)
         {
             value=new message.ResReinforceCard();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -487,9 +487,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
     private static void Write(message.ResRemoveBlock value,  ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object)value).GetType()!=(object)typeof(message.ResRemoveBlock))
+        if(value.GetType()!=typeof(message.ResRemoveBlock))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResRemoveBlock),((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResRemoveBlock),value.GetType());
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(value,writer);
     }
@@ -502,7 +502,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             switch(field)
             {
                 default:
-                    if((object)value==null)
+                    if(value==null)
                     {
                         value=new message.ResRemoveBlock();
                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -511,7 +511,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        if((object)value==null)
+        if(value==null)
         {
             value=new message.ResRemoveBlock();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -521,9 +521,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
     private static void Write(message.ResRemoveFollow value,  ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object)value).GetType()!=(object)typeof(message.ResRemoveFollow))
+        if(value.GetType()!=typeof(message.ResRemoveFollow))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResRemoveFollow),((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResRemoveFollow),value.GetType());
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(value,writer);
     }
@@ -536,7 +536,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             switch(field)
             {
                 default:
-                    if((object)value==null)
+                    if(value==null)
                     {
                         value=new message.ResRemoveFollow();
                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -545,7 +545,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        if((object)value==null)
+        if(value==null)
         {
             value=new message.ResRemoveFollow();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -555,9 +555,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
     private static void Write(message.ResReserveLoginReward value,  ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object)value).GetType()!=(object)typeof(message.ResReserveLoginReward))
+        if(value.GetType()!=typeof(message.ResReserveLoginReward))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResReserveLoginReward),((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResReserveLoginReward),value.GetType());
         }
         System.Collections.Generic.List<structure.RewardLoginStraight> rewards;
         if((rewards = value.rewardLoginStraightList) != null)
@@ -581,7 +581,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             switch(field)
             {
                 case 1:
-                    if((object)value==null)
+                    if(value==null)
                     {
                         value=new message.ResReserveLoginReward();
                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -603,7 +603,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     while(reader.TryReadFieldHeader(number));
                     break;
                 default:
-                    if((object)value==null)
+                    if(value==null)
                     {
                         value=new message.ResReserveLoginReward();
                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -612,7 +612,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        if((object)value==null)
+        if(value==null)
         {
             value=new message.ResReserveLoginReward();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -622,9 +622,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
     private static void Write(message.ResRestoreSubscription value,  ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object)value).GetType()!=(object)typeof(message.ResRestoreSubscription))
+        if(value.GetType()!=typeof(message.ResRestoreSubscription))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResRestoreSubscription),((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResRestoreSubscription),value.GetType());
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(value,writer);
     }
@@ -637,7 +637,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             switch(field)
             {
                 default:
-                    if((object)value==null)
+                    if(value==null)
                     {
                         value=new message.ResRestoreSubscription();
                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -646,7 +646,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        if((object)value==null)
+        if(value==null)
         {
             value=new message.ResRestoreSubscription();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -656,9 +656,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
     private static void Write(message.ResSearchCompetition value,  ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object)value).GetType()!=(object)typeof(message.ResSearchCompetition))
+        if(value.GetType()!=typeof(message.ResSearchCompetition))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResSearchCompetition),((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResSearchCompetition),value.GetType());
         }
         System.Collections.Generic.List<common.CompetitionRoom> rooms;
         if((rooms = value.competitionRoomList) != null)
@@ -682,7 +682,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             switch(field)
             {
                 case 1:
-                    if((object)value==null)
+                    if(value==null)
                     {
                         value=new message.ResSearchCompetition();
                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -704,7 +704,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     while(reader.TryReadFieldHeader(number));
                     break;
                 default:
-                    if((object)value==null)
+                    if(value==null)
                     {
                         value=new message.ResSearchCompetition();
                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -713,7 +713,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        if((object)value==null)
+        if(value==null)
         {
             value=new message.ResSearchCompetition();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -723,9 +723,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
     private static void Write(message.ResSearchGuild value,  ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object)value).GetType()!=(object)typeof(message.ResSearchGuild))
+        if(value.GetType()!=typeof(message.ResSearchGuild))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResSearchGuild),((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResSearchGuild),value.GetType());
         }
         System.Collections.Generic.List<structure.Guild> guilds;
         if((guilds = value.guildList) != null)
@@ -749,7 +749,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             switch(field)
             {
                 case 1:
-                    if((object)value==null)
+                    if(value==null)
                     {
                         value=new message.ResSearchGuild();
                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -771,7 +771,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     while(reader.TryReadFieldHeader(number));
                     break;
                 default:
-                    if((object)value==null)
+                    if(value==null)
                     {
                         value=new message.ResSearchGuild();
                         ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -780,7 +780,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        if((object)value==null)
+        if(value==null)
         {
             value=new message.ResSearchGuild();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -790,9 +790,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
     private static void Write(message.ResSearchUser value,  ProtoBuf.ProtoWriter writer)
     {
-        if((object)((object)value).GetType()!=(object)typeof(message.ResSearchUser))
+        if(value.GetType()!=typeof(message.ResSearchUser))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResSearchUser),((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResSearchUser),value.GetType());
         }
         System.Collections.Generic.List<structure.User> users;
         if((users = value.user) != null)

@@ -12,18 +12,18 @@ public sealed partial class TalvoRio : TypeModel {
             switch (fieldNumber != 1 ? 0 : 1) {
             default:
                 if (instance == null)
-                    ProtoReader.NoteObject ((object)(instance = new ResTransferAccount ()), reader);
+                    ProtoReader.NoteObject (instance = new ResTransferAccount (), reader);
                 reader.AppendExtensionData ((IExtensible)instance);
                 continue;
             case 1:
                 if (instance == null)
-                    ProtoReader.NoteObject ((object)(instance = new ResTransferAccount ()), reader);
+                    ProtoReader.NoteObject (instance = new ResTransferAccount (), reader);
                 instance.resultCode = reader.ReadInt32 ();
                 continue;
             }
         }
         if (instance == null)
-            ProtoReader.NoteObject ((object)(instance = new ResTransferAccount ()), reader);
+            ProtoReader.NoteObject (instance = new ResTransferAccount (), reader);
         return instance;
     }
 
@@ -44,18 +44,18 @@ public sealed partial class TalvoRio : TypeModel {
             switch (fieldNumber != 1 ? 0 : 1) {
             default:
                 if (instance == null)
-                    ProtoReader.NoteObject ((object)(instance = new ResTransferAccountFirst ()), reader);
+                    ProtoReader.NoteObject (instance = new ResTransferAccountFirst (), reader);
                 reader.AppendExtensionData ((IExtensible)instance);
                 continue;
             case 1:
                 if (instance == null)
-                    ProtoReader.NoteObject ((object)(instance = new ResTransferAccountFirst ()), reader);
+                    ProtoReader.NoteObject (instance = new ResTransferAccountFirst (), reader);
                 instance.resultCode = reader.ReadInt32 ();
                 continue;
             }
         }
         if (instance == null)
-            ProtoReader.NoteObject ((object)(instance = new ResTransferAccountFirst ()), reader);
+            ProtoReader.NoteObject (instance = new ResTransferAccountFirst (), reader);
         return instance;
     }
 
@@ -76,12 +76,12 @@ public sealed partial class TalvoRio : TypeModel {
             switch (fieldNumber != 1 ? 0 : 1) {
             default:
                 if (instance == null)
-                    ProtoReader.NoteObject ((object)(instance = new ResTransferCodeIssue ()), reader);
+                    ProtoReader.NoteObject (instance = new ResTransferCodeIssue (), reader);
                 reader.AppendExtensionData ((IExtensible)instance);
                 continue;
             case 1:
                 if (instance == null)
-                    ProtoReader.NoteObject ((object)(instance = new ResTransferCodeIssue ()), reader);
+                    ProtoReader.NoteObject (instance = new ResTransferCodeIssue (), reader);
                 string str = reader.ReadString ();
                 if (str != null) {
                     instance.transferCode = str;
@@ -91,7 +91,7 @@ public sealed partial class TalvoRio : TypeModel {
             }
         }
         if (instance == null)
-            ProtoReader.NoteObject ((object)(instance = new ResTransferCodeIssue ()), reader);
+            ProtoReader.NoteObject (instance = new ResTransferCodeIssue (), reader);
         return instance;
     }
 
@@ -101,7 +101,7 @@ public sealed partial class TalvoRio : TypeModel {
         TweetInfo tweetInfo = instance.tweetInfo;
         if (tweetInfo != null) {
             ProtoWriter.WriteFieldHeader ((int)1, WireType.String, writer);
-            SubItemToken token = ProtoWriter.StartSubItem ((object)tweetInfo, writer);
+            SubItemToken token = ProtoWriter.StartSubItem (tweetInfo, writer);
             TalvoRio.Write (tweetInfo, writer);
             ProtoWriter.EndSubItem (token, writer);
         }
@@ -119,7 +119,7 @@ public sealed partial class TalvoRio : TypeModel {
             switch (fieldNumber) {
             case 1:
                 if (instance == null)
-                    ProtoReader.NoteObject ((object)(instance = new ResTweet ()), reader);
+                    ProtoReader.NoteObject (instance = new ResTweet (), reader);
                 TweetInfo source = instance.tweetInfo;
                 SubItemToken token = ProtoReader.StartSubItem (reader);
                 TweetInfo tweetInfo = TalvoRio.Read (source, reader);
@@ -132,18 +132,18 @@ public sealed partial class TalvoRio : TypeModel {
                     continue;
             case 11:
                 if (instance == null)
-                    ProtoReader.NoteObject ((object)(instance = new ResTweet ()), reader);
+                    ProtoReader.NoteObject (instance = new ResTweet (), reader);
                 instance.restrictionLevel = reader.ReadInt32 ();
                 continue;
             default:
                 if (instance == null)
-                    ProtoReader.NoteObject ((object)(instance = new ResTweet ()), reader);
+                    ProtoReader.NoteObject (instance = new ResTweet (), reader);
                 reader.AppendExtensionData ((IExtensible)instance);
                 continue;
             }
         }
         if (instance == null)
-            ProtoReader.NoteObject ((object)(instance = new ResTweet ()), reader);
+            ProtoReader.NoteObject (instance = new ResTweet (), reader);
         return instance;
     }
 
@@ -153,7 +153,7 @@ public sealed partial class TalvoRio : TypeModel {
         User user = instance.user;
         if (user != null) {
             ProtoWriter.WriteFieldHeader ((int)1, WireType.String, writer);
-            SubItemToken token = ProtoWriter.StartSubItem ((object)user, writer);
+            SubItemToken token = ProtoWriter.StartSubItem (user, writer);
             TalvoRio.Write (user, writer);
             ProtoWriter.EndSubItem (token, writer);
         }
@@ -181,7 +181,7 @@ public sealed partial class TalvoRio : TypeModel {
             switch (fieldNumber) {
             case 1:
                 if (instance == null)
-                    ProtoReader.NoteObject ((object)(instance = new ResUpdateProfile ()), reader);
+                    ProtoReader.NoteObject (instance = new ResUpdateProfile (), reader);
                 User source = instance.user;
                 SubItemToken token = ProtoReader.StartSubItem (reader);
                 User user = TalvoRio.Read (source, reader);
@@ -194,28 +194,28 @@ public sealed partial class TalvoRio : TypeModel {
                     continue;
             case 11:
                 if (instance == null)
-                    ProtoReader.NoteObject ((object)(instance = new ResUpdateProfile ()), reader);
+                    ProtoReader.NoteObject (instance = new ResUpdateProfile (), reader);
                 instance.isRequiredMoney = reader.ReadBoolean ();
                 continue;
             case 12:
                 if (instance == null)
-                    ProtoReader.NoteObject ((object)(instance = new ResUpdateProfile ()), reader);
+                    ProtoReader.NoteObject (instance = new ResUpdateProfile (), reader);
                 instance.nameUpdateDate = reader.ReadInt64 ();
                 continue;
             case 21:
                 if (instance == null)
-                    ProtoReader.NoteObject ((object)(instance = new ResUpdateProfile ()), reader);
+                    ProtoReader.NoteObject (instance = new ResUpdateProfile (), reader);
                 instance.moneyCharge = reader.ReadInt32 ();
                 continue;
             default:
                 if (instance == null)
-                    ProtoReader.NoteObject ((object)(instance = new ResUpdateProfile ()), reader);
+                    ProtoReader.NoteObject (instance = new ResUpdateProfile (), reader);
                 reader.AppendExtensionData ((IExtensible)instance);
                 continue;
             }
         }
         if (instance == null)
-            ProtoReader.NoteObject ((object)(instance = new ResUpdateProfile ()), reader);
+            ProtoReader.NoteObject (instance = new ResUpdateProfile (), reader);
         return instance;
     }
 
@@ -225,7 +225,7 @@ public sealed partial class TalvoRio : TypeModel {
         User user = instance.user;
         if (user != null) {
             ProtoWriter.WriteFieldHeader ((int)1, WireType.String, writer);
-            SubItemToken token = ProtoWriter.StartSubItem ((object)user, writer);
+            SubItemToken token = ProtoWriter.StartSubItem (user, writer);
             TalvoRio.Write (user, writer);
             ProtoWriter.EndSubItem (token, writer);
         }
@@ -238,12 +238,12 @@ public sealed partial class TalvoRio : TypeModel {
             switch (fieldNumber != 1 ? 0 : 1) {
             default:
                 if (instance == null)
-                    ProtoReader.NoteObject ((object)(instance = new ResUser ()), reader);
+                    ProtoReader.NoteObject (instance = new ResUser (), reader);
                 reader.AppendExtensionData ((IExtensible)instance);
                 continue;
             case 1:
                 if (instance == null)
-                    ProtoReader.NoteObject ((object)(instance = new ResUser ()), reader);
+                    ProtoReader.NoteObject (instance = new ResUser (), reader);
                 User source = instance.user;
                 SubItemToken token = ProtoReader.StartSubItem (reader);
                 User user = TalvoRio.Read (source, reader);
@@ -257,7 +257,7 @@ public sealed partial class TalvoRio : TypeModel {
             }
         }
         if (instance == null)
-            ProtoReader.NoteObject ((object)(instance = new ResUser ()), reader);
+            ProtoReader.NoteObject (instance = new ResUser (), reader);
         return instance;
     }
 
@@ -267,14 +267,14 @@ public sealed partial class TalvoRio : TypeModel {
         Session session = instance.session;
         if (session != null) {
             ProtoWriter.WriteFieldHeader ((int)1, WireType.String, writer);
-            SubItemToken token = ProtoWriter.StartSubItem ((object)session, writer);
+            SubItemToken token = ProtoWriter.StartSubItem (session, writer);
             TalvoRio.Write (session, writer);
             ProtoWriter.EndSubItem (token, writer);
         }
         Rpc rpc = instance.rpc;
         if (rpc != null) {
             ProtoWriter.WriteFieldHeader ((int)2, WireType.String, writer);
-            SubItemToken token = ProtoWriter.StartSubItem ((object)rpc, writer);
+            SubItemToken token = ProtoWriter.StartSubItem (rpc, writer);
             TalvoRio.Write (rpc, writer);
             ProtoWriter.EndSubItem (token, writer);
         }
@@ -287,7 +287,7 @@ public sealed partial class TalvoRio : TypeModel {
             switch (fieldNumber) {
             case 1:
                 if (instance == null)
-                    ProtoReader.NoteObject ((object)(instance = new GamePacket ()), reader);
+                    ProtoReader.NoteObject (instance = new GamePacket (), reader);
                 Session source1 = instance.session;
                 SubItemToken token1 = ProtoReader.StartSubItem (reader);
                 Session session = TalvoRio.Read (source1, reader);
@@ -300,7 +300,7 @@ public sealed partial class TalvoRio : TypeModel {
                     continue;
             case 2:
                 if (instance == null)
-                    ProtoReader.NoteObject ((object)(instance = new GamePacket ()), reader);
+                    ProtoReader.NoteObject (instance = new GamePacket (), reader);
                 Rpc source2 = instance.rpc;
                 SubItemToken token2 = ProtoReader.StartSubItem (reader);
                 Rpc rpc = TalvoRio.Read (source2, reader);
@@ -313,13 +313,13 @@ public sealed partial class TalvoRio : TypeModel {
                     continue;
             default:
                 if (instance == null)
-                    ProtoReader.NoteObject ((object)(instance = new GamePacket ()), reader);
+                    ProtoReader.NoteObject (instance = new GamePacket (), reader);
                 reader.AppendExtensionData ((IExtensible)instance);
                 continue;
             }
         }
         if (instance == null)
-            ProtoReader.NoteObject ((object)(instance = new GamePacket ()), reader);
+            ProtoReader.NoteObject (instance = new GamePacket (), reader);
         return instance;
     }
 
@@ -645,7 +645,7 @@ public sealed partial class TalvoRio : TypeModel {
             ProtoWriter.WriteInt32 (700000001, writer);
             break;
         default:
-            ProtoWriter.ThrowEnumException (writer, (object)instance);
+            ProtoWriter.ThrowEnumException (writer, instance);
             break;
         }
     }

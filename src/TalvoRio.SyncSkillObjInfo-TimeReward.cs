@@ -8,20 +8,20 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
       switch (fieldNumber)
       {
         case 1:
-          if ((object) instance == null)
+          if (instance == null)
           {
             global::structure.SyncSkillObjInfo syncSkillObjInfo = new global::structure.SyncSkillObjInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object) syncSkillObjInfo, source);
+            global::ProtoBuf.ProtoReader.NoteObject(syncSkillObjInfo, source);
             instance = syncSkillObjInfo;
           }
           int objId = source.ReadInt32();
           instance.objId = objId;
           continue;
         case 2:
-          if ((object) instance == null)
+          if (instance == null)
           {
             global::structure.SyncSkillObjInfo syncSkillObjInfo = new global::structure.SyncSkillObjInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object) syncSkillObjInfo, source);
+            global::ProtoBuf.ProtoReader.NoteObject(syncSkillObjInfo, source);
             instance = syncSkillObjInfo;
           }
           global::structure.Position currentPos = instance.pos;
@@ -29,47 +29,47 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
           global::structure.Position readPos = global::TalvoRio.Read(currentPos, source);
           global::ProtoBuf.ProtoReader.EndSubItem(posToken, source);
           global::structure.Position pos = readPos;
-          if ((object) pos != null)
+          if (pos != null)
           {
             instance.pos = pos;
             continue;
           }
           continue;
         case 3:
-          if ((object) instance == null)
+          if (instance == null)
           {
             global::structure.SyncSkillObjInfo syncSkillObjInfo = new global::structure.SyncSkillObjInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object) syncSkillObjInfo, source);
+            global::ProtoBuf.ProtoReader.NoteObject(syncSkillObjInfo, source);
             instance = syncSkillObjInfo;
           }
           float rotY = source.ReadSingle();
           instance.rotY = rotY;
           continue;
         case 4:
-          if ((object) instance == null)
+          if (instance == null)
           {
             global::structure.SyncSkillObjInfo syncSkillObjInfo = new global::structure.SyncSkillObjInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object) syncSkillObjInfo, source);
+            global::ProtoBuf.ProtoReader.NoteObject(syncSkillObjInfo, source);
             instance = syncSkillObjInfo;
           }
           float prepareTime = source.ReadSingle();
           instance.prepareTime = prepareTime;
           continue;
         case 5:
-          if ((object) instance == null)
+          if (instance == null)
           {
             global::structure.SyncSkillObjInfo syncSkillObjInfo = new global::structure.SyncSkillObjInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object) syncSkillObjInfo, source);
+            global::ProtoBuf.ProtoReader.NoteObject(syncSkillObjInfo, source);
             instance = syncSkillObjInfo;
           }
           float totalElapsedTime = source.ReadSingle();
           instance.totalElapsedTime = totalElapsedTime;
           continue;
         case 6:
-          if ((object) instance == null)
+          if (instance == null)
           {
             global::structure.SyncSkillObjInfo syncSkillObjInfo = new global::structure.SyncSkillObjInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object) syncSkillObjInfo, source);
+            global::ProtoBuf.ProtoReader.NoteObject(syncSkillObjInfo, source);
             instance = syncSkillObjInfo;
           }
           global::structure.Target currentTarget = instance.targetId;
@@ -77,17 +77,17 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
           global::structure.Target readTarget = global::TalvoRio.Read(currentTarget, source);
           global::ProtoBuf.ProtoReader.EndSubItem(targetToken, source);
           global::structure.Target targetId = readTarget;
-          if ((object) targetId != null)
+          if (targetId != null)
           {
             instance.targetId = targetId;
             continue;
           }
           continue;
         case 10:
-          if ((object) instance == null)
+          if (instance == null)
           {
             global::structure.SyncSkillObjInfo syncSkillObjInfo = new global::structure.SyncSkillObjInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object) syncSkillObjInfo, source);
+            global::ProtoBuf.ProtoReader.NoteObject(syncSkillObjInfo, source);
             instance = syncSkillObjInfo;
           }
           string objName = source.ReadString();
@@ -98,10 +98,10 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
           }
           continue;
         case 11:
-          if ((object) instance == null)
+          if (instance == null)
           {
             global::structure.SyncSkillObjInfo syncSkillObjInfo = new global::structure.SyncSkillObjInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object) syncSkillObjInfo, source);
+            global::ProtoBuf.ProtoReader.NoteObject(syncSkillObjInfo, source);
             instance = syncSkillObjInfo;
           }
           global::structure.Target currentOwner = instance.ownerId;
@@ -109,17 +109,17 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
           global::structure.Target readOwner = global::TalvoRio.Read(currentOwner, source);
           global::ProtoBuf.ProtoReader.EndSubItem(ownerToken, source);
           global::structure.Target ownerId = readOwner;
-          if ((object) ownerId != null)
+          if (ownerId != null)
           {
             instance.ownerId = ownerId;
             continue;
           }
           continue;
         case 12:
-          if ((object) instance == null)
+          if (instance == null)
           {
             global::structure.SyncSkillObjInfo syncSkillObjInfo = new global::structure.SyncSkillObjInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object) syncSkillObjInfo, source);
+            global::ProtoBuf.ProtoReader.NoteObject(syncSkillObjInfo, source);
             instance = syncSkillObjInfo;
           }
           global::structure.BattleAttackParam currentAttackParam = instance.baseAttackParam;
@@ -127,17 +127,17 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
           global::structure.BattleAttackParam readAttackParam = global::TalvoRio.Read(currentAttackParam, source);
           global::ProtoBuf.ProtoReader.EndSubItem(attackToken, source);
           global::structure.BattleAttackParam baseAttackParam = readAttackParam;
-          if ((object) baseAttackParam != null)
+          if (baseAttackParam != null)
           {
             instance.baseAttackParam = baseAttackParam;
             continue;
           }
           continue;
         case 13:
-          if ((object) instance == null)
+          if (instance == null)
           {
             global::structure.SyncSkillObjInfo syncSkillObjInfo = new global::structure.SyncSkillObjInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object) syncSkillObjInfo, source);
+            global::ProtoBuf.ProtoReader.NoteObject(syncSkillObjInfo, source);
             instance = syncSkillObjInfo;
           }
           global::structure.BattleSkillParam currentSkillParam = instance.skillParam;
@@ -145,17 +145,17 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
           global::structure.BattleSkillParam readSkillParam = global::TalvoRio.Read(currentSkillParam, source);
           global::ProtoBuf.ProtoReader.EndSubItem(skillToken, source);
           global::structure.BattleSkillParam skillParam = readSkillParam;
-          if ((object) skillParam != null)
+          if (skillParam != null)
           {
             instance.skillParam = skillParam;
             continue;
           }
           continue;
         case 14:
-          if ((object) instance == null)
+          if (instance == null)
           {
             global::structure.SyncSkillObjInfo syncSkillObjInfo = new global::structure.SyncSkillObjInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object) syncSkillObjInfo, source);
+            global::ProtoBuf.ProtoReader.NoteObject(syncSkillObjInfo, source);
             instance = syncSkillObjInfo;
           }
           global::structure.BattleSkillParamParameter currentParameter = instance.skillParamParameter;
@@ -163,27 +163,27 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
           global::structure.BattleSkillParamParameter readParameter = global::TalvoRio.Read(currentParameter, source);
           global::ProtoBuf.ProtoReader.EndSubItem(parameterToken, source);
           global::structure.BattleSkillParamParameter skillParamParameter = readParameter;
-          if ((object) skillParamParameter != null)
+          if (skillParamParameter != null)
           {
             instance.skillParamParameter = skillParamParameter;
             continue;
           }
           continue;
         default:
-          if ((object) instance == null)
+          if (instance == null)
           {
             global::structure.SyncSkillObjInfo syncSkillObjInfo = new global::structure.SyncSkillObjInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object) syncSkillObjInfo, source);
+            global::ProtoBuf.ProtoReader.NoteObject(syncSkillObjInfo, source);
             instance = syncSkillObjInfo;
           }
           source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
           continue;
       }
     }
-    if ((object) instance == null)
+    if (instance == null)
     {
       global::structure.SyncSkillObjInfo syncSkillObjInfo = new global::structure.SyncSkillObjInfo();
-      global::ProtoBuf.ProtoReader.NoteObject((object) syncSkillObjInfo, source);
+      global::ProtoBuf.ProtoReader.NoteObject(syncSkillObjInfo, source);
       instance = syncSkillObjInfo;
     }
     return instance;
@@ -216,40 +216,40 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
       switch (fieldNumber)
       {
         case 1:
-          if ((object) instance == null)
+          if (instance == null)
           {
             global::structure.Target target = new global::structure.Target();
-            global::ProtoBuf.ProtoReader.NoteObject((object) target, source);
+            global::ProtoBuf.ProtoReader.NoteObject(target, source);
             instance = target;
           }
           int type = source.ReadInt32();
           instance.type = type;
           continue;
         case 2:
-          if ((object) instance == null)
+          if (instance == null)
           {
             global::structure.Target target = new global::structure.Target();
-            global::ProtoBuf.ProtoReader.NoteObject((object) target, source);
+            global::ProtoBuf.ProtoReader.NoteObject(target, source);
             instance = target;
           }
           int id = source.ReadInt32();
           instance.id = id;
           continue;
         default:
-          if ((object) instance == null)
+          if (instance == null)
           {
             global::structure.Target target = new global::structure.Target();
-            global::ProtoBuf.ProtoReader.NoteObject((object) target, source);
+            global::ProtoBuf.ProtoReader.NoteObject(target, source);
             instance = target;
           }
           source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
           continue;
       }
     }
-    if ((object) instance == null)
+    if (instance == null)
     {
       global::structure.Target target = new global::structure.Target();
-      global::ProtoBuf.ProtoReader.NoteObject((object) target, source);
+      global::ProtoBuf.ProtoReader.NoteObject(target, source);
       instance = target;
     }
     return instance;
@@ -300,70 +300,70 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
       switch (fieldNumber)
       {
         case 1:
-          if ((object) instance == null)
+          if (instance == null)
           {
             global::structure.TeslaCoilFieldInfo fieldInfo = new global::structure.TeslaCoilFieldInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object) fieldInfo, source);
+            global::ProtoBuf.ProtoReader.NoteObject(fieldInfo, source);
             instance = fieldInfo;
           }
           int id = source.ReadInt32();
           instance.id = id;
           continue;
         case 2:
-          if ((object) instance == null)
+          if (instance == null)
           {
             global::structure.TeslaCoilFieldInfo fieldInfo = new global::structure.TeslaCoilFieldInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object) fieldInfo, source);
+            global::ProtoBuf.ProtoReader.NoteObject(fieldInfo, source);
             instance = fieldInfo;
           }
           float life = source.ReadSingle();
           instance.life = life;
           continue;
         case 3:
-          if ((object) instance == null)
+          if (instance == null)
           {
             global::structure.TeslaCoilFieldInfo fieldInfo = new global::structure.TeslaCoilFieldInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object) fieldInfo, source);
+            global::ProtoBuf.ProtoReader.NoteObject(fieldInfo, source);
             instance = fieldInfo;
           }
           int attribute = source.ReadInt32();
           instance.attribute = attribute;
           continue;
         case 4:
-          if ((object) instance == null)
+          if (instance == null)
           {
             global::structure.TeslaCoilFieldInfo fieldInfo = new global::structure.TeslaCoilFieldInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object) fieldInfo, source);
+            global::ProtoBuf.ProtoReader.NoteObject(fieldInfo, source);
             instance = fieldInfo;
           }
           int startCoilId = source.ReadInt32();
           instance.startCoilId = startCoilId;
           continue;
         case 5:
-          if ((object) instance == null)
+          if (instance == null)
           {
             global::structure.TeslaCoilFieldInfo fieldInfo = new global::structure.TeslaCoilFieldInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object) fieldInfo, source);
+            global::ProtoBuf.ProtoReader.NoteObject(fieldInfo, source);
             instance = fieldInfo;
           }
           int endCoilId = source.ReadInt32();
           instance.endCoilId = endCoilId;
           continue;
         default:
-          if ((object) instance == null)
+          if (instance == null)
           {
             global::structure.TeslaCoilFieldInfo fieldInfo = new global::structure.TeslaCoilFieldInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object) fieldInfo, source);
+            global::ProtoBuf.ProtoReader.NoteObject(fieldInfo, source);
             instance = fieldInfo;
           }
           source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
           continue;
       }
     }
-    if ((object) instance == null)
+    if (instance == null)
     {
       global::structure.TeslaCoilFieldInfo fieldInfo = new global::structure.TeslaCoilFieldInfo();
-      global::ProtoBuf.ProtoReader.NoteObject((object) fieldInfo, source);
+      global::ProtoBuf.ProtoReader.NoteObject(fieldInfo, source);
       instance = fieldInfo;
     }
     return instance;
@@ -380,10 +380,10 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
     }
     global::structure.Position position = instance.position;
-    if ((object) position != null)
+    if (position != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) position, dest);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(position, dest);
       global::TalvoRio.Write(position, dest);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -404,20 +404,20 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
       switch (fieldNumber)
       {
         case 1:
-          if ((object) instance == null)
+          if (instance == null)
           {
             global::structure.TeslaCoilInfo teslaCoilInfo = new global::structure.TeslaCoilInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object) teslaCoilInfo, source);
+            global::ProtoBuf.ProtoReader.NoteObject(teslaCoilInfo, source);
             instance = teslaCoilInfo;
           }
           int id = source.ReadInt32();
           instance.id = id;
           continue;
         case 2:
-          if ((object) instance == null)
+          if (instance == null)
           {
             global::structure.TeslaCoilInfo teslaCoilInfo = new global::structure.TeslaCoilInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object) teslaCoilInfo, source);
+            global::ProtoBuf.ProtoReader.NoteObject(teslaCoilInfo, source);
             instance = teslaCoilInfo;
           }
           global::structure.Position currentPosition = instance.position;
@@ -425,37 +425,37 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
           global::structure.Position readPosition = global::TalvoRio.Read(currentPosition, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           global::structure.Position position = readPosition;
-          if ((object) position != null)
+          if (position != null)
           {
             instance.position = position;
             continue;
           }
           continue;
         case 3:
-          if ((object) instance == null)
+          if (instance == null)
           {
             global::structure.TeslaCoilInfo teslaCoilInfo = new global::structure.TeslaCoilInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object) teslaCoilInfo, source);
+            global::ProtoBuf.ProtoReader.NoteObject(teslaCoilInfo, source);
             instance = teslaCoilInfo;
           }
           float rotationY = source.ReadSingle();
           instance.rotationY = rotationY;
           continue;
         default:
-          if ((object) instance == null)
+          if (instance == null)
           {
             global::structure.TeslaCoilInfo teslaCoilInfo = new global::structure.TeslaCoilInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object) teslaCoilInfo, source);
+            global::ProtoBuf.ProtoReader.NoteObject(teslaCoilInfo, source);
             instance = teslaCoilInfo;
           }
           source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
           continue;
       }
     }
-    if ((object) instance == null)
+    if (instance == null)
     {
       global::structure.TeslaCoilInfo teslaCoilInfo = new global::structure.TeslaCoilInfo();
-      global::ProtoBuf.ProtoReader.NoteObject((object) teslaCoilInfo, source);
+      global::ProtoBuf.ProtoReader.NoteObject(teslaCoilInfo, source);
       instance = teslaCoilInfo;
     }
     return instance;
@@ -473,7 +473,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
       {
         global::structure.TeslaCoilFieldInfo current = enumerator.Current;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
         global::TalvoRio.Write(current, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
@@ -486,7 +486,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
       {
         global::structure.TeslaCoilInfo current = enumerator.Current;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
         global::TalvoRio.Write(current, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
@@ -502,10 +502,10 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
       switch (fieldNumber)
       {
         case 1:
-          if ((object) instance == null)
+          if (instance == null)
           {
             global::structure.TeslaCoilSkillStatus teslaCoilSkillStatus = new global::structure.TeslaCoilSkillStatus();
-            global::ProtoBuf.ProtoReader.NoteObject((object) teslaCoilSkillStatus, source);
+            global::ProtoBuf.ProtoReader.NoteObject(teslaCoilSkillStatus, source);
             instance = teslaCoilSkillStatus;
           }
           System.Collections.Generic.List<global::structure.TeslaCoilFieldInfo> fieldInfoList = instance.fieldInfoList;
@@ -523,10 +523,10 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
           while (source.TryReadFieldHeader(fieldInfoTag));
           continue;
         case 2:
-          if ((object) instance == null)
+          if (instance == null)
           {
             global::structure.TeslaCoilSkillStatus teslaCoilSkillStatus = new global::structure.TeslaCoilSkillStatus();
-            global::ProtoBuf.ProtoReader.NoteObject((object) teslaCoilSkillStatus, source);
+            global::ProtoBuf.ProtoReader.NoteObject(teslaCoilSkillStatus, source);
             instance = teslaCoilSkillStatus;
           }
           System.Collections.Generic.List<global::structure.TeslaCoilInfo> coilInfoList = instance.coilInfoList;
@@ -544,20 +544,20 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
           while (source.TryReadFieldHeader(coilInfoTag));
           continue;
         default:
-          if ((object) instance == null)
+          if (instance == null)
           {
             global::structure.TeslaCoilSkillStatus teslaCoilSkillStatus = new global::structure.TeslaCoilSkillStatus();
-            global::ProtoBuf.ProtoReader.NoteObject((object) teslaCoilSkillStatus, source);
+            global::ProtoBuf.ProtoReader.NoteObject(teslaCoilSkillStatus, source);
             instance = teslaCoilSkillStatus;
           }
           source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
           continue;
       }
     }
-    if ((object) instance == null)
+    if (instance == null)
     {
       global::structure.TeslaCoilSkillStatus teslaCoilSkillStatus = new global::structure.TeslaCoilSkillStatus();
-      global::ProtoBuf.ProtoReader.NoteObject((object) teslaCoilSkillStatus, source);
+      global::ProtoBuf.ProtoReader.NoteObject(teslaCoilSkillStatus, source);
       instance = teslaCoilSkillStatus;
     }
     return instance;
@@ -590,40 +590,40 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
       switch (fieldNumber)
       {
         case 1:
-          if ((object) instance == null)
+          if (instance == null)
           {
             global::structure.TicketInfo ticketInfo = new global::structure.TicketInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object) ticketInfo, source);
+            global::ProtoBuf.ProtoReader.NoteObject(ticketInfo, source);
             instance = ticketInfo;
           }
           int id = source.ReadInt32();
           instance.id = id;
           continue;
         case 2:
-          if ((object) instance == null)
+          if (instance == null)
           {
             global::structure.TicketInfo ticketInfo = new global::structure.TicketInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object) ticketInfo, source);
+            global::ProtoBuf.ProtoReader.NoteObject(ticketInfo, source);
             instance = ticketInfo;
           }
           int count = source.ReadInt32();
           instance.count = count;
           continue;
         default:
-          if ((object) instance == null)
+          if (instance == null)
           {
             global::structure.TicketInfo ticketInfo = new global::structure.TicketInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object) ticketInfo, source);
+            global::ProtoBuf.ProtoReader.NoteObject(ticketInfo, source);
             instance = ticketInfo;
           }
           source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
           continue;
       }
     }
-    if ((object) instance == null)
+    if (instance == null)
     {
       global::structure.TicketInfo ticketInfo = new global::structure.TicketInfo();
-      global::ProtoBuf.ProtoReader.NoteObject((object) ticketInfo, source);
+      global::ProtoBuf.ProtoReader.NoteObject(ticketInfo, source);
       instance = ticketInfo;
     }
     return instance;
@@ -658,7 +658,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
           global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
         default:
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) state);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, state);
           break;
       }
     }
@@ -693,7 +693,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
           global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
           break;
         default:
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) type);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, type);
           break;
       }
     }
@@ -716,7 +716,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
           global::ProtoBuf.ProtoWriter.WriteInt32(30, dest);
           break;
         default:
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) attr);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, attr);
           break;
       }
     }
@@ -748,7 +748,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
           global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
         default:
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) obtainBy);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obtainBy);
           break;
       }
     }

@@ -8,8 +8,8 @@ public sealed partial class TalvoRio : TypeModel
     structure.BattleRank rank = default;
     for (int field; (field = reader.ReadFieldHeader()) > 0;) switch (field)
       {
-        case 1: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.userId = reader.ReadInt32(); break;
-        case 2: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } {
+        case 1: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.userId = reader.ReadInt32(); break;
+        case 2: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } {
             string obj;
             if ((obj = reader.ReadString()) != null)
             {
@@ -19,7 +19,7 @@ public sealed partial class TalvoRio : TypeModel
 
             break;
           }
-        case 3: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } {
+        case 3: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } {
             string obj;
             if ((obj = reader.ReadString()) != null)
             {
@@ -29,14 +29,14 @@ public sealed partial class TalvoRio : TypeModel
 
             break;
           }
-        case 6: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.lastLogin = reader.ReadInt32(); break;
-        case 7: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.mainDeckNo = reader.ReadInt32(); break;
-        case 8: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.friendDeckNo = reader.ReadInt32(); break;
-        case 9: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.mainHeroId = reader.ReadInt32(); break;
-        case 10: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.iconNo = reader.ReadInt32(); break;
+        case 6: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.lastLogin = reader.ReadInt32(); break;
+        case 7: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.mainDeckNo = reader.ReadInt32(); break;
+        case 8: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.friendDeckNo = reader.ReadInt32(); break;
+        case 9: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.mainHeroId = reader.ReadInt32(); break;
+        case 10: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.iconNo = reader.ReadInt32(); break;
         case 11:
           {
-            if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } int raw = reader.ReadInt32(); switch (raw)
+            if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } int raw = reader.ReadInt32(); switch (raw)
             {
               case 0:
                 {
@@ -57,18 +57,18 @@ public sealed partial class TalvoRio : TypeModel
             break;
           }
 
-        case 21: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.level = reader.ReadInt32(); break;
-        case 22: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.exp = reader.ReadInt32(); break;
-        case 31: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.followNum = reader.ReadInt32(); break;
-        case 32: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.followerNum = reader.ReadInt32(); break;
-        case 41: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.win = reader.ReadInt32(); break;
-        case 42: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.lose = reader.ReadInt32(); break;
-        case 43: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.draw = reader.ReadInt32(); break;
-        case 44: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.battlePoint = reader.ReadInt32(); break;
-        case 45: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.battleExp = reader.ReadInt32(); break;
+        case 21: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.level = reader.ReadInt32(); break;
+        case 22: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.exp = reader.ReadInt32(); break;
+        case 31: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.followNum = reader.ReadInt32(); break;
+        case 32: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.followerNum = reader.ReadInt32(); break;
+        case 41: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.win = reader.ReadInt32(); break;
+        case 42: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.lose = reader.ReadInt32(); break;
+        case 43: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.draw = reader.ReadInt32(); break;
+        case 44: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.battlePoint = reader.ReadInt32(); break;
+        case 45: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.battleExp = reader.ReadInt32(); break;
         case 46:
           {
-            if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } int raw = reader.ReadInt32(); switch (raw)
+            if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } int raw = reader.ReadInt32(); switch (raw)
             {
               case 0:
                 {
@@ -156,7 +156,7 @@ public sealed partial class TalvoRio : TypeModel
 
         case 47:
           {
-            if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } int raw = reader.ReadInt32(); switch (raw)
+            if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } int raw = reader.ReadInt32(); switch (raw)
             {
               case 0:
                 {
@@ -242,21 +242,21 @@ public sealed partial class TalvoRio : TypeModel
             break;
           }
 
-        case 61: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.moneyCharge = reader.ReadInt32(); break;
-        case 62: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.moneyFree = reader.ReadInt32(); break;
-        case 71: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.primeStartDate = reader.ReadInt32(); break;
-        case 72: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.primeDays = reader.ReadInt32(); break;
-        case 73: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.primeTemporary = reader.ReadBoolean(); break;
-        case 74: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.primeLastLoginReward = reader.ReadInt32(); break;
-        case 75: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.primeEndDate = reader.ReadInt32(); break;
-        case 76: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.isSubscription = reader.ReadBoolean(); break;
-        case 81: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.challengeCount = reader.ReadInt32(); break;
-        case 82: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.challengeLastTime = reader.ReadInt32(); break;
-        case 83: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.challengeCurrentCount = reader.ReadInt32(); break;
-        case 91: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.ticketHeroGacha = reader.ReadInt32(); break;
+        case 61: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.moneyCharge = reader.ReadInt32(); break;
+        case 62: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.moneyFree = reader.ReadInt32(); break;
+        case 71: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.primeStartDate = reader.ReadInt32(); break;
+        case 72: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.primeDays = reader.ReadInt32(); break;
+        case 73: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.primeTemporary = reader.ReadBoolean(); break;
+        case 74: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.primeLastLoginReward = reader.ReadInt32(); break;
+        case 75: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.primeEndDate = reader.ReadInt32(); break;
+        case 76: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.isSubscription = reader.ReadBoolean(); break;
+        case 81: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.challengeCount = reader.ReadInt32(); break;
+        case 82: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.challengeLastTime = reader.ReadInt32(); break;
+        case 83: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.challengeCurrentCount = reader.ReadInt32(); break;
+        case 91: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.ticketHeroGacha = reader.ReadInt32(); break;
         case 101:
           {
-            if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+            if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
 
             System.Collections.Generic.List<int> phrases;
             if ((phrases = value.phrase) == null)
@@ -287,7 +287,7 @@ public sealed partial class TalvoRio : TypeModel
 
         case 110:
           {
-            if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } {
+            if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } {
                 string obj;
                 if ((obj = reader.ReadString()) != null)
                 {
@@ -299,12 +299,12 @@ public sealed partial class TalvoRio : TypeModel
               }
           }
 
-        case 111: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.billingMoneyAndroid = reader.ReadInt32(); break;
-        case 112: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.billingMoneyIos = reader.ReadInt32(); break;
-        case 113: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.billingMoneyAmazon = reader.ReadInt32(); break;
-        case 120: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.tutorialState = reader.ReadInt32(); break;
-        case 121: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.tutorialFlag = reader.ReadInt32(); break;
-        case 130: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } {
+        case 111: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.billingMoneyAndroid = reader.ReadInt32(); break;
+        case 112: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.billingMoneyIos = reader.ReadInt32(); break;
+        case 113: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.billingMoneyAmazon = reader.ReadInt32(); break;
+        case 120: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.tutorialState = reader.ReadInt32(); break;
+        case 121: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.tutorialFlag = reader.ReadInt32(); break;
+        case 130: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } {
             string obj;
             if ((obj = reader.ReadString()) != null)
             {
@@ -314,7 +314,7 @@ public sealed partial class TalvoRio : TypeModel
 
             break;
           }
-        case 131: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } {
+        case 131: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } {
             string obj;
             if ((obj = reader.ReadString()) != null)
             {
@@ -324,11 +324,11 @@ public sealed partial class TalvoRio : TypeModel
 
             break;
           }
-        case 132: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.reviewFlg = reader.ReadInt32(); break;
-        case 133: if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.restrictStatus = reader.ReadInt32(); break;
+        case 132: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.reviewFlg = reader.ReadInt32(); break;
+        case 133: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.restrictStatus = reader.ReadInt32(); break;
         case 141:
           {
-            if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+            if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
 
             System.Collections.Generic.List<structure.Guild> guilds;
             if ((guilds = value.guildList) == null)
@@ -348,7 +348,7 @@ public sealed partial class TalvoRio : TypeModel
 
         case 142:
           {
-            if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+            if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
 
             System.Collections.Generic.List<structure.LimitedPurchase> purchases;
             if ((purchases = value.limitedPurchaseList) == null)
@@ -367,18 +367,18 @@ public sealed partial class TalvoRio : TypeModel
           }
 
         default:
-          if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+          if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
 
           reader.AppendExtensionData(value);
           break;
       }
 
-    if ((object)value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+    if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
     return value;
   }
   private static void Write(structure.UserFollow value, ProtoBuf.ProtoWriter writer)
   {
-    if ((object)value.GetType() != (object)typeof(structure.UserFollow))
+    if (value.GetType() != typeof(structure.UserFollow))
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(structure.UserFollow), value.GetType());
     structure.User user = value.user;
     if (user != null)
@@ -412,7 +412,7 @@ public sealed partial class TalvoRio : TypeModel
       {
         case 1:
           {
-            if ((object)value == null) { var _ = new structure.UserFollow(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+            if (value == null) { var _ = new structure.UserFollow(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
             var current = value.user; var token = ProtoBuf.ProtoReader.StartSubItem(reader); var obj = Read(current, reader); ProtoBuf.ProtoReader.EndSubItem(token, reader);
             structure.User user;
             if ((user = obj) != null)
@@ -423,21 +423,21 @@ public sealed partial class TalvoRio : TypeModel
 
             break;
           }
-        case 2: if ((object)value == null) { var _ = new structure.UserFollow(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.followUserId = reader.ReadInt32(); break;
-        case 3: if ((object)value == null) { var _ = new structure.UserFollow(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.followFlg = reader.ReadInt32(); break;
+        case 2: if (value == null) { var _ = new structure.UserFollow(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.followUserId = reader.ReadInt32(); break;
+        case 3: if (value == null) { var _ = new structure.UserFollow(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.followFlg = reader.ReadInt32(); break;
         default:
-          if ((object)value == null) { var _ = new structure.UserFollow(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+          if (value == null) { var _ = new structure.UserFollow(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
 
           reader.AppendExtensionData(value);
           break;
       }
 
-    if ((object)value == null) { var _ = new structure.UserFollow(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+    if (value == null) { var _ = new structure.UserFollow(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
     return value;
   }
   private static void Write(structure.UserFollowProfile value, ProtoBuf.ProtoWriter writer)
   {
-    if ((object)value.GetType() != (object)typeof(structure.UserFollowProfile))
+    if (value.GetType() != typeof(structure.UserFollowProfile))
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(structure.UserFollowProfile), value.GetType());
     structure.Profile profile = value.profile;
     if (profile != null)
@@ -464,7 +464,7 @@ public sealed partial class TalvoRio : TypeModel
       {
         case 1:
           {
-            if ((object)value == null) { var _ = new structure.UserFollowProfile(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+            if (value == null) { var _ = new structure.UserFollowProfile(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
             var current = value.profile; var token = ProtoBuf.ProtoReader.StartSubItem(reader); var obj = Read(current, reader); ProtoBuf.ProtoReader.EndSubItem(token, reader);
             structure.Profile profile;
             if ((profile = obj) != null)
@@ -475,20 +475,20 @@ public sealed partial class TalvoRio : TypeModel
 
             break;
           }
-        case 2: if ((object)value == null) { var _ = new structure.UserFollowProfile(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.favoriteFlg = reader.ReadBoolean(); break;
+        case 2: if (value == null) { var _ = new structure.UserFollowProfile(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.favoriteFlg = reader.ReadBoolean(); break;
         default:
-          if ((object)value == null) { var _ = new structure.UserFollowProfile(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+          if (value == null) { var _ = new structure.UserFollowProfile(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
 
           reader.AppendExtensionData(value);
           break;
       }
 
-    if ((object)value == null) { var _ = new structure.UserFollowProfile(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+    if (value == null) { var _ = new structure.UserFollowProfile(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
     return value;
   }
   private static void Write(structure.UserMedalInfo value, ProtoBuf.ProtoWriter writer)
   {
-    if ((object)value.GetType() != (object)typeof(structure.UserMedalInfo))
+    if (value.GetType() != typeof(structure.UserMedalInfo))
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(structure.UserMedalInfo), value.GetType());
     int medalType = value.medalType;
     if (medalType != 0)
@@ -511,16 +511,16 @@ public sealed partial class TalvoRio : TypeModel
     for (int field; (field = reader.ReadFieldHeader()) > 0;)
       switch (field)
       {
-        case 1: if ((object)value == null) { var _ = new structure.UserMedalInfo(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.medalType = reader.ReadInt32(); break;
-        case 2: if ((object)value == null) { var _ = new structure.UserMedalInfo(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.count = reader.ReadInt32(); break;
+        case 1: if (value == null) { var _ = new structure.UserMedalInfo(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.medalType = reader.ReadInt32(); break;
+        case 2: if (value == null) { var _ = new structure.UserMedalInfo(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.count = reader.ReadInt32(); break;
         default:
-          if ((object)value == null) { var _ = new structure.UserMedalInfo(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+          if (value == null) { var _ = new structure.UserMedalInfo(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
 
           reader.AppendExtensionData(value);
           break;
       }
 
-    if ((object)value == null) { var _ = new structure.UserMedalInfo(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+    if (value == null) { var _ = new structure.UserMedalInfo(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
     return value;
   }
   protected override int GetKeyImpl(System.Type type)

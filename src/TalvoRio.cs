@@ -22,7 +22,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	// (and note this is only used for fields that *we* activate)
 	private static void Write(global::battle.MltAction obj, ProtoWriter writer)
 	{
-		if((object)obj.GetType() != (object)typeof(global::battle.MltAction)) ThrowUnexpectedSubtype(typeof(global::battle.MltAction), obj.GetType());
+		if(obj.GetType() != typeof(global::battle.MltAction)) ThrowUnexpectedSubtype(typeof(global::battle.MltAction), obj.GetType());
 		global::structure.Target target;
 		target = obj.id;
 		if (target != null)
@@ -111,7 +111,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 							global::battle.MltAction created = new global::battle.MltAction();ProtoReader.NoteObject(created, reader);
 							obj = created;
 						}
-						obj.actionId = ((int)reader.ReadInt32());
+						obj.actionId = (reader.ReadInt32());
 					continue;
 				case 11:
 					if(obj == null)
@@ -119,7 +119,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 							global::battle.MltAction created = new global::battle.MltAction();ProtoReader.NoteObject(created, reader);
 							obj = created;
 						}
-						obj.subId = ((int)reader.ReadInt32());
+						obj.subId = (reader.ReadInt32());
 					continue;
 				case 20:
 					if(obj == null)
@@ -194,7 +194,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	// (and note this is only used for fields that *we* activate)
 	private static void Write(global::battle.MltCaptureLand obj, ProtoWriter writer)
 	{
-		if((object)obj.GetType() != (object)typeof(global::battle.MltCaptureLand)) ThrowUnexpectedSubtype(typeof(global::battle.MltCaptureLand), obj.GetType());
+		if(obj.GetType() != typeof(global::battle.MltCaptureLand)) ThrowUnexpectedSubtype(typeof(global::battle.MltCaptureLand), obj.GetType());
 		int intValue;
 		intValue = obj.landId;
 		if (intValue != (default(int)))
@@ -237,7 +237,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 							global::battle.MltCaptureLand created = new global::battle.MltCaptureLand();ProtoReader.NoteObject(created, reader);
 							obj = created;
 						}
-						obj.landId = ((int)reader.ReadInt32());
+						obj.landId = (reader.ReadInt32());
 					continue;
 				case 2:
 					if(obj == null)
@@ -294,7 +294,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	// (and note this is only used for fields that *we* activate)
 	private static void Write(global::battle.MltChat obj, ProtoWriter writer)
 	{
-		if((object)obj.GetType() != (object)typeof(global::battle.MltChat)) ThrowUnexpectedSubtype(typeof(global::battle.MltChat), obj.GetType());
+		if(obj.GetType() != typeof(global::battle.MltChat)) ThrowUnexpectedSubtype(typeof(global::battle.MltChat), obj.GetType());
 		string text;
 		text = obj.chat;
 		if (text != null && text != ("")) //HasValue
@@ -325,7 +325,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 							global::battle.MltChat created = new global::battle.MltChat();ProtoReader.NoteObject(created, reader);
 							obj = created;
 						}
-						text = ((string)reader.ReadString());
+						text = (reader.ReadString());
 					if(text != null) obj.chat = text;
 					continue;
 				case 10:
@@ -334,7 +334,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 							global::battle.MltChat created = new global::battle.MltChat();ProtoReader.NoteObject(created, reader);
 							obj = created;
 						}
-						text = ((string)reader.ReadString());
+						text = (reader.ReadString());
 					if(text != null) obj.ex_msg = text;
 					continue;
 				default:
@@ -361,7 +361,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	// (and note this is only used for fields that *we* activate)
 	private static void Write(global::battle.MltCheckArrivalTime obj, ProtoWriter writer)
 	{
-		if((object)obj.GetType() != (object)typeof(global::battle.MltCheckArrivalTime)) ThrowUnexpectedSubtype(typeof(global::battle.MltCheckArrivalTime), obj.GetType());
+		if(obj.GetType() != typeof(global::battle.MltCheckArrivalTime)) ThrowUnexpectedSubtype(typeof(global::battle.MltCheckArrivalTime), obj.GetType());
 		float floatValue;
 		floatValue = obj.requestSendTime;
 		if (floatValue != (default(float)))
@@ -436,7 +436,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 							global::battle.MltCheckArrivalTime created = new global::battle.MltCheckArrivalTime();ProtoReader.NoteObject(created, reader);
 							obj = created;
 						}
-						obj.sendCount = ((int)reader.ReadInt32());
+						obj.sendCount = (reader.ReadInt32());
 					continue;
 				case 5:
 					if(obj == null)
@@ -444,7 +444,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 							global::battle.MltCheckArrivalTime created = new global::battle.MltCheckArrivalTime();ProtoReader.NoteObject(created, reader);
 							obj = created;
 						}
-						text = ((string)reader.ReadString());
+						text = (reader.ReadString());
 					if(text != null) obj.battleId = text;
 					continue;
 				default:
@@ -471,7 +471,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	// (and note this is only used for fields that *we* activate)
 	private static void Write(global::battle.MltCreateSkillObject obj, ProtoWriter writer)
 	{
-		if((object)obj.GetType() != (object)typeof(global::battle.MltCreateSkillObject)) ThrowUnexpectedSubtype(typeof(global::battle.MltCreateSkillObject), obj.GetType());
+		if(obj.GetType() != typeof(global::battle.MltCreateSkillObject)) ThrowUnexpectedSubtype(typeof(global::battle.MltCreateSkillObject), obj.GetType());
 		global::structure.SyncSkillObjInfo info;
 		info = obj.obj;
 		if (info != null)
@@ -529,7 +529,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	// (and note this is only used for fields that *we* activate)
 	private static void Write(global::battle.MltDamage obj, ProtoWriter writer)
 	{
-		if((object)obj.GetType() != (object)typeof(global::battle.MltDamage)) ThrowUnexpectedSubtype(typeof(global::battle.MltDamage), obj.GetType());
+		if(obj.GetType() != typeof(global::battle.MltDamage)) ThrowUnexpectedSubtype(typeof(global::battle.MltDamage), obj.GetType());
 		global::structure.Target target;
 		target = obj.to_id;
 		if (target != null)
