@@ -82,27 +82,27 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
     switch(field)
     {
       case 1:
-        if(obj == null) { var created = new common.MatchingCardInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { obj = new common.MatchingCardInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         obj.id = reader.ReadInt32();
         break;
       case 2:
-        if(obj == null) { var created = new common.MatchingCardInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { obj = new common.MatchingCardInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         obj.exp = reader.ReadInt32();
         break;
       case 3:
-        if(obj == null) { var created = new common.MatchingCardInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { obj = new common.MatchingCardInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         obj.count = reader.ReadInt32();
         break;
       case 4:
-        if(obj == null) { var created = new common.MatchingCardInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { obj = new common.MatchingCardInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         obj.limitBreak = reader.ReadInt32();
         break;
       default:
-        if(obj == null) { var created = new common.MatchingCardInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { obj = new common.MatchingCardInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         reader.AppendExtensionData(obj);
         break;
     }
-    if(obj == null) { var created = new common.MatchingCardInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+    if(obj == null) { obj = new common.MatchingCardInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
     return obj;
   }
   private static void Write(common.MatchingDeckInfo obj, global::ProtoBuf.ProtoWriter writer)
@@ -150,7 +150,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
     switch(field)
     {
       case 1:
-        if(obj == null) { var created = new common.MatchingDeckInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { obj = new common.MatchingDeckInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
       {
         common.MatchingCardInfo current = obj.card1;
         SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -160,7 +160,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
       }
         break;
       case 2:
-        if(obj == null) { var created = new common.MatchingDeckInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { obj = new common.MatchingDeckInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
       {
         common.MatchingCardInfo current = obj.card2;
         SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -170,7 +170,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
       }
         break;
       case 3:
-        if(obj == null) { var created = new common.MatchingDeckInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { obj = new common.MatchingDeckInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
       {
         common.MatchingCardInfo current = obj.card3;
         SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -180,7 +180,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
       }
         break;
       case 4:
-        if(obj == null) { var created = new common.MatchingDeckInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { obj = new common.MatchingDeckInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
       {
         common.MatchingCardInfo current = obj.card4;
         SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -190,11 +190,11 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
       }
         break;
       default:
-        if(obj == null) { var created = new common.MatchingDeckInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { obj = new common.MatchingDeckInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         reader.AppendExtensionData(obj);
         break;
     }
-    if(obj == null) { var created = new common.MatchingDeckInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+    if(obj == null) { obj = new common.MatchingDeckInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
     return obj;
   }
   private static void Write(common.OfficialPlayer value, global::ProtoBuf.ProtoWriter writer)
@@ -286,7 +286,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
     switch(field)
     {
       case 1:
-        if(obj == null) { var created = new common.PushOptionInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { obj = new common.PushOptionInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
       {
         int raw = reader.ReadInt32();
         switch(raw) {
@@ -298,15 +298,15 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
       }
         break;
       case 2:
-        if(obj == null) { var created = new common.PushOptionInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { obj = new common.PushOptionInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         obj.on = reader.ReadBoolean();
         break;
       default:
-        if(obj == null) { var created = new common.PushOptionInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { obj = new common.PushOptionInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         reader.AppendExtensionData(obj);
         break;
     }
-    if(obj == null) { var created = new common.PushOptionInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+    if(obj == null) { obj = new common.PushOptionInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
     return obj;
   }
   private static void Write(common.PushOptionInfo.Option value, global::ProtoBuf.ProtoWriter writer)
@@ -385,7 +385,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
     switch(field)
     {
       case 1:
-        if(obj == null) { var created = new common.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { obj = new common.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
       {
         int raw = reader.ReadInt32();
         switch(raw) {
@@ -398,26 +398,26 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
       }
         break;
       case 2:
-        if(obj == null) { var created = new common.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { obj = new common.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         obj.serverId = reader.ReadInt32();
         break;
       case 3:
-        if(obj == null) { var created = new common.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { obj = new common.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
       {
         string ip = reader.ReadString();
         if(ip != null) obj.ip = ip;
       }
         break;
       case 4:
-        if(obj == null) { var created = new common.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { obj = new common.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         obj.port = reader.ReadInt32();
         break;
       default:
-        if(obj == null) { var created = new common.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        if(obj == null) { obj = new common.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         reader.AppendExtensionData(obj);
         break;
     }
-    if(obj == null) { var created = new common.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+    if(obj == null) { obj = new common.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
     return obj;
   }
   private static void Write(common.ServerInfo.Type value, global::ProtoBuf.ProtoWriter writer)

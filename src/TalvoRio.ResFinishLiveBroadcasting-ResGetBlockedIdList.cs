@@ -40,12 +40,12 @@ public sealed partial class TalvoRio : TypeModel
             // The object is created only once a field arrives, so a caller-supplied instance is
             // merged into rather than replaced. NoteObject registers the new instance with the
             // reader.
-            if (obj == null) { message.ResFinishLiveBroadcasting created = new message.ResFinishLiveBroadcasting(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if (obj == null) { obj = new message.ResFinishLiveBroadcasting(); ProtoReader.NoteObject(obj, reader); }
             reader.AppendExtensionData(obj);
         }
         // Covers zero-length input: with no fields the loop never runs, yet the caller still gets
         // a fresh instance instead of null.
-        if (obj == null) { message.ResFinishLiveBroadcasting created = new message.ResFinishLiveBroadcasting(); ProtoReader.NoteObject(created, reader); obj = created; }
+        if (obj == null) { obj = new message.ResFinishLiveBroadcasting(); ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
     /// <summary>
@@ -111,7 +111,7 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    if (obj == null) { message.ResFinishSingleBattle created = new message.ResFinishSingleBattle(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    if (obj == null) { obj = new message.ResFinishSingleBattle(); ProtoReader.NoteObject(obj, reader); }
                     // The existing user is passed to the nested Read, so repeated occurrences of
                     // field 1 merge into one object instead of the last one replacing the rest.
                     structure.User xo1 = obj.user;
@@ -129,14 +129,14 @@ public sealed partial class TalvoRio : TypeModel
                     }
                     break;
                 case 2:
-                    if (obj == null) { message.ResFinishSingleBattle created = new message.ResFinishSingleBattle(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    if (obj == null) { obj = new message.ResFinishSingleBattle(); ProtoReader.NoteObject(obj, reader); }
                     // Unlike the writer, the reader assigns even when the value is zero, so an
                     // explicit 0 on the wire overwrites the current value.
                     int f2 = reader.ReadInt32();
                     obj.addBattlePoint = f2;
                     break;
                 case 3:
-                    if (obj == null) { message.ResFinishSingleBattle created = new message.ResFinishSingleBattle(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    if (obj == null) { obj = new message.ResFinishSingleBattle(); ProtoReader.NoteObject(obj, reader); }
                     // Same merge pattern as field 1: the current board is handed to the nested
                     // Read and replaced only by a non-null result.
                     structure.SingleBoard xo2 = obj.newSingleBoard;
@@ -150,7 +150,7 @@ public sealed partial class TalvoRio : TypeModel
                     }
                     break;
                 case 4:
-                    if (obj == null) { message.ResFinishSingleBattle created = new message.ResFinishSingleBattle(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    if (obj == null) { obj = new message.ResFinishSingleBattle(); ProtoReader.NoteObject(obj, reader); }
                     // Same merge pattern again for the challenge reward.
                     structure.HeroInfo xo3 = obj.newChallengeReward;
                     SubItemToken to3 = ProtoReader.StartSubItem(reader);
@@ -165,12 +165,12 @@ public sealed partial class TalvoRio : TypeModel
                 default:
                     // Unrecognized field numbers are kept as raw extension data rather than thrown
                     // away; this is the data the final AppendExtensionData in Write emits again.
-                    if (obj == null) { message.ResFinishSingleBattle created = new message.ResFinishSingleBattle(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    if (obj == null) { obj = new message.ResFinishSingleBattle(); ProtoReader.NoteObject(obj, reader); }
                     reader.AppendExtensionData(obj);
                     break;
             }
         // Empty input still yields an instance, never null.
-        if (obj == null) { message.ResFinishSingleBattle created = new message.ResFinishSingleBattle(); ProtoReader.NoteObject(created, reader); obj = created; }
+        if (obj == null) { obj = new message.ResFinishSingleBattle(); ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
     /// <summary>
@@ -218,7 +218,7 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    if (obj == null) { message.ResFinishTutorialBattle created = new message.ResFinishTutorialBattle(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    if (obj == null) { obj = new message.ResFinishTutorialBattle(); ProtoReader.NoteObject(obj, reader); }
                     structure.User xo1 = obj.user;
                     SubItemToken to1 = ProtoReader.StartSubItem(reader);
                     structure.User y1 = Read(xo1, reader);
@@ -230,7 +230,7 @@ public sealed partial class TalvoRio : TypeModel
                     }
                     break;
                 case 2:
-                    if (obj == null) { message.ResFinishTutorialBattle created = new message.ResFinishTutorialBattle(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    if (obj == null) { obj = new message.ResFinishTutorialBattle(); ProtoReader.NoteObject(obj, reader); }
                     // The list already on the object is reused, so elements read here are added
                     // after any entries it held before the call.
                     System.Collections.Generic.List<structure.TimeReward> f2 = obj.newTimeReward;
@@ -257,11 +257,11 @@ public sealed partial class TalvoRio : TypeModel
                     } while (reader.TryReadFieldHeader(i1));
                     break;
                 default:
-                    if (obj == null) { message.ResFinishTutorialBattle created = new message.ResFinishTutorialBattle(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    if (obj == null) { obj = new message.ResFinishTutorialBattle(); ProtoReader.NoteObject(obj, reader); }
                     reader.AppendExtensionData(obj);
                     break;
             }
-        if (obj == null) { message.ResFinishTutorialBattle created = new message.ResFinishTutorialBattle(); ProtoReader.NoteObject(created, reader); obj = created; }
+        if (obj == null) { obj = new message.ResFinishTutorialBattle(); ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
     /// <summary>
@@ -300,7 +300,7 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    if (obj == null) { message.ResFollow created = new message.ResFollow(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    if (obj == null) { obj = new message.ResFollow(); ProtoReader.NoteObject(obj, reader); }
                     structure.User xo1 = obj.user;
                     SubItemToken to1 = ProtoReader.StartSubItem(reader);
                     structure.User y1 = Read(xo1, reader);
@@ -312,7 +312,7 @@ public sealed partial class TalvoRio : TypeModel
                     }
                     break;
                 case 2:
-                    if (obj == null) { message.ResFollow created = new message.ResFollow(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    if (obj == null) { obj = new message.ResFollow(); ProtoReader.NoteObject(obj, reader); }
                     structure.UserFollowProfile xo2 = obj.userFollowProfile;
                     SubItemToken to2 = ProtoReader.StartSubItem(reader);
                     structure.UserFollowProfile y2 = Read(xo2, reader);
@@ -324,11 +324,11 @@ public sealed partial class TalvoRio : TypeModel
                     }
                     break;
                 default:
-                    if (obj == null) { message.ResFollow created = new message.ResFollow(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    if (obj == null) { obj = new message.ResFollow(); ProtoReader.NoteObject(obj, reader); }
                     reader.AppendExtensionData(obj);
                     break;
             }
-        if (obj == null) { message.ResFollow created = new message.ResFollow(); ProtoReader.NoteObject(created, reader); obj = created; }
+        if (obj == null) { obj = new message.ResFollow(); ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
     /// <summary>
@@ -347,10 +347,10 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (obj == null) { message.ResForceLeaveGuild created = new message.ResForceLeaveGuild(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if (obj == null) { obj = new message.ResForceLeaveGuild(); ProtoReader.NoteObject(obj, reader); }
             reader.AppendExtensionData(obj);
         }
-        if (obj == null) { message.ResForceLeaveGuild created = new message.ResForceLeaveGuild(); ProtoReader.NoteObject(created, reader); obj = created; }
+        if (obj == null) { obj = new message.ResForceLeaveGuild(); ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
     /// <summary>
@@ -370,10 +370,10 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (obj == null) { message.ResForceLeavGuild created = new message.ResForceLeavGuild(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if (obj == null) { obj = new message.ResForceLeavGuild(); ProtoReader.NoteObject(obj, reader); }
             reader.AppendExtensionData(obj);
         }
-        if (obj == null) { message.ResForceLeavGuild created = new message.ResForceLeavGuild(); ProtoReader.NoteObject(created, reader); obj = created; }
+        if (obj == null) { obj = new message.ResForceLeavGuild(); ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
     /// <summary>
@@ -412,7 +412,7 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    if (obj == null) { message.ResFriendInvite created = new message.ResFriendInvite(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    if (obj == null) { obj = new message.ResFriendInvite(); ProtoReader.NoteObject(obj, reader); }
                     structure.User xo1 = obj.followUser;
                     SubItemToken to1 = ProtoReader.StartSubItem(reader);
                     structure.User y1 = Read(xo1, reader);
@@ -424,7 +424,7 @@ public sealed partial class TalvoRio : TypeModel
                     }
                     break;
                 case 2:
-                    if (obj == null) { message.ResFriendInvite created = new message.ResFriendInvite(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    if (obj == null) { obj = new message.ResFriendInvite(); ProtoReader.NoteObject(obj, reader); }
                     structure.UserFollowProfile xo2 = obj.followUserProfile;
                     SubItemToken to2 = ProtoReader.StartSubItem(reader);
                     structure.UserFollowProfile y2 = Read(xo2, reader);
@@ -436,11 +436,11 @@ public sealed partial class TalvoRio : TypeModel
                     }
                     break;
                 default:
-                    if (obj == null) { message.ResFriendInvite created = new message.ResFriendInvite(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    if (obj == null) { obj = new message.ResFriendInvite(); ProtoReader.NoteObject(obj, reader); }
                     reader.AppendExtensionData(obj);
                     break;
             }
-        if (obj == null) { message.ResFriendInvite created = new message.ResFriendInvite(); ProtoReader.NoteObject(created, reader); obj = created; }
+        if (obj == null) { obj = new message.ResFriendInvite(); ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
     /// <summary>
@@ -472,7 +472,7 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    if (obj == null) { message.ResGetBattleRanking created = new message.ResGetBattleRanking(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    if (obj == null) { obj = new message.ResGetBattleRanking(); ProtoReader.NoteObject(obj, reader); }
                     structure.RankingInfo xo1 = obj.rankingInfo;
                     SubItemToken to1 = ProtoReader.StartSubItem(reader);
                     structure.RankingInfo y1 = Read(xo1, reader);
@@ -484,11 +484,11 @@ public sealed partial class TalvoRio : TypeModel
                     }
                     break;
                 default:
-                    if (obj == null) { message.ResGetBattleRanking created = new message.ResGetBattleRanking(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    if (obj == null) { obj = new message.ResGetBattleRanking(); ProtoReader.NoteObject(obj, reader); }
                     reader.AppendExtensionData(obj);
                     break;
             }
-        if (obj == null) { message.ResGetBattleRanking created = new message.ResGetBattleRanking(); ProtoReader.NoteObject(created, reader); obj = created; }
+        if (obj == null) { obj = new message.ResGetBattleRanking(); ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
     /// <summary>
@@ -523,7 +523,7 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    if (obj == null) { message.ResGetBattleRankingList created = new message.ResGetBattleRankingList(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    if (obj == null) { obj = new message.ResGetBattleRankingList(); ProtoReader.NoteObject(obj, reader); }
                     System.Collections.Generic.List<structure.RankingInfo> f1 = obj.rankingInfo;
                     if (f1 == null)
                     {
@@ -545,11 +545,11 @@ public sealed partial class TalvoRio : TypeModel
                     } while (reader.TryReadFieldHeader(i1));
                     break;
                 default:
-                    if (obj == null) { message.ResGetBattleRankingList created = new message.ResGetBattleRankingList(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    if (obj == null) { obj = new message.ResGetBattleRankingList(); ProtoReader.NoteObject(obj, reader); }
                     reader.AppendExtensionData(obj);
                     break;
             }
-        if (obj == null) { message.ResGetBattleRankingList created = new message.ResGetBattleRankingList(); ProtoReader.NoteObject(created, reader); obj = created; }
+        if (obj == null) { obj = new message.ResGetBattleRankingList(); ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
     /// <summary>
@@ -598,7 +598,7 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    if (obj == null) { message.ResGetBattleScore created = new message.ResGetBattleScore(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    if (obj == null) { obj = new message.ResGetBattleScore(); ProtoReader.NoteObject(obj, reader); }
                     System.Collections.Generic.List<common.BattleScore> f1 = obj.battleScores;
                     if (f1 == null)
                     {
@@ -618,7 +618,7 @@ public sealed partial class TalvoRio : TypeModel
                     } while (reader.TryReadFieldHeader(i1));
                     break;
                 case 2:
-                    if (obj == null) { message.ResGetBattleScore created = new message.ResGetBattleScore(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    if (obj == null) { obj = new message.ResGetBattleScore(); ProtoReader.NoteObject(obj, reader); }
                     System.Collections.Generic.List<structure.BattleScoreSystem> f2 = obj.systemScores;
                     if (f2 == null)
                     {
@@ -636,11 +636,11 @@ public sealed partial class TalvoRio : TypeModel
                     } while (reader.TryReadFieldHeader(i2));
                     break;
                 default:
-                    if (obj == null) { message.ResGetBattleScore created = new message.ResGetBattleScore(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    if (obj == null) { obj = new message.ResGetBattleScore(); ProtoReader.NoteObject(obj, reader); }
                     reader.AppendExtensionData(obj);
                     break;
             }
-        if (obj == null) { message.ResGetBattleScore created = new message.ResGetBattleScore(); ProtoReader.NoteObject(created, reader); obj = created; }
+        if (obj == null) { obj = new message.ResGetBattleScore(); ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
     /// <summary>
@@ -675,7 +675,7 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    if (obj == null) { message.ResGetBattleScoreTotal created = new message.ResGetBattleScoreTotal(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    if (obj == null) { obj = new message.ResGetBattleScoreTotal(); ProtoReader.NoteObject(obj, reader); }
                     System.Collections.Generic.List<structure.BattleScoreTotal> f1 = obj.battleScoreTotals;
                     if (f1 == null)
                     {
@@ -692,11 +692,11 @@ public sealed partial class TalvoRio : TypeModel
                     } while (reader.TryReadFieldHeader(i1));
                     break;
                 default:
-                    if (obj == null) { message.ResGetBattleScoreTotal created = new message.ResGetBattleScoreTotal(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    if (obj == null) { obj = new message.ResGetBattleScoreTotal(); ProtoReader.NoteObject(obj, reader); }
                     reader.AppendExtensionData(obj);
                     break;
             }
-        if (obj == null) { message.ResGetBattleScoreTotal created = new message.ResGetBattleScoreTotal(); ProtoReader.NoteObject(created, reader); obj = created; }
+        if (obj == null) { obj = new message.ResGetBattleScoreTotal(); ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
     /// <summary>
@@ -731,7 +731,7 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    if (obj == null) { message.ResGetBlockedIdList created = new message.ResGetBlockedIdList(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    if (obj == null) { obj = new message.ResGetBlockedIdList(); ProtoReader.NoteObject(obj, reader); }
                     // Ids read here are added to the list already on the object; nothing is
                     // removed or deduplicated.
                     System.Collections.Generic.List<int> f1 = obj.blockedUserId;
@@ -768,11 +768,11 @@ public sealed partial class TalvoRio : TypeModel
                     }
                     break;
                 default:
-                    if (obj == null) { message.ResGetBlockedIdList created = new message.ResGetBlockedIdList(); ProtoReader.NoteObject(created, reader); obj = created; }
+                    if (obj == null) { obj = new message.ResGetBlockedIdList(); ProtoReader.NoteObject(obj, reader); }
                     reader.AppendExtensionData(obj);
                     break;
             }
-        if (obj == null) { message.ResGetBlockedIdList created = new message.ResGetBlockedIdList(); ProtoReader.NoteObject(created, reader); obj = created; }
+        if (obj == null) { obj = new message.ResGetBlockedIdList(); ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
 }

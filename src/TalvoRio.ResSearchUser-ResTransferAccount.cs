@@ -7,24 +7,24 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		while ((num = source.ReadFieldHeader()) > 0) {
 			List<structure.User> dst; switch (num) {
 				case 1:
-					if(x == null) { message.ResSearchUser __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResSearchUser(), source); x = __y; }
+					if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResSearchUser(), source); }
 					dst = x.user;
 					if(dst == null) dst = new List<structure.User>();
 					int num2 = source.FieldNumber; do { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); structure.User __item = Read((structure.User)null, source); ProtoBuf.ProtoReader.EndSubItem(token, source); dst.Add(__item); } while (source.TryReadFieldHeader(num2));
 					continue;
 				case 2:
-					if(x == null) { message.ResSearchUser __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResSearchUser(), source); x = __y; }
+					if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResSearchUser(), source); }
 					List<structure.Profile> dst2 = x.profile;
 					if(dst2 == null) dst2 = new List<structure.Profile>();
 					num2 = source.FieldNumber; do { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); structure.Profile __item = Read((structure.Profile)null, source); ProtoBuf.ProtoReader.EndSubItem(token, source); dst2.Add(__item); } while (source.TryReadFieldHeader(num2));
 					continue;
 				default:
-					if(x == null) { message.ResSearchUser __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResSearchUser(), source); x = __y; }
+					if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResSearchUser(), source); }
 					source.AppendExtensionData(x);
 					break;
 				}
 		}
-		if(x == null) { message.ResSearchUser __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResSearchUser(), source); x = __y; }
+		if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResSearchUser(), source); }
 		return x;
 	}
 	private static void Write(message.ResSendChat x, ProtoBuf.ProtoWriter dest) {
@@ -35,12 +35,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			switch (num) { default: 
-					if(x == null) { message.ResSendChat __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResSendChat(), source); x = __y; }
+					if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResSendChat(), source); }
 					source.AppendExtensionData(x);
 					break;
 				}
 		}
-		if(x == null) { message.ResSendChat __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResSendChat(), source); x = __y; }
+		if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResSendChat(), source); }
 		return x;
 	}
 	private static void Write(message.ResSendErrorReport x, ProtoBuf.ProtoWriter dest) {
@@ -51,12 +51,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			switch (num) { default: 
-					if(x == null) { message.ResSendErrorReport __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResSendErrorReport(), source); x = __y; }
+					if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResSendErrorReport(), source); }
 					source.AppendExtensionData(x);
 					break;
 				}
 		}
-		if(x == null) { message.ResSendErrorReport __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResSendErrorReport(), source); x = __y; }
+		if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResSendErrorReport(), source); }
 		return x;
 	}
 	private static void Write(message.ResSendPacketArrivalTimeReport x, ProtoBuf.ProtoWriter dest) {
@@ -67,12 +67,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			switch (num) { default: 
-					if(x == null) { message.ResSendPacketArrivalTimeReport __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResSendPacketArrivalTimeReport(), source); x = __y; }
+					if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResSendPacketArrivalTimeReport(), source); }
 					source.AppendExtensionData(x);
 					break;
 				}
 		}
-		if(x == null) { message.ResSendPacketArrivalTimeReport __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResSendPacketArrivalTimeReport(), source); x = __y; }
+		if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResSendPacketArrivalTimeReport(), source); }
 		return x;
 	}
 	private static void Write(message.ResSetDeckList x, ProtoBuf.ProtoWriter dest) {
@@ -89,18 +89,18 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		while ((num = source.ReadFieldHeader()) > 0) {
 			List<structure.DeckInfo> dst; switch (num) {
 				case 1:
-					if(x == null) { message.ResSetDeckList __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResSetDeckList(), source); x = __y; }
+					if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResSetDeckList(), source); }
 					dst = x.deck;
 					if(dst == null) dst = new List<structure.DeckInfo>();
 					int num2 = source.FieldNumber; do { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); structure.DeckInfo __item = Read((structure.DeckInfo)null, source); ProtoBuf.ProtoReader.EndSubItem(token, source); dst.Add(__item); } while (source.TryReadFieldHeader(num2));
 					continue;
 				default:
-					if(x == null) { message.ResSetDeckList __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResSetDeckList(), source); x = __y; }
+					if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResSetDeckList(), source); }
 					source.AppendExtensionData(x);
 					break;
 				}
 		}
-		if(x == null) { message.ResSetDeckList __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResSetDeckList(), source); x = __y; }
+		if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResSetDeckList(), source); }
 		return x;
 	}
 	private static void Write(message.ResSetGuildUserMessage x, ProtoBuf.ProtoWriter dest) {
@@ -111,12 +111,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			switch (num) { default: 
-					if(x == null) { message.ResSetGuildUserMessage __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResSetGuildUserMessage(), source); x = __y; }
+					if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResSetGuildUserMessage(), source); }
 					source.AppendExtensionData(x);
 					break;
 				}
 		}
-		if(x == null) { message.ResSetGuildUserMessage __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResSetGuildUserMessage(), source); x = __y; }
+		if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResSetGuildUserMessage(), source); }
 		return x;
 	}
 	private static void Write(message.ResSetHeroList x, ProtoBuf.ProtoWriter dest) {
@@ -127,12 +127,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			switch (num) { default: 
-					if(x == null) { message.ResSetHeroList __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResSetHeroList(), source); x = __y; }
+					if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResSetHeroList(), source); }
 					source.AppendExtensionData(x);
 					break;
 				}
 		}
-		if(x == null) { message.ResSetHeroList __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResSetHeroList(), source); x = __y; }
+		if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResSetHeroList(), source); }
 		return x;
 	}
 	private static void Write(message.ResSetHeroMedal x, ProtoBuf.ProtoWriter dest) {
@@ -149,18 +149,18 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		while ((num = source.ReadFieldHeader()) > 0) {
 			structure.HeroMedalInfo __tmp; switch (num) {
 				case 1:
-					if(x == null) { message.ResSetHeroMedal __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResSetHeroMedal(), source); x = __y; }
+					if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResSetHeroMedal(), source); }
 					structure.HeroMedalInfo __merge2 = x.setHeroMedalInfo;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); __tmp = Read(__merge2, source); ProtoBuf.ProtoReader.EndSubItem(token, source);
 					if(__tmp != null) { x.setHeroMedalInfo = __tmp; }
 					continue;
 				default:
-					if(x == null) { message.ResSetHeroMedal __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResSetHeroMedal(), source); x = __y; }
+					if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResSetHeroMedal(), source); }
 					source.AppendExtensionData(x);
 					break;
 				}
 		}
-		if(x == null) { message.ResSetHeroMedal __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResSetHeroMedal(), source); x = __y; }
+		if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResSetHeroMedal(), source); }
 		return x;
 	}
 	private static void Write(message.ResSetMainGuild x, ProtoBuf.ProtoWriter dest) {
@@ -171,12 +171,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			switch (num) { default: 
-					if(x == null) { message.ResSetMainGuild __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResSetMainGuild(), source); x = __y; }
+					if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResSetMainGuild(), source); }
 					source.AppendExtensionData(x);
 					break;
 				}
 		}
-		if(x == null) { message.ResSetMainGuild __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResSetMainGuild(), source); x = __y; }
+		if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResSetMainGuild(), source); }
 		return x;
 	}
 	private static void Write(message.ResSetPushOptionInfoList x, ProtoBuf.ProtoWriter dest) {
@@ -187,12 +187,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			switch (num) { default: 
-					if(x == null) { message.ResSetPushOptionInfoList __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResSetPushOptionInfoList(), source); x = __y; }
+					if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResSetPushOptionInfoList(), source); }
 					source.AppendExtensionData(x);
 					break;
 				}
 		}
-		if(x == null) { message.ResSetPushOptionInfoList __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResSetPushOptionInfoList(), source); x = __y; }
+		if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResSetPushOptionInfoList(), source); }
 		return x;
 	}
 	private static void Write(message.ResSetReviewFlg x, ProtoBuf.ProtoWriter dest) {
@@ -203,12 +203,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			switch (num) { default: 
-					if(x == null) { message.ResSetReviewFlg __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResSetReviewFlg(), source); x = __y; }
+					if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResSetReviewFlg(), source); }
 					source.AppendExtensionData(x);
 					break;
 				}
 		}
-		if(x == null) { message.ResSetReviewFlg __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResSetReviewFlg(), source); x = __y; }
+		if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResSetReviewFlg(), source); }
 		return x;
 	}
 	private static void Write(message.ResSetTutorial x, ProtoBuf.ProtoWriter dest) {
@@ -225,18 +225,18 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		while ((num = source.ReadFieldHeader()) > 0) {
 			List<int> dst; switch (num) {
 				case 1:
-					if(x == null) { message.ResSetTutorial __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResSetTutorial(), source); x = __y; }
+					if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResSetTutorial(), source); }
 					dst = x.tutorialId;
 					if(dst == null) dst = new List<int>();
 					if(source.WireType == ProtoBuf.WireType.String) { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) { dst.Add(source.ReadInt32()); } ProtoBuf.ProtoReader.EndSubItem(token, source); } else { int num2 = source.FieldNumber; do { dst.Add(source.ReadInt32()); } while (source.TryReadFieldHeader(num2)); }
 					continue;
 				default:
-					if(x == null) { message.ResSetTutorial __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResSetTutorial(), source); x = __y; }
+					if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResSetTutorial(), source); }
 					source.AppendExtensionData(x);
 					break;
 				}
 		}
-		if(x == null) { message.ResSetTutorial __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResSetTutorial(), source); x = __y; }
+		if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResSetTutorial(), source); }
 		return x;
 	}
 	private static void Write(message.ResStartBattle x, ProtoBuf.ProtoWriter dest) {
@@ -247,12 +247,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			switch (num) { default: 
-					if(x == null) { message.ResStartBattle __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResStartBattle(), source); x = __y; }
+					if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResStartBattle(), source); }
 					source.AppendExtensionData(x);
 					break;
 				}
 		}
-		if(x == null) { message.ResStartBattle __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResStartBattle(), source); x = __y; }
+		if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResStartBattle(), source); }
 		return x;
 	}
 	private static void Write(message.ResStartLiveBroadcasting x, ProtoBuf.ProtoWriter dest) {
@@ -263,12 +263,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			switch (num) { default: 
-					if(x == null) { message.ResStartLiveBroadcasting __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResStartLiveBroadcasting(), source); x = __y; }
+					if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResStartLiveBroadcasting(), source); }
 					source.AppendExtensionData(x);
 					break;
 				}
 		}
-		if(x == null) { message.ResStartLiveBroadcasting __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResStartLiveBroadcasting(), source); x = __y; }
+		if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResStartLiveBroadcasting(), source); }
 		return x;
 	}
 	private static void Write(message.ResStartSingleBattle x, ProtoBuf.ProtoWriter dest) {
@@ -279,12 +279,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			switch (num) { default: 
-					if(x == null) { message.ResStartSingleBattle __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResStartSingleBattle(), source); x = __y; }
+					if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResStartSingleBattle(), source); }
 					source.AppendExtensionData(x);
 					break;
 				}
 		}
-		if(x == null) { message.ResStartSingleBattle __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResStartSingleBattle(), source); x = __y; }
+		if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResStartSingleBattle(), source); }
 		return x;
 	}
 	private static void Write(message.ResStartTimeReward x, ProtoBuf.ProtoWriter dest) {
@@ -301,18 +301,18 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		while ((num = source.ReadFieldHeader()) > 0) {
 			structure.TimeReward __tmp; switch (num) {
 				case 1:
-					if(x == null) { message.ResStartTimeReward __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResStartTimeReward(), source); x = __y; }
+					if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResStartTimeReward(), source); }
 					structure.TimeReward __merge4 = x.timeReward;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); __tmp = Read(__merge4, source); ProtoBuf.ProtoReader.EndSubItem(token, source);
 					if(__tmp != null) { x.timeReward = __tmp; }
 					continue;
 				default:
-					if(x == null) { message.ResStartTimeReward __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResStartTimeReward(), source); x = __y; }
+					if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResStartTimeReward(), source); }
 					source.AppendExtensionData(x);
 					break;
 				}
 		}
-		if(x == null) { message.ResStartTimeReward __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResStartTimeReward(), source); x = __y; }
+		if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResStartTimeReward(), source); }
 		return x;
 	}
 	private static void Write(message.ResSubScriptionRestore x, ProtoBuf.ProtoWriter dest) {
@@ -323,12 +323,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			switch (num) { default: 
-					if(x == null) { message.ResSubScriptionRestore __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResSubScriptionRestore(), source); x = __y; }
+					if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResSubScriptionRestore(), source); }
 					source.AppendExtensionData(x);
 					break;
 				}
 		}
-		if(x == null) { message.ResSubScriptionRestore __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResSubScriptionRestore(), source); x = __y; }
+		if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResSubScriptionRestore(), source); }
 		return x;
 	}
 	private static void Write(message.ResTakeMissionReward x, ProtoBuf.ProtoWriter dest) {
@@ -353,30 +353,30 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		while ((num = source.ReadFieldHeader()) > 0) {
 			List<structure.Mission> dst; structure.RewardOverwrite __tmp; switch (num) {
 				case 1:
-					if(x == null) { message.ResTakeMissionReward __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResTakeMissionReward(), source); x = __y; }
+					if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResTakeMissionReward(), source); }
 					dst = x.mission;
 					if(dst == null) dst = new List<structure.Mission>();
 					int num2 = source.FieldNumber; do { ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source); structure.Mission __item = Read((structure.Mission)null, source); ProtoBuf.ProtoReader.EndSubItem(token1, source); dst.Add(__item); } while (source.TryReadFieldHeader(num2));
 					continue;
 				case 2:
-					if(x == null) { message.ResTakeMissionReward __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResTakeMissionReward(), source); x = __y; }
+					if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResTakeMissionReward(), source); }
 					structure.RewardOverwrite __merge5 = x.rewardOverwrite;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); __tmp = Read(__merge5, source); ProtoBuf.ProtoReader.EndSubItem(token, source);
 					if(__tmp != null) { x.rewardOverwrite = __tmp; }
 					continue;
 				case 3:
-					if(x == null) { message.ResTakeMissionReward __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResTakeMissionReward(), source); x = __y; }
+					if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResTakeMissionReward(), source); }
 					dst = x.newMission;
 					if(dst == null) dst = new List<structure.Mission>();
 					num2 = source.FieldNumber; do { ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(source); structure.Mission __item = Read((structure.Mission)null, source); ProtoBuf.ProtoReader.EndSubItem(token3, source); dst.Add(__item); } while (source.TryReadFieldHeader(num2));
 					continue;
 				default:
-					if(x == null) { message.ResTakeMissionReward __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResTakeMissionReward(), source); x = __y; }
+					if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResTakeMissionReward(), source); }
 					source.AppendExtensionData(x);
 					break;
 				}
 		}
-		if(x == null) { message.ResTakeMissionReward __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResTakeMissionReward(), source); x = __y; }
+		if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResTakeMissionReward(), source); }
 		return x;
 	}
 	private static void Write(message.ResTerminateRankMatching x, ProtoBuf.ProtoWriter dest) {
@@ -387,12 +387,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			switch (num) { default: 
-					if(x == null) { message.ResTerminateRankMatching __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResTerminateRankMatching(), source); x = __y; }
+					if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResTerminateRankMatching(), source); }
 					source.AppendExtensionData(x);
 					break;
 				}
 		}
-		if(x == null) { message.ResTerminateRankMatching __y; ProtoBuf.ProtoReader.NoteObject(__y = new message.ResTerminateRankMatching(), source); x = __y; }
+		if(x == null) { ProtoBuf.ProtoReader.NoteObject(x = new message.ResTerminateRankMatching(), source); }
 		return x;
 	}
 	private static void Write(message.ResTransferAccount x, ProtoBuf.ProtoWriter dest) {

@@ -8,8 +8,8 @@ public sealed partial class TalvoRio : TypeModel
     structure.BattleRank rank = default;
     for (int field; (field = reader.ReadFieldHeader()) > 0;) switch (field)
       {
-        case 1: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.userId = reader.ReadInt32(); break;
-        case 2: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } {
+        case 1: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.userId = reader.ReadInt32(); break;
+        case 2: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } {
             string obj;
             if ((obj = reader.ReadString()) != null)
             {
@@ -19,7 +19,7 @@ public sealed partial class TalvoRio : TypeModel
 
             break;
           }
-        case 3: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } {
+        case 3: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } {
             string obj;
             if ((obj = reader.ReadString()) != null)
             {
@@ -29,14 +29,14 @@ public sealed partial class TalvoRio : TypeModel
 
             break;
           }
-        case 6: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.lastLogin = reader.ReadInt32(); break;
-        case 7: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.mainDeckNo = reader.ReadInt32(); break;
-        case 8: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.friendDeckNo = reader.ReadInt32(); break;
-        case 9: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.mainHeroId = reader.ReadInt32(); break;
-        case 10: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.iconNo = reader.ReadInt32(); break;
+        case 6: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.lastLogin = reader.ReadInt32(); break;
+        case 7: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.mainDeckNo = reader.ReadInt32(); break;
+        case 8: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.friendDeckNo = reader.ReadInt32(); break;
+        case 9: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.mainHeroId = reader.ReadInt32(); break;
+        case 10: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.iconNo = reader.ReadInt32(); break;
         case 11:
           {
-            if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } int raw = reader.ReadInt32(); switch (raw)
+            if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } int raw = reader.ReadInt32(); switch (raw)
             {
               case 0:
                 {
@@ -57,18 +57,18 @@ public sealed partial class TalvoRio : TypeModel
             break;
           }
 
-        case 21: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.level = reader.ReadInt32(); break;
-        case 22: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.exp = reader.ReadInt32(); break;
-        case 31: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.followNum = reader.ReadInt32(); break;
-        case 32: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.followerNum = reader.ReadInt32(); break;
-        case 41: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.win = reader.ReadInt32(); break;
-        case 42: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.lose = reader.ReadInt32(); break;
-        case 43: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.draw = reader.ReadInt32(); break;
-        case 44: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.battlePoint = reader.ReadInt32(); break;
-        case 45: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.battleExp = reader.ReadInt32(); break;
+        case 21: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.level = reader.ReadInt32(); break;
+        case 22: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.exp = reader.ReadInt32(); break;
+        case 31: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.followNum = reader.ReadInt32(); break;
+        case 32: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.followerNum = reader.ReadInt32(); break;
+        case 41: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.win = reader.ReadInt32(); break;
+        case 42: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.lose = reader.ReadInt32(); break;
+        case 43: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.draw = reader.ReadInt32(); break;
+        case 44: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.battlePoint = reader.ReadInt32(); break;
+        case 45: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.battleExp = reader.ReadInt32(); break;
         case 46:
           {
-            if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } int raw = reader.ReadInt32(); switch (raw)
+            if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } int raw = reader.ReadInt32(); switch (raw)
             {
               case 0:
                 {
@@ -156,7 +156,7 @@ public sealed partial class TalvoRio : TypeModel
 
         case 47:
           {
-            if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } int raw = reader.ReadInt32(); switch (raw)
+            if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } int raw = reader.ReadInt32(); switch (raw)
             {
               case 0:
                 {
@@ -242,21 +242,21 @@ public sealed partial class TalvoRio : TypeModel
             break;
           }
 
-        case 61: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.moneyCharge = reader.ReadInt32(); break;
-        case 62: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.moneyFree = reader.ReadInt32(); break;
-        case 71: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.primeStartDate = reader.ReadInt32(); break;
-        case 72: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.primeDays = reader.ReadInt32(); break;
-        case 73: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.primeTemporary = reader.ReadBoolean(); break;
-        case 74: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.primeLastLoginReward = reader.ReadInt32(); break;
-        case 75: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.primeEndDate = reader.ReadInt32(); break;
-        case 76: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.isSubscription = reader.ReadBoolean(); break;
-        case 81: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.challengeCount = reader.ReadInt32(); break;
-        case 82: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.challengeLastTime = reader.ReadInt32(); break;
-        case 83: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.challengeCurrentCount = reader.ReadInt32(); break;
-        case 91: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.ticketHeroGacha = reader.ReadInt32(); break;
+        case 61: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.moneyCharge = reader.ReadInt32(); break;
+        case 62: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.moneyFree = reader.ReadInt32(); break;
+        case 71: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.primeStartDate = reader.ReadInt32(); break;
+        case 72: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.primeDays = reader.ReadInt32(); break;
+        case 73: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.primeTemporary = reader.ReadBoolean(); break;
+        case 74: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.primeLastLoginReward = reader.ReadInt32(); break;
+        case 75: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.primeEndDate = reader.ReadInt32(); break;
+        case 76: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.isSubscription = reader.ReadBoolean(); break;
+        case 81: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.challengeCount = reader.ReadInt32(); break;
+        case 82: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.challengeLastTime = reader.ReadInt32(); break;
+        case 83: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.challengeCurrentCount = reader.ReadInt32(); break;
+        case 91: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.ticketHeroGacha = reader.ReadInt32(); break;
         case 101:
           {
-            if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+            if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
 
             System.Collections.Generic.List<int> phrases;
             if ((phrases = value.phrase) == null)
@@ -287,7 +287,7 @@ public sealed partial class TalvoRio : TypeModel
 
         case 110:
           {
-            if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } {
+            if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } {
                 string obj;
                 if ((obj = reader.ReadString()) != null)
                 {
@@ -299,12 +299,12 @@ public sealed partial class TalvoRio : TypeModel
               }
           }
 
-        case 111: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.billingMoneyAndroid = reader.ReadInt32(); break;
-        case 112: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.billingMoneyIos = reader.ReadInt32(); break;
-        case 113: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.billingMoneyAmazon = reader.ReadInt32(); break;
-        case 120: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.tutorialState = reader.ReadInt32(); break;
-        case 121: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.tutorialFlag = reader.ReadInt32(); break;
-        case 130: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } {
+        case 111: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.billingMoneyAndroid = reader.ReadInt32(); break;
+        case 112: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.billingMoneyIos = reader.ReadInt32(); break;
+        case 113: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.billingMoneyAmazon = reader.ReadInt32(); break;
+        case 120: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.tutorialState = reader.ReadInt32(); break;
+        case 121: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.tutorialFlag = reader.ReadInt32(); break;
+        case 130: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } {
             string obj;
             if ((obj = reader.ReadString()) != null)
             {
@@ -314,7 +314,7 @@ public sealed partial class TalvoRio : TypeModel
 
             break;
           }
-        case 131: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } {
+        case 131: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } {
             string obj;
             if ((obj = reader.ReadString()) != null)
             {
@@ -324,11 +324,11 @@ public sealed partial class TalvoRio : TypeModel
 
             break;
           }
-        case 132: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.reviewFlg = reader.ReadInt32(); break;
-        case 133: if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.restrictStatus = reader.ReadInt32(); break;
+        case 132: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.reviewFlg = reader.ReadInt32(); break;
+        case 133: if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.restrictStatus = reader.ReadInt32(); break;
         case 141:
           {
-            if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+            if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
 
             System.Collections.Generic.List<structure.Guild> guilds;
             if ((guilds = value.guildList) == null)
@@ -348,7 +348,7 @@ public sealed partial class TalvoRio : TypeModel
 
         case 142:
           {
-            if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+            if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
 
             System.Collections.Generic.List<structure.LimitedPurchase> purchases;
             if ((purchases = value.limitedPurchaseList) == null)
@@ -367,13 +367,13 @@ public sealed partial class TalvoRio : TypeModel
           }
 
         default:
-          if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+          if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
 
           reader.AppendExtensionData(value);
           break;
       }
 
-    if (value == null) { var _ = new structure.User(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+    if (value == null) { value = new structure.User(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
     return value;
   }
   private static void Write(structure.UserFollow value, ProtoBuf.ProtoWriter writer)
@@ -412,7 +412,7 @@ public sealed partial class TalvoRio : TypeModel
       {
         case 1:
           {
-            if (value == null) { var _ = new structure.UserFollow(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+            if (value == null) { value = new structure.UserFollow(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
             var current = value.user; var token = ProtoBuf.ProtoReader.StartSubItem(reader); var obj = Read(current, reader); ProtoBuf.ProtoReader.EndSubItem(token, reader);
             structure.User user;
             if ((user = obj) != null)
@@ -423,16 +423,16 @@ public sealed partial class TalvoRio : TypeModel
 
             break;
           }
-        case 2: if (value == null) { var _ = new structure.UserFollow(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.followUserId = reader.ReadInt32(); break;
-        case 3: if (value == null) { var _ = new structure.UserFollow(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.followFlg = reader.ReadInt32(); break;
+        case 2: if (value == null) { value = new structure.UserFollow(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.followUserId = reader.ReadInt32(); break;
+        case 3: if (value == null) { value = new structure.UserFollow(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.followFlg = reader.ReadInt32(); break;
         default:
-          if (value == null) { var _ = new structure.UserFollow(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+          if (value == null) { value = new structure.UserFollow(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
 
           reader.AppendExtensionData(value);
           break;
       }
 
-    if (value == null) { var _ = new structure.UserFollow(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+    if (value == null) { value = new structure.UserFollow(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
     return value;
   }
   private static void Write(structure.UserFollowProfile value, ProtoBuf.ProtoWriter writer)
@@ -464,7 +464,7 @@ public sealed partial class TalvoRio : TypeModel
       {
         case 1:
           {
-            if (value == null) { var _ = new structure.UserFollowProfile(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+            if (value == null) { value = new structure.UserFollowProfile(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
             var current = value.profile; var token = ProtoBuf.ProtoReader.StartSubItem(reader); var obj = Read(current, reader); ProtoBuf.ProtoReader.EndSubItem(token, reader);
             structure.Profile profile;
             if ((profile = obj) != null)
@@ -475,15 +475,15 @@ public sealed partial class TalvoRio : TypeModel
 
             break;
           }
-        case 2: if (value == null) { var _ = new structure.UserFollowProfile(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.favoriteFlg = reader.ReadBoolean(); break;
+        case 2: if (value == null) { value = new structure.UserFollowProfile(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.favoriteFlg = reader.ReadBoolean(); break;
         default:
-          if (value == null) { var _ = new structure.UserFollowProfile(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+          if (value == null) { value = new structure.UserFollowProfile(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
 
           reader.AppendExtensionData(value);
           break;
       }
 
-    if (value == null) { var _ = new structure.UserFollowProfile(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+    if (value == null) { value = new structure.UserFollowProfile(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
     return value;
   }
   private static void Write(structure.UserMedalInfo value, ProtoBuf.ProtoWriter writer)
@@ -511,16 +511,16 @@ public sealed partial class TalvoRio : TypeModel
     for (int field; (field = reader.ReadFieldHeader()) > 0;)
       switch (field)
       {
-        case 1: if (value == null) { var _ = new structure.UserMedalInfo(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.medalType = reader.ReadInt32(); break;
-        case 2: if (value == null) { var _ = new structure.UserMedalInfo(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; } value.count = reader.ReadInt32(); break;
+        case 1: if (value == null) { value = new structure.UserMedalInfo(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.medalType = reader.ReadInt32(); break;
+        case 2: if (value == null) { value = new structure.UserMedalInfo(); ProtoBuf.ProtoReader.NoteObject(value, reader); } value.count = reader.ReadInt32(); break;
         default:
-          if (value == null) { var _ = new structure.UserMedalInfo(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+          if (value == null) { value = new structure.UserMedalInfo(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
 
           reader.AppendExtensionData(value);
           break;
       }
 
-    if (value == null) { var _ = new structure.UserMedalInfo(); ProtoBuf.ProtoReader.NoteObject(_, reader); value = _; }
+    if (value == null) { value = new structure.UserMedalInfo(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
     return value;
   }
   protected override int GetKeyImpl(System.Type type)
