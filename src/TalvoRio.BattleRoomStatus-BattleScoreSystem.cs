@@ -244,7 +244,7 @@ public sealed partial class TalvoRio : TypeModel {
   /// header.
   /// </summary>
   private static structure.BattleRoomStatus.RoomStatus Read(
-    structure.BattleRoomStatus.RoomStatus _,
+    structure.BattleRoomStatus.RoomStatus obj,
     ProtoReader source)
   {
     int num1 = source.ReadInt32();

@@ -4,516 +4,516 @@ using ProtoBuf.Meta;
 
 public sealed partial class TalvoRio : TypeModel
 {
-	private static void Write(structure.BattleScoreTotal a, global::ProtoBuf.ProtoWriter b)
+	private static void Write(structure.BattleScoreTotal obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(structure.BattleScoreTotal))
+		if (obj.GetType() != typeof(structure.BattleScoreTotal))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleScoreTotal), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleScoreTotal), obj.GetType());
 		}
-		int value = a.heroId;
+		int value = obj.heroId;
 		if (value != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(value, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
 		}
-		int value2 = a.battleCount;
+		int value2 = obj.battleCount;
 		if (value2 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(value2, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(value2, writer);
 		}
-		int value3 = a.winCount;
+		int value3 = obj.winCount;
 		if (value3 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(value3, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(value3, writer);
 		}
-		int value4 = a.loseCount;
+		int value4 = obj.loseCount;
 		if (value4 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(value4, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(value4, writer);
 		}
-		int value5 = a.bestPlayerCount;
+		int value5 = obj.bestPlayerCount;
 		if (value5 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(value5, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(value5, writer);
 		}
-		int value6 = a.killCount;
+		int value6 = obj.killCount;
 		if (value6 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(value6, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(value6, writer);
 		}
-		int value7 = a.deathCount;
+		int value7 = obj.deathCount;
 		if (value7 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(value7, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(value7, writer);
 		}
-		int value8 = a.assistCount;
+		int value8 = obj.assistCount;
 		if (value8 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(value8, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(value8, writer);
 		}
-		int value9 = a.battleScore;
+		int value9 = obj.battleScore;
 		if (value9 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(value9, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(value9, writer);
 		}
-		int value10 = a.captureCount;
+		int value10 = obj.captureCount;
 		if (value10 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(value10, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(value10, writer);
 		}
-		long value11 = a.sentDamage;
+		long value11 = obj.sentDamage;
 		if (value11 != 0L)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt64(value11, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt64(value11, writer);
 		}
-		long value12 = a.receivedDamage;
+		long value12 = obj.receivedDamage;
 		if (value12 != 0L)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt64(value12, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt64(value12, writer);
 		}
-		long value13 = a.heal;
+		long value13 = obj.heal;
 		if (value13 != 0L)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt64(value13, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt64(value13, writer);
 		}
-		float value14 = a.movingDistance;
+		float value14 = obj.movingDistance;
 		if (value14 != 0f)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Fixed32, b);
-			global::ProtoBuf.ProtoWriter.WriteSingle(value14, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Fixed32, writer);
+			global::ProtoBuf.ProtoWriter.WriteSingle(value14, writer);
 		}
-		int value15 = a.cardSkillCount;
+		int value15 = obj.cardSkillCount;
 		if (value15 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(value15, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(value15, writer);
 		}
-		int value16 = a.specialSkillCount;
+		int value16 = obj.specialSkillCount;
 		if (value16 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(value16, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(value16, writer);
 		}
-		float value17 = a.expandingAreaTimeSeconds;
+		float value17 = obj.expandingAreaTimeSeconds;
 		if (value17 != 0f)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Fixed32, b);
-			global::ProtoBuf.ProtoWriter.WriteSingle(value17, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Fixed32, writer);
+			global::ProtoBuf.ProtoWriter.WriteSingle(value17, writer);
 		}
-		int value18 = a.killAssistCount;
+		int value18 = obj.killAssistCount;
 		if (value18 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(value18, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(value18, writer);
 		}
-		int value19 = a.cardHealCount;
+		int value19 = obj.cardHealCount;
 		if (value19 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(value19, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(value19, writer);
 		}
-		int value20 = a.actionHealCount;
+		int value20 = obj.actionHealCount;
 		if (value20 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(value20, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(value20, writer);
 		}
-		int value21 = a.heroSkillHealCount;
+		int value21 = obj.heroSkillHealCount;
 		if (value21 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(value21, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(value21, writer);
 		}
-		long value22 = a.sentDamageRaw;
+		long value22 = obj.sentDamageRaw;
 		if (value22 != 0L)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt64(value22, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt64(value22, writer);
 		}
-		long value23 = a.receivedDamageRaw;
+		long value23 = obj.receivedDamageRaw;
 		if (value23 != 0L)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt64(value23, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt64(value23, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
-	private static structure.BattleScoreTotal Read(structure.BattleScoreTotal a, global::ProtoBuf.ProtoReader b)
+	private static structure.BattleScoreTotal Read(structure.BattleScoreTotal instance, global::ProtoBuf.ProtoReader reader)
 	{
 		int fieldNumber;
-		while ((fieldNumber = b.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (fieldNumber == 1)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.BattleScoreTotal obj = new structure.BattleScoreTotal();
-					global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-					a = obj;
+					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+					instance = obj;
 				}
-				int heroId = b.ReadInt32();
-				a.heroId = heroId;
+				int heroId = reader.ReadInt32();
+				instance.heroId = heroId;
 				continue;
 			}
 			if (fieldNumber == 2)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.BattleScoreTotal obj2 = new structure.BattleScoreTotal();
-					global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
-					a = obj2;
+					global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
+					instance = obj2;
 				}
-				int battleCount = b.ReadInt32();
-				a.battleCount = battleCount;
+				int battleCount = reader.ReadInt32();
+				instance.battleCount = battleCount;
 				continue;
 			}
 			if (fieldNumber == 3)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.BattleScoreTotal obj3 = new structure.BattleScoreTotal();
-					global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
-					a = obj3;
+					global::ProtoBuf.ProtoReader.NoteObject(obj3, reader);
+					instance = obj3;
 				}
-				int winCount = b.ReadInt32();
-				a.winCount = winCount;
+				int winCount = reader.ReadInt32();
+				instance.winCount = winCount;
 				continue;
 			}
 			if (fieldNumber == 4)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.BattleScoreTotal obj4 = new structure.BattleScoreTotal();
-					global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
-					a = obj4;
+					global::ProtoBuf.ProtoReader.NoteObject(obj4, reader);
+					instance = obj4;
 				}
-				int loseCount = b.ReadInt32();
-				a.loseCount = loseCount;
+				int loseCount = reader.ReadInt32();
+				instance.loseCount = loseCount;
 				continue;
 			}
 			if (fieldNumber == 5)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.BattleScoreTotal obj5 = new structure.BattleScoreTotal();
-					global::ProtoBuf.ProtoReader.NoteObject(obj5, b);
-					a = obj5;
+					global::ProtoBuf.ProtoReader.NoteObject(obj5, reader);
+					instance = obj5;
 				}
-				int bestPlayerCount = b.ReadInt32();
-				a.bestPlayerCount = bestPlayerCount;
+				int bestPlayerCount = reader.ReadInt32();
+				instance.bestPlayerCount = bestPlayerCount;
 				continue;
 			}
 			if (fieldNumber == 10)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.BattleScoreTotal obj6 = new structure.BattleScoreTotal();
-					global::ProtoBuf.ProtoReader.NoteObject(obj6, b);
-					a = obj6;
+					global::ProtoBuf.ProtoReader.NoteObject(obj6, reader);
+					instance = obj6;
 				}
-				int killCount = b.ReadInt32();
-				a.killCount = killCount;
+				int killCount = reader.ReadInt32();
+				instance.killCount = killCount;
 				continue;
 			}
 			if (fieldNumber == 11)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.BattleScoreTotal obj7 = new structure.BattleScoreTotal();
-					global::ProtoBuf.ProtoReader.NoteObject(obj7, b);
-					a = obj7;
+					global::ProtoBuf.ProtoReader.NoteObject(obj7, reader);
+					instance = obj7;
 				}
-				int deathCount = b.ReadInt32();
-				a.deathCount = deathCount;
+				int deathCount = reader.ReadInt32();
+				instance.deathCount = deathCount;
 				continue;
 			}
 			if (fieldNumber == 12)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.BattleScoreTotal obj8 = new structure.BattleScoreTotal();
-					global::ProtoBuf.ProtoReader.NoteObject(obj8, b);
-					a = obj8;
+					global::ProtoBuf.ProtoReader.NoteObject(obj8, reader);
+					instance = obj8;
 				}
-				int assistCount = b.ReadInt32();
-				a.assistCount = assistCount;
+				int assistCount = reader.ReadInt32();
+				instance.assistCount = assistCount;
 				continue;
 			}
 			if (fieldNumber == 13)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.BattleScoreTotal obj9 = new structure.BattleScoreTotal();
-					global::ProtoBuf.ProtoReader.NoteObject(obj9, b);
-					a = obj9;
+					global::ProtoBuf.ProtoReader.NoteObject(obj9, reader);
+					instance = obj9;
 				}
-				int battleScore = b.ReadInt32();
-				a.battleScore = battleScore;
+				int battleScore = reader.ReadInt32();
+				instance.battleScore = battleScore;
 				continue;
 			}
 			if (fieldNumber == 14)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.BattleScoreTotal obj10 = new structure.BattleScoreTotal();
-					global::ProtoBuf.ProtoReader.NoteObject(obj10, b);
-					a = obj10;
+					global::ProtoBuf.ProtoReader.NoteObject(obj10, reader);
+					instance = obj10;
 				}
-				int captureCount = b.ReadInt32();
-				a.captureCount = captureCount;
+				int captureCount = reader.ReadInt32();
+				instance.captureCount = captureCount;
 				continue;
 			}
 			if (fieldNumber == 15)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.BattleScoreTotal obj11 = new structure.BattleScoreTotal();
-					global::ProtoBuf.ProtoReader.NoteObject(obj11, b);
-					a = obj11;
+					global::ProtoBuf.ProtoReader.NoteObject(obj11, reader);
+					instance = obj11;
 				}
-				long sentDamage = b.ReadInt64();
-				a.sentDamage = sentDamage;
+				long sentDamage = reader.ReadInt64();
+				instance.sentDamage = sentDamage;
 				continue;
 			}
 			if (fieldNumber == 16)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.BattleScoreTotal obj12 = new structure.BattleScoreTotal();
-					global::ProtoBuf.ProtoReader.NoteObject(obj12, b);
-					a = obj12;
+					global::ProtoBuf.ProtoReader.NoteObject(obj12, reader);
+					instance = obj12;
 				}
-				long receivedDamage = b.ReadInt64();
-				a.receivedDamage = receivedDamage;
+				long receivedDamage = reader.ReadInt64();
+				instance.receivedDamage = receivedDamage;
 				continue;
 			}
 			if (fieldNumber == 17)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.BattleScoreTotal obj13 = new structure.BattleScoreTotal();
-					global::ProtoBuf.ProtoReader.NoteObject(obj13, b);
-					a = obj13;
+					global::ProtoBuf.ProtoReader.NoteObject(obj13, reader);
+					instance = obj13;
 				}
-				long heal = b.ReadInt64();
-				a.heal = heal;
+				long heal = reader.ReadInt64();
+				instance.heal = heal;
 				continue;
 			}
 			if (fieldNumber == 18)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.BattleScoreTotal obj14 = new structure.BattleScoreTotal();
-					global::ProtoBuf.ProtoReader.NoteObject(obj14, b);
-					a = obj14;
+					global::ProtoBuf.ProtoReader.NoteObject(obj14, reader);
+					instance = obj14;
 				}
-				float movingDistance = b.ReadSingle();
-				a.movingDistance = movingDistance;
+				float movingDistance = reader.ReadSingle();
+				instance.movingDistance = movingDistance;
 				continue;
 			}
 			if (fieldNumber == 19)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.BattleScoreTotal obj15 = new structure.BattleScoreTotal();
-					global::ProtoBuf.ProtoReader.NoteObject(obj15, b);
-					a = obj15;
+					global::ProtoBuf.ProtoReader.NoteObject(obj15, reader);
+					instance = obj15;
 				}
-				int cardSkillCount = b.ReadInt32();
-				a.cardSkillCount = cardSkillCount;
+				int cardSkillCount = reader.ReadInt32();
+				instance.cardSkillCount = cardSkillCount;
 				continue;
 			}
 			if (fieldNumber == 20)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.BattleScoreTotal obj16 = new structure.BattleScoreTotal();
-					global::ProtoBuf.ProtoReader.NoteObject(obj16, b);
-					a = obj16;
+					global::ProtoBuf.ProtoReader.NoteObject(obj16, reader);
+					instance = obj16;
 				}
-				int specialSkillCount = b.ReadInt32();
-				a.specialSkillCount = specialSkillCount;
+				int specialSkillCount = reader.ReadInt32();
+				instance.specialSkillCount = specialSkillCount;
 				continue;
 			}
 			if (fieldNumber == 21)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.BattleScoreTotal obj17 = new structure.BattleScoreTotal();
-					global::ProtoBuf.ProtoReader.NoteObject(obj17, b);
-					a = obj17;
+					global::ProtoBuf.ProtoReader.NoteObject(obj17, reader);
+					instance = obj17;
 				}
-				float expandingAreaTimeSeconds = b.ReadSingle();
-				a.expandingAreaTimeSeconds = expandingAreaTimeSeconds;
+				float expandingAreaTimeSeconds = reader.ReadSingle();
+				instance.expandingAreaTimeSeconds = expandingAreaTimeSeconds;
 				continue;
 			}
 			if (fieldNumber == 22)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.BattleScoreTotal obj18 = new structure.BattleScoreTotal();
-					global::ProtoBuf.ProtoReader.NoteObject(obj18, b);
-					a = obj18;
+					global::ProtoBuf.ProtoReader.NoteObject(obj18, reader);
+					instance = obj18;
 				}
-				int killAssistCount = b.ReadInt32();
-				a.killAssistCount = killAssistCount;
+				int killAssistCount = reader.ReadInt32();
+				instance.killAssistCount = killAssistCount;
 				continue;
 			}
 			if (fieldNumber == 23)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.BattleScoreTotal obj19 = new structure.BattleScoreTotal();
-					global::ProtoBuf.ProtoReader.NoteObject(obj19, b);
-					a = obj19;
+					global::ProtoBuf.ProtoReader.NoteObject(obj19, reader);
+					instance = obj19;
 				}
-				int cardHealCount = b.ReadInt32();
-				a.cardHealCount = cardHealCount;
+				int cardHealCount = reader.ReadInt32();
+				instance.cardHealCount = cardHealCount;
 				continue;
 			}
 			if (fieldNumber == 24)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.BattleScoreTotal obj20 = new structure.BattleScoreTotal();
-					global::ProtoBuf.ProtoReader.NoteObject(obj20, b);
-					a = obj20;
+					global::ProtoBuf.ProtoReader.NoteObject(obj20, reader);
+					instance = obj20;
 				}
-				int actionHealCount = b.ReadInt32();
-				a.actionHealCount = actionHealCount;
+				int actionHealCount = reader.ReadInt32();
+				instance.actionHealCount = actionHealCount;
 				continue;
 			}
 			if (fieldNumber == 25)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.BattleScoreTotal obj21 = new structure.BattleScoreTotal();
-					global::ProtoBuf.ProtoReader.NoteObject(obj21, b);
-					a = obj21;
+					global::ProtoBuf.ProtoReader.NoteObject(obj21, reader);
+					instance = obj21;
 				}
-				int heroSkillHealCount = b.ReadInt32();
-				a.heroSkillHealCount = heroSkillHealCount;
+				int heroSkillHealCount = reader.ReadInt32();
+				instance.heroSkillHealCount = heroSkillHealCount;
 				continue;
 			}
 			if (fieldNumber == 26)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.BattleScoreTotal obj22 = new structure.BattleScoreTotal();
-					global::ProtoBuf.ProtoReader.NoteObject(obj22, b);
-					a = obj22;
+					global::ProtoBuf.ProtoReader.NoteObject(obj22, reader);
+					instance = obj22;
 				}
-				long sentDamageRaw = b.ReadInt64();
-				a.sentDamageRaw = sentDamageRaw;
+				long sentDamageRaw = reader.ReadInt64();
+				instance.sentDamageRaw = sentDamageRaw;
 				continue;
 			}
 			if (fieldNumber == 27)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.BattleScoreTotal obj23 = new structure.BattleScoreTotal();
-					global::ProtoBuf.ProtoReader.NoteObject(obj23, b);
-					a = obj23;
+					global::ProtoBuf.ProtoReader.NoteObject(obj23, reader);
+					instance = obj23;
 				}
-				long receivedDamageRaw = b.ReadInt64();
-				a.receivedDamageRaw = receivedDamageRaw;
+				long receivedDamageRaw = reader.ReadInt64();
+				instance.receivedDamageRaw = receivedDamageRaw;
 				continue;
 			}
-			if (a == null)
+			if (instance == null)
 			{
 				structure.BattleScoreTotal obj24 = new structure.BattleScoreTotal();
-				global::ProtoBuf.ProtoReader.NoteObject(obj24, b);
-				a = obj24;
+				global::ProtoBuf.ProtoReader.NoteObject(obj24, reader);
+				instance = obj24;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(instance);
 		}
-		if (a == null)
+		if (instance == null)
 		{
 			structure.BattleScoreTotal obj25 = new structure.BattleScoreTotal();
-			global::ProtoBuf.ProtoReader.NoteObject(obj25, b);
-			a = obj25;
+			global::ProtoBuf.ProtoReader.NoteObject(obj25, reader);
+			instance = obj25;
 		}
-		return a;
+		return instance;
 	}
 
-	private static void Write(structure.BattleSkillParam a, global::ProtoBuf.ProtoWriter b)
+	private static void Write(structure.BattleSkillParam obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(structure.BattleSkillParam))
+		if (obj.GetType() != typeof(structure.BattleSkillParam))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleSkillParam), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleSkillParam), obj.GetType());
 		}
-		structure.BattleSkillParam.Type value = a.type;
+		structure.BattleSkillParam.Type value = obj.type;
 		if (value != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (value)
 			{
 			case global::structure.BattleSkillParam.Type.None:
-				global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
 			case global::structure.BattleSkillParam.Type.Card:
-				global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
 			case global::structure.BattleSkillParam.Type.Skill:
-				global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
 			case global::structure.BattleSkillParam.Type.HeroSkill:
-				global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
 			case global::structure.BattleSkillParam.Type.HeroPassive:
-				global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
+				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
 			case global::structure.BattleSkillParam.Type.HeroAction:
-				global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
+				global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
 			default:
-				global::ProtoBuf.ProtoWriter.ThrowEnumException(b, value);
+				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 				break;
 			}
 		}
-		int value2 = a.user_id;
+		int value2 = obj.user_id;
 		if (value2 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(value2, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(value2, writer);
 		}
-		int value3 = a.data_id;
+		int value3 = obj.data_id;
 		if (value3 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(value3, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(value3, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
-	private static structure.BattleSkillParam Read(structure.BattleSkillParam a, global::ProtoBuf.ProtoReader b)
+	private static structure.BattleSkillParam Read(structure.BattleSkillParam instance, global::ProtoBuf.ProtoReader reader)
 	{
 		structure.BattleSkillParam.Type type = default(structure.BattleSkillParam.Type);
 		int fieldNumber;
-		while ((fieldNumber = b.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (fieldNumber == 1)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.BattleSkillParam obj = new structure.BattleSkillParam();
-					global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-					a = obj;
+					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+					instance = obj;
 				}
-				int rawType = b.ReadInt32();
+				int rawType = reader.ReadInt32();
 				switch (rawType)
 				{
 				case 0:
@@ -535,86 +535,86 @@ public sealed partial class TalvoRio : TypeModel
 					type = global::structure.BattleSkillParam.Type.HeroAction;
 					break;
 				default:
-					b.ThrowEnumException(typeof(structure.BattleSkillParam.Type), rawType);
+					reader.ThrowEnumException(typeof(structure.BattleSkillParam.Type), rawType);
 					break;
 				}
-				a.type = type;
+				instance.type = type;
 				continue;
 			}
 			if (fieldNumber == 2)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.BattleSkillParam obj2 = new structure.BattleSkillParam();
-					global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
-					a = obj2;
+					global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
+					instance = obj2;
 				}
-				int num = b.ReadInt32();
-				a.user_id = num;
+				int num = reader.ReadInt32();
+				instance.user_id = num;
 				continue;
 			}
 			if (fieldNumber == 3)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.BattleSkillParam obj3 = new structure.BattleSkillParam();
-					global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
-					a = obj3;
+					global::ProtoBuf.ProtoReader.NoteObject(obj3, reader);
+					instance = obj3;
 				}
-				int dataId = b.ReadInt32();
-				a.data_id = dataId;
+				int dataId = reader.ReadInt32();
+				instance.data_id = dataId;
 				continue;
 			}
-			if (a == null)
+			if (instance == null)
 			{
 				structure.BattleSkillParam obj4 = new structure.BattleSkillParam();
-				global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
-				a = obj4;
+				global::ProtoBuf.ProtoReader.NoteObject(obj4, reader);
+				instance = obj4;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(instance);
 		}
-		if (a == null)
+		if (instance == null)
 		{
 			structure.BattleSkillParam obj5 = new structure.BattleSkillParam();
-			global::ProtoBuf.ProtoReader.NoteObject(obj5, b);
-			a = obj5;
+			global::ProtoBuf.ProtoReader.NoteObject(obj5, reader);
+			instance = obj5;
 		}
-		return a;
+		return instance;
 	}
 
-	private static void Write(structure.BattleSkillParam.Type a, global::ProtoBuf.ProtoWriter b)
+	private static void Write(structure.BattleSkillParam.Type obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-		switch (a)
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+		switch (obj)
 		{
 		case global::structure.BattleSkillParam.Type.None:
-			global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+			global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			break;
 		case global::structure.BattleSkillParam.Type.Card:
-			global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+			global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
 		case global::structure.BattleSkillParam.Type.Skill:
-			global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+			global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
 		case global::structure.BattleSkillParam.Type.HeroSkill:
-			global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
+			global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			break;
 		case global::structure.BattleSkillParam.Type.HeroPassive:
-			global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
+			global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 			break;
 		case global::structure.BattleSkillParam.Type.HeroAction:
-			global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
+			global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 			break;
 		default:
-			global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+			global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
 			break;
 		}
 	}
 
-	private static structure.BattleSkillParam.Type Read(structure.BattleSkillParam.Type a, global::ProtoBuf.ProtoReader b)
+	private static structure.BattleSkillParam.Type Read(structure.BattleSkillParam.Type obj, global::ProtoBuf.ProtoReader reader)
 	{
 		structure.BattleSkillParam.Type result = default(structure.BattleSkillParam.Type);
-		int rawValue = b.ReadInt32();
+		int rawValue = reader.ReadInt32();
 		switch (rawValue)
 		{
 		case 0:
@@ -636,292 +636,292 @@ public sealed partial class TalvoRio : TypeModel
 			result = global::structure.BattleSkillParam.Type.HeroAction;
 			break;
 		default:
-			b.ThrowEnumException(typeof(structure.BattleSkillParam.Type), rawValue);
+			reader.ThrowEnumException(typeof(structure.BattleSkillParam.Type), rawValue);
 			break;
 		}
 		return result;
 	}
 
-	private static void Write(structure.BattleSkillParamParameter a, global::ProtoBuf.ProtoWriter b)
+	private static void Write(structure.BattleSkillParamParameter obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(structure.BattleSkillParamParameter))
+		if (obj.GetType() != typeof(structure.BattleSkillParamParameter))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleSkillParamParameter), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleSkillParamParameter), obj.GetType());
 		}
-		int value = a.skillType;
+		int value = obj.skillType;
 		if (value != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(value, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
 		}
-		float value2 = a.param1;
+		float value2 = obj.param1;
 		if (value2 != 0f)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, b);
-			global::ProtoBuf.ProtoWriter.WriteSingle(value2, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, writer);
+			global::ProtoBuf.ProtoWriter.WriteSingle(value2, writer);
 		}
-		float value3 = a.param2;
+		float value3 = obj.param2;
 		if (value3 != 0f)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, b);
-			global::ProtoBuf.ProtoWriter.WriteSingle(value3, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, writer);
+			global::ProtoBuf.ProtoWriter.WriteSingle(value3, writer);
 		}
-		float value4 = a.param3;
+		float value4 = obj.param3;
 		if (value4 != 0f)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Fixed32, b);
-			global::ProtoBuf.ProtoWriter.WriteSingle(value4, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Fixed32, writer);
+			global::ProtoBuf.ProtoWriter.WriteSingle(value4, writer);
 		}
-		float value5 = a.param4;
+		float value5 = obj.param4;
 		if (value5 != 0f)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed32, b);
-			global::ProtoBuf.ProtoWriter.WriteSingle(value5, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed32, writer);
+			global::ProtoBuf.ProtoWriter.WriteSingle(value5, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
-	private static structure.BattleSkillParamParameter Read(structure.BattleSkillParamParameter a, global::ProtoBuf.ProtoReader b)
+	private static structure.BattleSkillParamParameter Read(structure.BattleSkillParamParameter instance, global::ProtoBuf.ProtoReader reader)
 	{
 		int fieldNumber;
-		while ((fieldNumber = b.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (fieldNumber == 1)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.BattleSkillParamParameter obj = new structure.BattleSkillParamParameter();
-					global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-					a = obj;
+					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+					instance = obj;
 				}
-				int skillType = b.ReadInt32();
-				a.skillType = skillType;
+				int skillType = reader.ReadInt32();
+				instance.skillType = skillType;
 				continue;
 			}
 			if (fieldNumber == 2)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.BattleSkillParamParameter obj2 = new structure.BattleSkillParamParameter();
-					global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
-					a = obj2;
+					global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
+					instance = obj2;
 				}
-				float param = b.ReadSingle();
-				a.param1 = param;
+				float param = reader.ReadSingle();
+				instance.param1 = param;
 				continue;
 			}
 			if (fieldNumber == 3)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.BattleSkillParamParameter obj3 = new structure.BattleSkillParamParameter();
-					global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
-					a = obj3;
+					global::ProtoBuf.ProtoReader.NoteObject(obj3, reader);
+					instance = obj3;
 				}
-				float param2 = b.ReadSingle();
-				a.param2 = param2;
+				float param2 = reader.ReadSingle();
+				instance.param2 = param2;
 				continue;
 			}
 			if (fieldNumber == 4)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.BattleSkillParamParameter obj4 = new structure.BattleSkillParamParameter();
-					global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
-					a = obj4;
+					global::ProtoBuf.ProtoReader.NoteObject(obj4, reader);
+					instance = obj4;
 				}
-				float param3 = b.ReadSingle();
-				a.param3 = param3;
+				float param3 = reader.ReadSingle();
+				instance.param3 = param3;
 				continue;
 			}
 			if (fieldNumber == 5)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.BattleSkillParamParameter obj5 = new structure.BattleSkillParamParameter();
-					global::ProtoBuf.ProtoReader.NoteObject(obj5, b);
-					a = obj5;
+					global::ProtoBuf.ProtoReader.NoteObject(obj5, reader);
+					instance = obj5;
 				}
-				float param4 = b.ReadSingle();
-				a.param4 = param4;
+				float param4 = reader.ReadSingle();
+				instance.param4 = param4;
 				continue;
 			}
-			if (a == null)
+			if (instance == null)
 			{
 				structure.BattleSkillParamParameter obj6 = new structure.BattleSkillParamParameter();
-				global::ProtoBuf.ProtoReader.NoteObject(obj6, b);
-				a = obj6;
+				global::ProtoBuf.ProtoReader.NoteObject(obj6, reader);
+				instance = obj6;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(instance);
 		}
-		if (a == null)
+		if (instance == null)
 		{
 			structure.BattleSkillParamParameter obj7 = new structure.BattleSkillParamParameter();
-			global::ProtoBuf.ProtoReader.NoteObject(obj7, b);
-			a = obj7;
+			global::ProtoBuf.ProtoReader.NoteObject(obj7, reader);
+			instance = obj7;
 		}
-		return a;
+		return instance;
 	}
 
-	private static void Write(structure.CardGacha a, global::ProtoBuf.ProtoWriter b)
+	private static void Write(structure.CardGacha obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(structure.CardGacha))
+		if (obj.GetType() != typeof(structure.CardGacha))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(structure.CardGacha), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(structure.CardGacha), obj.GetType());
 		}
-		int value = a.gachaId;
+		int value = obj.gachaId;
 		if (value != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(value, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
 		}
-		int value2 = a.current_count;
+		int value2 = obj.current_count;
 		if (value2 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(value2, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(value2, writer);
 		}
-		int value3 = a.total_count;
+		int value3 = obj.total_count;
 		if (value3 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(value3, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(value3, writer);
 		}
-		int value4 = a.last_play_date;
+		int value4 = obj.last_play_date;
 		if (value4 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(value4, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(value4, writer);
 		}
-		int value5 = a.current_count2;
+		int value5 = obj.current_count2;
 		if (value5 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(value5, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(value5, writer);
 		}
-		if (a.discountList != null)
+		if (obj.discountList != null)
 		{
-			foreach (int current in a.discountList)
+			foreach (int current in obj.discountList)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(current, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(current, writer);
 			}
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
-	private static structure.CardGacha Read(structure.CardGacha a, global::ProtoBuf.ProtoReader b)
+	private static structure.CardGacha Read(structure.CardGacha instance, global::ProtoBuf.ProtoReader reader)
 	{
 		int fieldNumber;
-		while ((fieldNumber = b.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (fieldNumber == 1)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.CardGacha obj = new structure.CardGacha();
-					global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-					a = obj;
+					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+					instance = obj;
 				}
-				int gachaId = b.ReadInt32();
-				a.gachaId = gachaId;
+				int gachaId = reader.ReadInt32();
+				instance.gachaId = gachaId;
 				continue;
 			}
 			if (fieldNumber == 2)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.CardGacha obj2 = new structure.CardGacha();
-					global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
-					a = obj2;
+					global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
+					instance = obj2;
 				}
-				int current_count = b.ReadInt32();
-				a.current_count = current_count;
+				int current_count = reader.ReadInt32();
+				instance.current_count = current_count;
 				continue;
 			}
 			if (fieldNumber == 3)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.CardGacha obj3 = new structure.CardGacha();
-					global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
-					a = obj3;
+					global::ProtoBuf.ProtoReader.NoteObject(obj3, reader);
+					instance = obj3;
 				}
-				int total_count = b.ReadInt32();
-				a.total_count = total_count;
+				int total_count = reader.ReadInt32();
+				instance.total_count = total_count;
 				continue;
 			}
 			if (fieldNumber == 4)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.CardGacha obj4 = new structure.CardGacha();
-					global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
-					a = obj4;
+					global::ProtoBuf.ProtoReader.NoteObject(obj4, reader);
+					instance = obj4;
 				}
-				int last_play_date = b.ReadInt32();
-				a.last_play_date = last_play_date;
+				int last_play_date = reader.ReadInt32();
+				instance.last_play_date = last_play_date;
 				continue;
 			}
 			if (fieldNumber == 5)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.CardGacha obj5 = new structure.CardGacha();
-					global::ProtoBuf.ProtoReader.NoteObject(obj5, b);
-					a = obj5;
+					global::ProtoBuf.ProtoReader.NoteObject(obj5, reader);
+					instance = obj5;
 				}
-				int current_count2 = b.ReadInt32();
-				a.current_count2 = current_count2;
+				int current_count2 = reader.ReadInt32();
+				instance.current_count2 = current_count2;
 				continue;
 			}
 			if (fieldNumber == 11)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					structure.CardGacha obj6 = new structure.CardGacha();
-					global::ProtoBuf.ProtoReader.NoteObject(obj6, b);
-					a = obj6;
+					global::ProtoBuf.ProtoReader.NoteObject(obj6, reader);
+					instance = obj6;
 				}
-				List<int> list = a.discountList;
+				List<int> list = instance.discountList;
 				if (list == null)
 				{
 					list = new List<int>();
 				}
-				if (b.WireType != global::ProtoBuf.WireType.String)
+				if (reader.WireType != global::ProtoBuf.WireType.String)
 				{
-					fieldNumber = b.FieldNumber;
+					fieldNumber = reader.FieldNumber;
 					do
 					{
-						list.Add(b.ReadInt32());
+						list.Add(reader.ReadInt32());
 					}
-					while (b.TryReadFieldHeader(fieldNumber));
+					while (reader.TryReadFieldHeader(fieldNumber));
 				}
 				else
 				{
-					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
 					{
-						list.Add(b.ReadInt32());
+						list.Add(reader.ReadInt32());
 					}
-					global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 				}
 				continue;
 			}
-			if (a == null)
+			if (instance == null)
 			{
 				structure.CardGacha obj7 = new structure.CardGacha();
-				global::ProtoBuf.ProtoReader.NoteObject(obj7, b);
-				a = obj7;
+				global::ProtoBuf.ProtoReader.NoteObject(obj7, reader);
+				instance = obj7;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(instance);
 		}
-		if (a == null)
+		if (instance == null)
 		{
 			structure.CardGacha obj8 = new structure.CardGacha();
-			global::ProtoBuf.ProtoReader.NoteObject(obj8, b);
-			a = obj8;
+			global::ProtoBuf.ProtoReader.NoteObject(obj8, reader);
+			instance = obj8;
 		}
-		return a;
+		return instance;
 	}
 }

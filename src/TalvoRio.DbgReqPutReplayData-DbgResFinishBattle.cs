@@ -1,11 +1,11 @@
 public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 {
-	private static global::message.DbgReqPutReplayData Read(global::message.DbgReqPutReplayData instance, ProtoBuf.ProtoReader token)
+	private static global::message.DbgReqPutReplayData Read(global::message.DbgReqPutReplayData instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
 		// ReadFieldHeader returns 0 at the end of the message or sub-message, so the loop consumes
 		// every field present, in whatever order the sender wrote them.
-		while ((num = token.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			// Field 1 carries battleId and field 7 carries isCustomBattle. Every other field
 			// number falls through to extension data, so a message with fields 1, 3 and 7 keeps
@@ -20,25 +20,25 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 					if (instance == null)
 					{
 						global::message.DbgReqPutReplayData obj = new global::message.DbgReqPutReplayData();
-						ProtoBuf.ProtoReader.NoteObject(obj, token);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						instance = obj;
 					}
 					// AppendExtensionData copies the unrecognised field's raw bytes onto the
 					// instance, so a later Write of the same object can emit them again after its
 					// known fields.
-					token.AppendExtensionData(instance);
+					reader.AppendExtensionData(instance);
 				}
 				else
 				{
 					if (instance == null)
 					{
 						global::message.DbgReqPutReplayData obj2 = new global::message.DbgReqPutReplayData();
-						ProtoBuf.ProtoReader.NoteObject(obj2, token);
+						ProtoBuf.ProtoReader.NoteObject(obj2, reader);
 						instance = obj2;
 					}
 					// A repeated field 7 overwrites the earlier value, so the last occurrence on
 					// the wire wins.
-					bool flag = token.ReadBoolean();
+					bool flag = reader.ReadBoolean();
 					instance.isCustomBattle = flag;
 				}
 			}
@@ -47,10 +47,10 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					global::message.DbgReqPutReplayData obj3 = new global::message.DbgReqPutReplayData();
-					ProtoBuf.ProtoReader.NoteObject(obj3, token);
+					ProtoBuf.ProtoReader.NoteObject(obj3, reader);
 					instance = obj3;
 				}
-				string text = token.ReadString();
+				string text = reader.ReadString();
 				// The null guard keeps any battleId the instance already held when ReadString
 				// yields no text.
 				if (text != null)
@@ -64,7 +64,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 		if (instance == null)
 		{
 			global::message.DbgReqPutReplayData obj4 = new global::message.DbgReqPutReplayData();
-			ProtoBuf.ProtoReader.NoteObject(obj4, token);
+			ProtoBuf.ProtoReader.NoteObject(obj4, reader);
 			instance = obj4;
 		}
 		return instance;
@@ -170,13 +170,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
-	private static global::message.DbgReqRankChange Read(global::message.DbgReqRankChange instance, ProtoBuf.ProtoReader token)
+	private static global::message.DbgReqRankChange Read(global::message.DbgReqRankChange instance, ProtoBuf.ProtoReader reader)
 	{
 		// battleRank holds the decoded rank. It is reassigned on every field 1 before it is copied
 		// to instance.rank, so its starting default is never stored on its own.
 		global::structure.BattleRank battleRank = default(global::structure.BattleRank);
 		int num;
-		while ((num = token.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			// Field 1 is the rank and field 2 is isHigh; everything else is kept as extension
 			// data.
@@ -187,20 +187,20 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 					if (instance == null)
 					{
 						global::message.DbgReqRankChange obj = new global::message.DbgReqRankChange();
-						ProtoBuf.ProtoReader.NoteObject(obj, token);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						instance = obj;
 					}
-					token.AppendExtensionData(instance);
+					reader.AppendExtensionData(instance);
 				}
 				else
 				{
 					if (instance == null)
 					{
 						global::message.DbgReqRankChange obj2 = new global::message.DbgReqRankChange();
-						ProtoBuf.ProtoReader.NoteObject(obj2, token);
+						ProtoBuf.ProtoReader.NoteObject(obj2, reader);
 						instance = obj2;
 					}
-					bool flag = token.ReadBoolean();
+					bool flag = reader.ReadBoolean();
 					instance.isHigh = flag;
 				}
 			}
@@ -209,13 +209,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					global::message.DbgReqRankChange obj3 = new global::message.DbgReqRankChange();
-					ProtoBuf.ProtoReader.NoteObject(obj3, token);
+					ProtoBuf.ProtoReader.NoteObject(obj3, reader);
 					instance = obj3;
 				}
 				// The raw integer is mapped through an explicit check of 0..14. For example, 3
 				// becomes rank 3, while 15 or -1 reaches ThrowEnumException and aborts the whole
 				// read.
-				int num2 = token.ReadInt32();
+				int num2 = reader.ReadInt32();
 				if (num2 != 0)
 				{
 					if (num2 != 1)
@@ -246,7 +246,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 																	{
 																		if (num2 != 14)
 																		{
-																			token.ThrowEnumException(typeof(global::structure.BattleRank), num2);
+																			reader.ThrowEnumException(typeof(global::structure.BattleRank), num2);
 																		}
 																		else
 																		{
@@ -333,7 +333,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 		if (instance == null)
 		{
 			global::message.DbgReqRankChange obj4 = new global::message.DbgReqRankChange();
-			ProtoBuf.ProtoReader.NoteObject(obj4, token);
+			ProtoBuf.ProtoReader.NoteObject(obj4, reader);
 			instance = obj4;
 		}
 		return instance;
@@ -350,25 +350,25 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
-	private static global::message.DbgReqSetAllUserMedal Read(global::message.DbgReqSetAllUserMedal instance, ProtoBuf.ProtoReader token)
+	private static global::message.DbgReqSetAllUserMedal Read(global::message.DbgReqSetAllUserMedal instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
 		// Every field of this message is unknown to the reader, so each one is stored as extension
 		// data for a later round trip.
-		while ((num = token.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (instance == null)
 			{
 				global::message.DbgReqSetAllUserMedal obj = new global::message.DbgReqSetAllUserMedal();
-				ProtoBuf.ProtoReader.NoteObject(obj, token);
+				ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				instance = obj;
 			}
-			token.AppendExtensionData(instance);
+			reader.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
 			global::message.DbgReqSetAllUserMedal obj2 = new global::message.DbgReqSetAllUserMedal();
-			ProtoBuf.ProtoReader.NoteObject(obj2, token);
+			ProtoBuf.ProtoReader.NoteObject(obj2, reader);
 			instance = obj2;
 		}
 		return instance;
@@ -384,25 +384,25 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
-	private static global::message.DbgReqTerminateCompetitionMatching Read(global::message.DbgReqTerminateCompetitionMatching instance, ProtoBuf.ProtoReader token)
+	private static global::message.DbgReqTerminateCompetitionMatching Read(global::message.DbgReqTerminateCompetitionMatching instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
 		// Each field is kept as extension data, and an empty message still yields a new instance
 		// below.
-		while ((num = token.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (instance == null)
 			{
 				global::message.DbgReqTerminateCompetitionMatching obj = new global::message.DbgReqTerminateCompetitionMatching();
-				ProtoBuf.ProtoReader.NoteObject(obj, token);
+				ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				instance = obj;
 			}
-			token.AppendExtensionData(instance);
+			reader.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
 			global::message.DbgReqTerminateCompetitionMatching obj2 = new global::message.DbgReqTerminateCompetitionMatching();
-			ProtoBuf.ProtoReader.NoteObject(obj2, token);
+			ProtoBuf.ProtoReader.NoteObject(obj2, reader);
 			instance = obj2;
 		}
 		return instance;
@@ -446,10 +446,10 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
-	private static global::message.DbgReqTweet Read(global::message.DbgReqTweet instance, ProtoBuf.ProtoReader token)
+	private static global::message.DbgReqTweet Read(global::message.DbgReqTweet instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = token.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			// Field 1 is the text, field 2 the id and field 3 the hashtag numbers; other numbers
 			// become extension data.
@@ -462,17 +462,17 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 						if (instance == null)
 						{
 							global::message.DbgReqTweet obj = new global::message.DbgReqTweet();
-							ProtoBuf.ProtoReader.NoteObject(obj, token);
+							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 							instance = obj;
 						}
-						token.AppendExtensionData(instance);
+						reader.AppendExtensionData(instance);
 					}
 					else
 					{
 						if (instance == null)
 						{
 							global::message.DbgReqTweet obj2 = new global::message.DbgReqTweet();
-							ProtoBuf.ProtoReader.NoteObject(obj2, token);
+							ProtoBuf.ProtoReader.NoteObject(obj2, reader);
 							instance = obj2;
 						}
 						global::System.Collections.Generic.List<int> list = instance.hashTag;
@@ -483,30 +483,30 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 						// The reader accepts both encodings of field 3: unpacked varints (one
 						// header per value) and a packed block, which arrives with the String wire
 						// type as a single length-prefixed run.
-						if (token.WireType != ProtoBuf.WireType.String)
+						if (reader.WireType != ProtoBuf.WireType.String)
 						{
 							// The field number is captured so TryReadFieldHeader can consume the
 							// following headers only while they repeat field 3. For example,
 							// 3,3,3,2 reads three ints and leaves the field-2 header for the outer
 							// loop.
-							int fieldNumber = token.FieldNumber;
+							int fieldNumber = reader.FieldNumber;
 							do
 							{
-								list.Add(token.ReadInt32());
+								list.Add(reader.ReadInt32());
 							}
-							while (token.TryReadFieldHeader(fieldNumber));
+							while (reader.TryReadFieldHeader(fieldNumber));
 						}
 						else
 						{
 							// StartSubItem limits reading to the packed block's length.
 							// HasSubValue stays true while bytes remain, and EndSubItem returns
 							// the reader to the enclosing message.
-							ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(token);
-							while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, token))
+							ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
+							while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 							{
-								list.Add(token.ReadInt32());
+								list.Add(reader.ReadInt32());
 							}
-							ProtoBuf.ProtoReader.EndSubItem(subItemToken, token);
+							ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
 						}
 					}
 				}
@@ -515,12 +515,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 					if (instance == null)
 					{
 						global::message.DbgReqTweet obj3 = new global::message.DbgReqTweet();
-						ProtoBuf.ProtoReader.NoteObject(obj3, token);
+						ProtoBuf.ProtoReader.NoteObject(obj3, reader);
 						instance = obj3;
 					}
 					// tweetId is read as a 64-bit varint, matching the WriteInt64 used for field
 					// 2.
-					long num2 = token.ReadInt64();
+					long num2 = reader.ReadInt64();
 					instance.tweetId = num2;
 				}
 			}
@@ -529,10 +529,10 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					global::message.DbgReqTweet obj4 = new global::message.DbgReqTweet();
-					ProtoBuf.ProtoReader.NoteObject(obj4, token);
+					ProtoBuf.ProtoReader.NoteObject(obj4, reader);
 					instance = obj4;
 				}
-				string text = token.ReadString();
+				string text = reader.ReadString();
 				// The null check keeps any existing message text when ReadString yields none.
 				if (text != null)
 				{
@@ -543,7 +543,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 		if (instance == null)
 		{
 			global::message.DbgReqTweet obj5 = new global::message.DbgReqTweet();
-			ProtoBuf.ProtoReader.NoteObject(obj5, token);
+			ProtoBuf.ProtoReader.NoteObject(obj5, reader);
 			instance = obj5;
 		}
 		return instance;
@@ -560,24 +560,24 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
-	private static global::message.DbgReqUnlockAllCard Read(global::message.DbgReqUnlockAllCard instance, ProtoBuf.ProtoReader token)
+	private static global::message.DbgReqUnlockAllCard Read(global::message.DbgReqUnlockAllCard instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
 		// Every field present is unknown here and is kept as extension data.
-		while ((num = token.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (instance == null)
 			{
 				global::message.DbgReqUnlockAllCard obj = new global::message.DbgReqUnlockAllCard();
-				ProtoBuf.ProtoReader.NoteObject(obj, token);
+				ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				instance = obj;
 			}
-			token.AppendExtensionData(instance);
+			reader.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
 			global::message.DbgReqUnlockAllCard obj2 = new global::message.DbgReqUnlockAllCard();
-			ProtoBuf.ProtoReader.NoteObject(obj2, token);
+			ProtoBuf.ProtoReader.NoteObject(obj2, reader);
 			instance = obj2;
 		}
 		return instance;
@@ -594,24 +594,24 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
-	private static global::message.DbgReqUnlockAllHero Read(global::message.DbgReqUnlockAllHero instance, ProtoBuf.ProtoReader token)
+	private static global::message.DbgReqUnlockAllHero Read(global::message.DbgReqUnlockAllHero instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
 		// All fields are kept as extension data, and an empty input still returns a new instance.
-		while ((num = token.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (instance == null)
 			{
 				global::message.DbgReqUnlockAllHero obj = new global::message.DbgReqUnlockAllHero();
-				ProtoBuf.ProtoReader.NoteObject(obj, token);
+				ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				instance = obj;
 			}
-			token.AppendExtensionData(instance);
+			reader.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
 			global::message.DbgReqUnlockAllHero obj2 = new global::message.DbgReqUnlockAllHero();
-			ProtoBuf.ProtoReader.NoteObject(obj2, token);
+			ProtoBuf.ProtoReader.NoteObject(obj2, reader);
 			instance = obj2;
 		}
 		return instance;
@@ -634,10 +634,10 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
-	private static global::message.DbgResAddCardEnergy Read(global::message.DbgResAddCardEnergy instance, ProtoBuf.ProtoReader token)
+	private static global::message.DbgResAddCardEnergy Read(global::message.DbgResAddCardEnergy instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = token.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			// Only field 1 is known; any other field number is preserved as extension data.
 			if (num != 1)
@@ -645,20 +645,20 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					global::message.DbgResAddCardEnergy obj = new global::message.DbgResAddCardEnergy();
-					ProtoBuf.ProtoReader.NoteObject(obj, token);
+					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					instance = obj;
 				}
-				token.AppendExtensionData(instance);
+				reader.AppendExtensionData(instance);
 			}
 			else
 			{
 				if (instance == null)
 				{
 					global::message.DbgResAddCardEnergy obj2 = new global::message.DbgResAddCardEnergy();
-					ProtoBuf.ProtoReader.NoteObject(obj2, token);
+					ProtoBuf.ProtoReader.NoteObject(obj2, reader);
 					instance = obj2;
 				}
-				int num2 = token.ReadInt32();
+				int num2 = reader.ReadInt32();
 				// There is no range check, so any 32-bit value read from field 1 is stored
 				// directly in battleExp.
 				instance.battleExp = num2;
@@ -667,7 +667,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 		if (instance == null)
 		{
 			global::message.DbgResAddCardEnergy obj3 = new global::message.DbgResAddCardEnergy();
-			ProtoBuf.ProtoReader.NoteObject(obj3, token);
+			ProtoBuf.ProtoReader.NoteObject(obj3, reader);
 			instance = obj3;
 		}
 		return instance;
@@ -683,24 +683,24 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
-	private static global::message.DbgResAggregateCompetition Read(global::message.DbgResAggregateCompetition instance, ProtoBuf.ProtoReader token)
+	private static global::message.DbgResAggregateCompetition Read(global::message.DbgResAggregateCompetition instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
 		// Each field is kept as extension data for re-emission.
-		while ((num = token.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (instance == null)
 			{
 				global::message.DbgResAggregateCompetition obj = new global::message.DbgResAggregateCompetition();
-				ProtoBuf.ProtoReader.NoteObject(obj, token);
+				ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				instance = obj;
 			}
-			token.AppendExtensionData(instance);
+			reader.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
 			global::message.DbgResAggregateCompetition obj2 = new global::message.DbgResAggregateCompetition();
-			ProtoBuf.ProtoReader.NoteObject(obj2, token);
+			ProtoBuf.ProtoReader.NoteObject(obj2, reader);
 			instance = obj2;
 		}
 		return instance;
@@ -716,24 +716,24 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
-	private static global::message.DbgResCardLvMax Read(global::message.DbgResCardLvMax instance, ProtoBuf.ProtoReader token)
+	private static global::message.DbgResCardLvMax Read(global::message.DbgResCardLvMax instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
 		// All incoming fields go to extension data.
-		while ((num = token.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (instance == null)
 			{
 				global::message.DbgResCardLvMax obj = new global::message.DbgResCardLvMax();
-				ProtoBuf.ProtoReader.NoteObject(obj, token);
+				ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				instance = obj;
 			}
-			token.AppendExtensionData(instance);
+			reader.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
 			global::message.DbgResCardLvMax obj2 = new global::message.DbgResCardLvMax();
-			ProtoBuf.ProtoReader.NoteObject(obj2, token);
+			ProtoBuf.ProtoReader.NoteObject(obj2, reader);
 			instance = obj2;
 		}
 		return instance;
@@ -749,24 +749,24 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
-	private static global::message.DbgResCardRankMax Read(global::message.DbgResCardRankMax instance, ProtoBuf.ProtoReader token)
+	private static global::message.DbgResCardRankMax Read(global::message.DbgResCardRankMax instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
 		// Fields are appended to extension data one by one until the reader reports the end.
-		while ((num = token.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (instance == null)
 			{
 				global::message.DbgResCardRankMax obj = new global::message.DbgResCardRankMax();
-				ProtoBuf.ProtoReader.NoteObject(obj, token);
+				ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				instance = obj;
 			}
-			token.AppendExtensionData(instance);
+			reader.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
 			global::message.DbgResCardRankMax obj2 = new global::message.DbgResCardRankMax();
-			ProtoBuf.ProtoReader.NoteObject(obj2, token);
+			ProtoBuf.ProtoReader.NoteObject(obj2, reader);
 			instance = obj2;
 		}
 		return instance;
@@ -797,10 +797,10 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
-	private static global::message.DbgResClearAllUserMedal Read(global::message.DbgResClearAllUserMedal instance, ProtoBuf.ProtoReader token)
+	private static global::message.DbgResClearAllUserMedal Read(global::message.DbgResClearAllUserMedal instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = token.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			// Field 1 holds the medal entries; any other field is kept as extension data.
 			if (num != 1)
@@ -808,17 +808,17 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					global::message.DbgResClearAllUserMedal obj = new global::message.DbgResClearAllUserMedal();
-					ProtoBuf.ProtoReader.NoteObject(obj, token);
+					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					instance = obj;
 				}
-				token.AppendExtensionData(instance);
+				reader.AppendExtensionData(instance);
 			}
 			else
 			{
 				if (instance == null)
 				{
 					global::message.DbgResClearAllUserMedal obj2 = new global::message.DbgResClearAllUserMedal();
-					ProtoBuf.ProtoReader.NoteObject(obj2, token);
+					ProtoBuf.ProtoReader.NoteObject(obj2, reader);
 					instance = obj2;
 				}
 				global::System.Collections.Generic.List<global::structure.UserMedalInfo> list = instance.userMedalInfoList;
@@ -829,27 +829,27 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 				// The captured field number lets the do-while loop consume a run of consecutive
 				// field-1 entries in one pass, stopping at the first header with a different
 				// number.
-				int fieldNumber = token.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
 					global::System.Collections.Generic.List<global::structure.UserMedalInfo> obj3 = list;
 					// Each entry is read between StartSubItem and EndSubItem so the nested Read
 					// stops at the entry's length boundary rather than at the end of the outer
 					// message.
-					ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(token);
+					ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(reader);
 					// Passing null makes the nested Read allocate a fresh UserMedalInfo for every
 					// entry.
-					global::structure.UserMedalInfo item = Read((global::structure.UserMedalInfo)null, token);
-					ProtoBuf.ProtoReader.EndSubItem(token2, token);
+					global::structure.UserMedalInfo item = Read((global::structure.UserMedalInfo)null, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token2, reader);
 					obj3.Add(item);
 				}
-				while (token.TryReadFieldHeader(fieldNumber));
+				while (reader.TryReadFieldHeader(fieldNumber));
 			}
 		}
 		if (instance == null)
 		{
 			global::message.DbgResClearAllUserMedal obj5 = new global::message.DbgResClearAllUserMedal();
-			ProtoBuf.ProtoReader.NoteObject(obj5, token);
+			ProtoBuf.ProtoReader.NoteObject(obj5, reader);
 			instance = obj5;
 		}
 		return instance;
@@ -865,24 +865,24 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
-	private static global::message.DbgResClearTutorial Read(global::message.DbgResClearTutorial instance, ProtoBuf.ProtoReader token)
+	private static global::message.DbgResClearTutorial Read(global::message.DbgResClearTutorial instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
 		// Every field present is stored as extension data.
-		while ((num = token.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (instance == null)
 			{
 				global::message.DbgResClearTutorial obj = new global::message.DbgResClearTutorial();
-				ProtoBuf.ProtoReader.NoteObject(obj, token);
+				ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				instance = obj;
 			}
-			token.AppendExtensionData(instance);
+			reader.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
 			global::message.DbgResClearTutorial obj2 = new global::message.DbgResClearTutorial();
-			ProtoBuf.ProtoReader.NoteObject(obj2, token);
+			ProtoBuf.ProtoReader.NoteObject(obj2, reader);
 			instance = obj2;
 		}
 		return instance;
@@ -898,25 +898,25 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
-	private static global::message.DbgResCreateRoom Read(global::message.DbgResCreateRoom instance, ProtoBuf.ProtoReader token)
+	private static global::message.DbgResCreateRoom Read(global::message.DbgResCreateRoom instance, ProtoBuf.ProtoReader reader)
 	{
 		int num;
 		// Incoming fields are all kept as extension data, and an empty message still returns an
 		// instance.
-		while ((num = token.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (instance == null)
 			{
 				global::message.DbgResCreateRoom obj = new global::message.DbgResCreateRoom();
-				ProtoBuf.ProtoReader.NoteObject(obj, token);
+				ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				instance = obj;
 			}
-			token.AppendExtensionData(instance);
+			reader.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
 			global::message.DbgResCreateRoom obj2 = new global::message.DbgResCreateRoom();
-			ProtoBuf.ProtoReader.NoteObject(obj2, token);
+			ProtoBuf.ProtoReader.NoteObject(obj2, reader);
 			instance = obj2;
 		}
 		return instance;

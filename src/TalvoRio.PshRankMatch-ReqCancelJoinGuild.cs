@@ -5,138 +5,138 @@ using ProtoBuf.Meta;
 
 public sealed partial class TalvoRio : TypeModel
 {
-    private static void Write(message.PshRankMatch a, ProtoWriter b)
+    private static void Write(message.PshRankMatch obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(message.PshRankMatch))
+        if (obj.GetType() != typeof(message.PshRankMatch))
         {
-            ThrowUnexpectedSubtype(typeof(message.PshRankMatch), a.GetType());
+            ThrowUnexpectedSubtype(typeof(message.PshRankMatch), obj.GetType());
         }
-        message.PshRankMatch.EventType eventType = a.type;
+        message.PshRankMatch.EventType eventType = obj.type;
         if (eventType != message.PshRankMatch.EventType.MATCHING)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (eventType)
             {
             case message.PshRankMatch.EventType.MATCHING:
-                ProtoWriter.WriteInt32(0, b);
+                ProtoWriter.WriteInt32(0, writer);
                 break;
             case message.PshRankMatch.EventType.MATCHED_WAIT_GANGES_REFLECT:
-                ProtoWriter.WriteInt32(1, b);
+                ProtoWriter.WriteInt32(1, writer);
                 break;
             case message.PshRankMatch.EventType.START_BATTLE:
-                ProtoWriter.WriteInt32(2, b);
+                ProtoWriter.WriteInt32(2, writer);
                 break;
             case message.PshRankMatch.EventType.MATCH_FAIL:
-                ProtoWriter.WriteInt32(3, b);
+                ProtoWriter.WriteInt32(3, writer);
                 break;
             case message.PshRankMatch.EventType.MATCHED_WAIT_PLAYERS_READY:
-                ProtoWriter.WriteInt32(4, b);
+                ProtoWriter.WriteInt32(4, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(b, eventType);
+                ProtoWriter.ThrowEnumException(writer, eventType);
                 break;
             }
         }
-        structure.ArenaType arenaType = a.arenaType;
+        structure.ArenaType arenaType = obj.arenaType;
         if (arenaType != structure.ArenaType.ARENA_TYPE_RANK)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch (arenaType)
             {
             case structure.ArenaType.ARENA_TYPE_RANK:
-                ProtoWriter.WriteInt32(0, b);
+                ProtoWriter.WriteInt32(0, writer);
                 break;
             case structure.ArenaType.ARENA_TYPE_ENJOY:
-                ProtoWriter.WriteInt32(1, b);
+                ProtoWriter.WriteInt32(1, writer);
                 break;
             case structure.ArenaType.ARENA_TYPE_COMPETITION:
-                ProtoWriter.WriteInt32(2, b);
+                ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(b, arenaType);
+                ProtoWriter.ThrowEnumException(writer, arenaType);
                 break;
             }
         }
-        int num = a.arenaId;
+        int num = obj.arenaId;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num, b);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(num, writer);
         }
-        int num2 = a.stageId;
+        int num2 = obj.stageId;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(num2, writer);
         }
-        string text = a.battleId;
+        string text = obj.battleId;
         if (text != null && !(text == ""))
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.String, b);
-            ProtoWriter.WriteString(text, b);
+            ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
+            ProtoWriter.WriteString(text, writer);
         }
-        int num3 = a.bgmId;
+        int num3 = obj.bgmId;
         if (num3 != 0)
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(num3, writer);
         }
-        int num4 = a.hostId;
+        int num4 = obj.hostId;
         if (num4 != 0)
         {
-            ProtoWriter.WriteFieldHeader(21, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num4, b);
+            ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(num4, writer);
         }
-        List<structure.Player> team = a.team1;
+        List<structure.Player> team = obj.team1;
         if (team != null)
         {
             foreach (structure.Player current in team)
             {
-                ProtoWriter.WriteFieldHeader(22, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(current, b);
-                Write(current, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(22, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(current, writer);
+                Write(current, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
-        team = a.team2;
+        team = obj.team2;
         if (team != null)
         {
             foreach (structure.Player current in team)
             {
-                ProtoWriter.WriteFieldHeader(23, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(current, b);
-                Write(current, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(23, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(current, writer);
+                Write(current, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
-        common.ServerInfo battleServer = a.battleServer;
+        common.ServerInfo battleServer = obj.battleServer;
         if (battleServer != null)
         {
-            ProtoWriter.WriteFieldHeader(31, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(battleServer, b);
-            Write(battleServer, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(31, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(battleServer, writer);
+            Write(battleServer, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static message.PshRankMatch Read(message.PshRankMatch a, ProtoReader b)
+    private static message.PshRankMatch Read(message.PshRankMatch instance, ProtoReader reader)
     {
         message.PshRankMatch.EventType eventType = default(message.PshRankMatch.EventType);
         structure.ArenaType arenaType = default(structure.ArenaType);
         int fieldNumber;
-        while ((fieldNumber = b.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
             case 1:
-                if (a == null)
+                if (instance == null)
                 {
                     message.PshRankMatch o = new message.PshRankMatch();
-                    ProtoReader.NoteObject(o, b);
-                    a = o;
+                    ProtoReader.NoteObject(o, reader);
+                    instance = o;
                 }
-                int eventValue = b.ReadInt32();
+                int eventValue = reader.ReadInt32();
                 switch (eventValue)
                 {
                 case 0:
@@ -155,19 +155,19 @@ public sealed partial class TalvoRio : TypeModel
                     eventType = message.PshRankMatch.EventType.MATCHED_WAIT_PLAYERS_READY;
                     break;
                 default:
-                    b.ThrowEnumException(typeof(message.PshRankMatch.EventType), eventValue);
+                    reader.ThrowEnumException(typeof(message.PshRankMatch.EventType), eventValue);
                     break;
                 }
-                a.type = eventType;
+                instance.type = eventType;
                 break;
             case 2:
-                if (a == null)
+                if (instance == null)
                 {
                     message.PshRankMatch o2 = new message.PshRankMatch();
-                    ProtoReader.NoteObject(o2, b);
-                    a = o2;
+                    ProtoReader.NoteObject(o2, reader);
+                    instance = o2;
                 }
-                int arenaValue = b.ReadInt32();
+                int arenaValue = reader.ReadInt32();
                 switch (arenaValue)
                 {
                 case 0:
@@ -180,191 +180,191 @@ public sealed partial class TalvoRio : TypeModel
                     arenaType = structure.ArenaType.ARENA_TYPE_COMPETITION;
                     break;
                 default:
-                    b.ThrowEnumException(typeof(structure.ArenaType), arenaValue);
+                    reader.ThrowEnumException(typeof(structure.ArenaType), arenaValue);
                     break;
                 }
-                a.arenaType = arenaType;
+                instance.arenaType = arenaType;
                 break;
             case 11:
             {
-                if (a == null)
+                if (instance == null)
                 {
                     message.PshRankMatch o4 = new message.PshRankMatch();
-                    ProtoReader.NoteObject(o4, b);
-                    a = o4;
+                    ProtoReader.NoteObject(o4, reader);
+                    instance = o4;
                 }
-                int num = b.ReadInt32();
-                a.arenaId = num;
+                int num = reader.ReadInt32();
+                instance.arenaId = num;
                 break;
             }
             case 12:
             {
-                if (a == null)
+                if (instance == null)
                 {
                     message.PshRankMatch o5 = new message.PshRankMatch();
-                    ProtoReader.NoteObject(o5, b);
-                    a = o5;
+                    ProtoReader.NoteObject(o5, reader);
+                    instance = o5;
                 }
-                int num = b.ReadInt32();
-                a.stageId = num;
+                int num = reader.ReadInt32();
+                instance.stageId = num;
                 break;
             }
             case 13:
             {
-                if (a == null)
+                if (instance == null)
                 {
                     message.PshRankMatch o6 = new message.PshRankMatch();
-                    ProtoReader.NoteObject(o6, b);
-                    a = o6;
+                    ProtoReader.NoteObject(o6, reader);
+                    instance = o6;
                 }
-                string text = b.ReadString();
+                string text = reader.ReadString();
                 if (text != null)
                 {
-                    a.battleId = text;
+                    instance.battleId = text;
                 }
                 break;
             }
             case 14:
             {
-                if (a == null)
+                if (instance == null)
                 {
                     message.PshRankMatch o7 = new message.PshRankMatch();
-                    ProtoReader.NoteObject(o7, b);
-                    a = o7;
+                    ProtoReader.NoteObject(o7, reader);
+                    instance = o7;
                 }
-                int num = b.ReadInt32();
-                a.bgmId = num;
+                int num = reader.ReadInt32();
+                instance.bgmId = num;
                 break;
             }
             case 21:
             {
-                if (a == null)
+                if (instance == null)
                 {
                     message.PshRankMatch o8 = new message.PshRankMatch();
-                    ProtoReader.NoteObject(o8, b);
-                    a = o8;
+                    ProtoReader.NoteObject(o8, reader);
+                    instance = o8;
                 }
-                int num = b.ReadInt32();
-                a.hostId = num;
+                int num = reader.ReadInt32();
+                instance.hostId = num;
                 break;
             }
             case 22:
             {
-                if (a == null)
+                if (instance == null)
                 {
                     message.PshRankMatch o9 = new message.PshRankMatch();
-                    ProtoReader.NoteObject(o9, b);
-                    a = o9;
+                    ProtoReader.NoteObject(o9, reader);
+                    instance = o9;
                 }
-                List<structure.Player> team = a.team1;
+                List<structure.Player> team = instance.team1;
                 if (team == null)
                 {
                     team = new List<structure.Player>();
                 }
-                int num2 = b.FieldNumber;
+                int num2 = reader.FieldNumber;
                 do
                 {
                     List<structure.Player> list2 = team;
-                    SubItemToken token = ProtoReader.StartSubItem(b);
-                    structure.Player item = Read((structure.Player)null, b);
-                    ProtoReader.EndSubItem(token, b);
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    structure.Player item = Read((structure.Player)null, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     list2.Add(item);
-                } while (b.TryReadFieldHeader(num2));
+                } while (reader.TryReadFieldHeader(num2));
                 break;
             }
             case 23:
             {
-                if (a == null)
+                if (instance == null)
                 {
                     message.PshRankMatch o10 = new message.PshRankMatch();
-                    ProtoReader.NoteObject(o10, b);
-                    a = o10;
+                    ProtoReader.NoteObject(o10, reader);
+                    instance = o10;
                 }
-                List<structure.Player> team2 = a.team2;
+                List<structure.Player> team2 = instance.team2;
                 if (team2 == null)
                 {
                     team2 = new List<structure.Player>();
                 }
-                int num2 = b.FieldNumber;
+                int num2 = reader.FieldNumber;
                 do
                 {
                     List<structure.Player> list2 = team2;
-                    SubItemToken token = ProtoReader.StartSubItem(b);
-                    structure.Player item = Read((structure.Player)null, b);
-                    ProtoReader.EndSubItem(token, b);
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    structure.Player item = Read((structure.Player)null, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     list2.Add(item);
-                } while (b.TryReadFieldHeader(num2));
+                } while (reader.TryReadFieldHeader(num2));
                 break;
             }
             case 31:
             {
-                if (a == null)
+                if (instance == null)
                 {
                     message.PshRankMatch o11 = new message.PshRankMatch();
-                    ProtoReader.NoteObject(o11, b);
-                    a = o11;
+                    ProtoReader.NoteObject(o11, reader);
+                    instance = o11;
                 }
-                common.ServerInfo obj = a.battleServer;
-                SubItemToken token = ProtoReader.StartSubItem(b);
-                common.ServerInfo obj2 = Read(obj, b);
-                ProtoReader.EndSubItem(token, b);
+                common.ServerInfo obj = instance.battleServer;
+                SubItemToken token = ProtoReader.StartSubItem(reader);
+                common.ServerInfo obj2 = Read(obj, reader);
+                ProtoReader.EndSubItem(token, reader);
                 common.ServerInfo battleServer = obj2;
                 if (battleServer != null)
                 {
-                    a.battleServer = battleServer;
+                    instance.battleServer = battleServer;
                 }
                 break;
             }
             default:
-                if (a == null)
+                if (instance == null)
                 {
                     message.PshRankMatch o12 = new message.PshRankMatch();
-                    ProtoReader.NoteObject(o12, b);
-                    a = o12;
+                    ProtoReader.NoteObject(o12, reader);
+                    instance = o12;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(instance);
                 break;
             }
         }
-        if (a == null)
+        if (instance == null)
         {
             message.PshRankMatch o13 = new message.PshRankMatch();
-            ProtoReader.NoteObject(o13, b);
-            a = o13;
+            ProtoReader.NoteObject(o13, reader);
+            instance = o13;
         }
-        return a;
+        return instance;
     }
 
-    private static void Write(message.PshRankMatch.EventType a, ProtoWriter b)
+    private static void Write(message.PshRankMatch.EventType obj, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        switch (obj)
         {
         case message.PshRankMatch.EventType.MATCHING:
-            ProtoWriter.WriteInt32(0, b);
+            ProtoWriter.WriteInt32(0, writer);
             break;
         case message.PshRankMatch.EventType.MATCHED_WAIT_GANGES_REFLECT:
-            ProtoWriter.WriteInt32(1, b);
+            ProtoWriter.WriteInt32(1, writer);
             break;
         case message.PshRankMatch.EventType.START_BATTLE:
-            ProtoWriter.WriteInt32(2, b);
+            ProtoWriter.WriteInt32(2, writer);
             break;
         case message.PshRankMatch.EventType.MATCH_FAIL:
-            ProtoWriter.WriteInt32(3, b);
+            ProtoWriter.WriteInt32(3, writer);
             break;
         case message.PshRankMatch.EventType.MATCHED_WAIT_PLAYERS_READY:
-            ProtoWriter.WriteInt32(4, b);
+            ProtoWriter.WriteInt32(4, writer);
             break;
         default:
-            ProtoWriter.ThrowEnumException(b, a);
+            ProtoWriter.ThrowEnumException(writer, obj);
             break;
         }
     }
 
-    private static message.PshRankMatch.EventType Read(message.PshRankMatch.EventType a, ProtoReader b)
+    private static message.PshRankMatch.EventType Read(message.PshRankMatch.EventType obj, ProtoReader reader)
     {
         message.PshRankMatch.EventType result = default(message.PshRankMatch.EventType);
-        int value = b.ReadInt32();
+        int value = reader.ReadInt32();
         switch (value)
         {
         case 0:
@@ -383,553 +383,553 @@ public sealed partial class TalvoRio : TypeModel
             result = message.PshRankMatch.EventType.MATCHED_WAIT_PLAYERS_READY;
             break;
         default:
-            b.ThrowEnumException(typeof(message.PshRankMatch.EventType), value);
+            reader.ThrowEnumException(typeof(message.PshRankMatch.EventType), value);
             break;
         }
         return result;
     }
 
-    private static void Write(message.PshSendChat a, ProtoWriter b)
+    private static void Write(message.PshSendChat obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(message.PshSendChat))
+        if (obj.GetType() != typeof(message.PshSendChat))
         {
-            ThrowUnexpectedSubtype(typeof(message.PshSendChat), a.GetType());
+            ThrowUnexpectedSubtype(typeof(message.PshSendChat), obj.GetType());
         }
-        common.ChatMessage chatMessage = a.chatMessage;
+        common.ChatMessage chatMessage = obj.chatMessage;
         if (chatMessage != null)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(chatMessage, b);
-            Write(chatMessage, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(chatMessage, writer);
+            Write(chatMessage, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        List<common.ChatMessage> chatMessageList = a.chatMessageList;
+        List<common.ChatMessage> chatMessageList = obj.chatMessageList;
         if (chatMessageList != null)
         {
             foreach (common.ChatMessage current in chatMessageList)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(current, b);
-                Write(current, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(current, writer);
+                Write(current, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static message.PshSendChat Read(message.PshSendChat a, ProtoReader b)
+    private static message.PshSendChat Read(message.PshSendChat instance, ProtoReader reader)
     {
         int fieldNumber;
-        while ((fieldNumber = b.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
             case 1:
             {
-                if (a == null)
+                if (instance == null)
                 {
                     message.PshSendChat o = new message.PshSendChat();
-                    ProtoReader.NoteObject(o, b);
-                    a = o;
+                    ProtoReader.NoteObject(o, reader);
+                    instance = o;
                 }
-                common.ChatMessage obj = a.chatMessage;
-                SubItemToken token = ProtoReader.StartSubItem(b);
-                common.ChatMessage obj2 = Read(obj, b);
-                ProtoReader.EndSubItem(token, b);
+                common.ChatMessage obj = instance.chatMessage;
+                SubItemToken token = ProtoReader.StartSubItem(reader);
+                common.ChatMessage obj2 = Read(obj, reader);
+                ProtoReader.EndSubItem(token, reader);
                 common.ChatMessage chatMessage = obj2;
                 if (chatMessage != null)
                 {
-                    a.chatMessage = chatMessage;
+                    instance.chatMessage = chatMessage;
                 }
                 break;
             }
             case 2:
             {
-                if (a == null)
+                if (instance == null)
                 {
                     message.PshSendChat o2 = new message.PshSendChat();
-                    ProtoReader.NoteObject(o2, b);
-                    a = o2;
+                    ProtoReader.NoteObject(o2, reader);
+                    instance = o2;
                 }
-                List<common.ChatMessage> chatMessageList = a.chatMessageList;
+                List<common.ChatMessage> chatMessageList = instance.chatMessageList;
                 if (chatMessageList == null)
                 {
                     chatMessageList = new List<common.ChatMessage>();
                 }
-                int num = b.FieldNumber;
+                int num = reader.FieldNumber;
                 do
                 {
                     List<common.ChatMessage> list2 = chatMessageList;
-                    SubItemToken token = ProtoReader.StartSubItem(b);
-                    common.ChatMessage item = Read((common.ChatMessage)null, b);
-                    ProtoReader.EndSubItem(token, b);
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    common.ChatMessage item = Read((common.ChatMessage)null, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     list2.Add(item);
-                } while (b.TryReadFieldHeader(num));
+                } while (reader.TryReadFieldHeader(num));
                 break;
             }
             default:
-                if (a == null)
+                if (instance == null)
                 {
                     message.PshSendChat o3 = new message.PshSendChat();
-                    ProtoReader.NoteObject(o3, b);
-                    a = o3;
+                    ProtoReader.NoteObject(o3, reader);
+                    instance = o3;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(instance);
                 break;
             }
         }
-        if (a == null)
+        if (instance == null)
         {
             message.PshSendChat o4 = new message.PshSendChat();
-            ProtoReader.NoteObject(o4, b);
-            a = o4;
+            ProtoReader.NoteObject(o4, reader);
+            instance = o4;
         }
-        return a;
+        return instance;
     }
 
-    private static void Write(message.PshTopPlayer a, ProtoWriter b)
+    private static void Write(message.PshTopPlayer obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(message.PshTopPlayer))
+        if (obj.GetType() != typeof(message.PshTopPlayer))
         {
-            ThrowUnexpectedSubtype(typeof(message.PshTopPlayer), a.GetType());
+            ThrowUnexpectedSubtype(typeof(message.PshTopPlayer), obj.GetType());
         }
-        common.CompePlayerScoreInfo playerScoreInfo = a.playerScoreInfo;
+        common.CompePlayerScoreInfo playerScoreInfo = obj.playerScoreInfo;
         if (playerScoreInfo != null)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(playerScoreInfo, b);
-            Write(playerScoreInfo, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(playerScoreInfo, writer);
+            Write(playerScoreInfo, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static message.PshTopPlayer Read(message.PshTopPlayer a, ProtoReader b)
+    private static message.PshTopPlayer Read(message.PshTopPlayer instance, ProtoReader reader)
     {
         int fieldNumber;
-        while ((fieldNumber = b.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
             case 1:
             {
-                if (a == null)
+                if (instance == null)
                 {
                     message.PshTopPlayer o = new message.PshTopPlayer();
-                    ProtoReader.NoteObject(o, b);
-                    a = o;
+                    ProtoReader.NoteObject(o, reader);
+                    instance = o;
                 }
-                common.CompePlayerScoreInfo obj = a.playerScoreInfo;
-                SubItemToken token = ProtoReader.StartSubItem(b);
-                common.CompePlayerScoreInfo obj2 = Read(obj, b);
-                ProtoReader.EndSubItem(token, b);
+                common.CompePlayerScoreInfo obj = instance.playerScoreInfo;
+                SubItemToken token = ProtoReader.StartSubItem(reader);
+                common.CompePlayerScoreInfo obj2 = Read(obj, reader);
+                ProtoReader.EndSubItem(token, reader);
                 common.CompePlayerScoreInfo playerScoreInfo = obj2;
                 if (playerScoreInfo != null)
                 {
-                    a.playerScoreInfo = playerScoreInfo;
+                    instance.playerScoreInfo = playerScoreInfo;
                 }
                 break;
             }
             default:
-                if (a == null)
+                if (instance == null)
                 {
                     message.PshTopPlayer o2 = new message.PshTopPlayer();
-                    ProtoReader.NoteObject(o2, b);
-                    a = o2;
+                    ProtoReader.NoteObject(o2, reader);
+                    instance = o2;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(instance);
                 break;
             }
         }
-        if (a == null)
+        if (instance == null)
         {
             message.PshTopPlayer o3 = new message.PshTopPlayer();
-            ProtoReader.NoteObject(o3, b);
-            a = o3;
+            ProtoReader.NoteObject(o3, reader);
+            instance = o3;
         }
-        return a;
+        return instance;
     }
 
-    private static void Write(message.ReqAuth a, ProtoWriter b)
+    private static void Write(message.ReqAuth obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(message.ReqAuth))
+        if (obj.GetType() != typeof(message.ReqAuth))
         {
-            ThrowUnexpectedSubtype(typeof(message.ReqAuth), a.GetType());
+            ThrowUnexpectedSubtype(typeof(message.ReqAuth), obj.GetType());
         }
-        string text = a.sno;
+        string text = obj.sno;
         if (text != null && !(text == ""))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            ProtoWriter.WriteString(text, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoWriter.WriteString(text, writer);
         }
-        text = a.onetiemPass;
+        text = obj.onetiemPass;
         if (text != null && !(text == ""))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteString(text, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(text, writer);
         }
-        List<int> version = a.version;
+        List<int> version = obj.version;
         if (version != null)
         {
             foreach (int current in version)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-                ProtoWriter.WriteInt32(current, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(current, writer);
             }
         }
-        int num = a.protoVer;
+        int num = obj.protoVer;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(999, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num, b);
+            ProtoWriter.WriteFieldHeader(999, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(num, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static message.ReqAuth Read(message.ReqAuth a, ProtoReader b)
+    private static message.ReqAuth Read(message.ReqAuth obj, ProtoReader reader)
     {
         int fieldNumber;
-        while ((fieldNumber = b.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
             case 1:
             {
-                if (a == null)
+                if (obj == null)
                 {
                     message.ReqAuth o = new message.ReqAuth();
-                    ProtoReader.NoteObject(o, b);
-                    a = o;
+                    ProtoReader.NoteObject(o, reader);
+                    obj = o;
                 }
-                string text = b.ReadString();
+                string text = reader.ReadString();
                 if (text != null)
                 {
-                    a.sno = text;
+                    obj.sno = text;
                 }
                 break;
             }
             case 2:
             {
-                if (a == null)
+                if (obj == null)
                 {
                     message.ReqAuth o2 = new message.ReqAuth();
-                    ProtoReader.NoteObject(o2, b);
-                    a = o2;
+                    ProtoReader.NoteObject(o2, reader);
+                    obj = o2;
                 }
-                string text = b.ReadString();
+                string text = reader.ReadString();
                 if (text != null)
                 {
-                    a.onetiemPass = text;
+                    obj.onetiemPass = text;
                 }
                 break;
             }
             case 3:
             {
-                if (a == null)
+                if (obj == null)
                 {
                     message.ReqAuth o3 = new message.ReqAuth();
-                    ProtoReader.NoteObject(o3, b);
-                    a = o3;
+                    ProtoReader.NoteObject(o3, reader);
+                    obj = o3;
                 }
-                List<int> list = a.version;
+                List<int> list = obj.version;
                 if (list == null)
                 {
                     list = new List<int>();
                 }
-                if (b.WireType != WireType.String)
+                if (reader.WireType != WireType.String)
                 {
-                    int num = b.FieldNumber;
+                    int num = reader.FieldNumber;
                     do
                     {
-                        list.Add(b.ReadInt32());
+                        list.Add(reader.ReadInt32());
                     }
-                    while (b.TryReadFieldHeader(num));
+                    while (reader.TryReadFieldHeader(num));
                     break;
                 }
                 else
                 {
-                    SubItemToken token = ProtoReader.StartSubItem(b);
-                    while (ProtoReader.HasSubValue(WireType.Variant, b))
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    while (ProtoReader.HasSubValue(WireType.Variant, reader))
                     {
-                        list.Add(b.ReadInt32());
+                        list.Add(reader.ReadInt32());
                     }
-                    ProtoReader.EndSubItem(token, b);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 }
             }
             case 999:
             {
-                if (a == null)
+                if (obj == null)
                 {
                     message.ReqAuth o4 = new message.ReqAuth();
-                    ProtoReader.NoteObject(o4, b);
-                    a = o4;
+                    ProtoReader.NoteObject(o4, reader);
+                    obj = o4;
                 }
-                int num = b.ReadInt32();
-                a.protoVer = num;
+                int num = reader.ReadInt32();
+                obj.protoVer = num;
                 break;
             }
             default:
-                if (a == null)
+                if (obj == null)
                 {
                     message.ReqAuth o5 = new message.ReqAuth();
-                    ProtoReader.NoteObject(o5, b);
-                    a = o5;
+                    ProtoReader.NoteObject(o5, reader);
+                    obj = o5;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 break;
             }
         }
-        if (a == null)
+        if (obj == null)
         {
             message.ReqAuth o6 = new message.ReqAuth();
-            ProtoReader.NoteObject(o6, b);
-            a = o6;
+            ProtoReader.NoteObject(o6, reader);
+            obj = o6;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(message.ReqAuth.ProtocolVersion a, ProtoWriter b)
+    private static void Write(message.ReqAuth.ProtocolVersion obj, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == message.ReqAuth.ProtocolVersion.CURRENT_PROTOCOL_VERSION)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (obj == message.ReqAuth.ProtocolVersion.CURRENT_PROTOCOL_VERSION)
         {
-            ProtoWriter.WriteInt32(2, b);
+            ProtoWriter.WriteInt32(2, writer);
         }
         else
         {
-            ProtoWriter.ThrowEnumException(b, a);
+            ProtoWriter.ThrowEnumException(writer, obj);
         }
     }
 
-    private static message.ReqAuth.ProtocolVersion Read(message.ReqAuth.ProtocolVersion a, ProtoReader b)
+    private static message.ReqAuth.ProtocolVersion Read(message.ReqAuth.ProtocolVersion obj, ProtoReader reader)
     {
         message.ReqAuth.ProtocolVersion result = default(message.ReqAuth.ProtocolVersion);
-        int value = b.ReadInt32();
+        int value = reader.ReadInt32();
         if (value == 2)
         {
             result = message.ReqAuth.ProtocolVersion.CURRENT_PROTOCOL_VERSION;
         }
         else
         {
-            b.ThrowEnumException(typeof(message.ReqAuth.ProtocolVersion), value);
+            reader.ThrowEnumException(typeof(message.ReqAuth.ProtocolVersion), value);
         }
         return result;
     }
 
-    private static void Write(message.ReqBadReputationTweetUser a, ProtoWriter b)
+    private static void Write(message.ReqBadReputationTweetUser obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(message.ReqBadReputationTweetUser))
+        if (obj.GetType() != typeof(message.ReqBadReputationTweetUser))
         {
-            ThrowUnexpectedSubtype(typeof(message.ReqBadReputationTweetUser), a.GetType());
+            ThrowUnexpectedSubtype(typeof(message.ReqBadReputationTweetUser), obj.GetType());
         }
-        int num = a.userId;
+        int num = obj.userId;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(num, writer);
         }
-        int num2 = a.reason;
+        int num2 = obj.reason;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(num2, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static message.ReqBadReputationTweetUser Read(message.ReqBadReputationTweetUser a, ProtoReader b)
+    private static message.ReqBadReputationTweetUser Read(message.ReqBadReputationTweetUser obj, ProtoReader reader)
     {
         int fieldNumber;
-        while ((fieldNumber = b.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
             case 1:
             {
-                if (a == null)
+                if (obj == null)
                 {
                     message.ReqBadReputationTweetUser o = new message.ReqBadReputationTweetUser();
-                    ProtoReader.NoteObject(o, b);
-                    a = o;
+                    ProtoReader.NoteObject(o, reader);
+                    obj = o;
                 }
-                int num = b.ReadInt32();
-                a.userId = num;
+                int num = reader.ReadInt32();
+                obj.userId = num;
                 break;
             }
             case 2:
             {
-                if (a == null)
+                if (obj == null)
                 {
                     message.ReqBadReputationTweetUser o2 = new message.ReqBadReputationTweetUser();
-                    ProtoReader.NoteObject(o2, b);
-                    a = o2;
+                    ProtoReader.NoteObject(o2, reader);
+                    obj = o2;
                 }
-                int num = b.ReadInt32();
-                a.reason = num;
+                int num = reader.ReadInt32();
+                obj.reason = num;
                 break;
             }
             default:
-                if (a == null)
+                if (obj == null)
                 {
                     message.ReqBadReputationTweetUser o3 = new message.ReqBadReputationTweetUser();
-                    ProtoReader.NoteObject(o3, b);
-                    a = o3;
+                    ProtoReader.NoteObject(o3, reader);
+                    obj = o3;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 break;
             }
         }
-        if (a == null)
+        if (obj == null)
         {
             message.ReqBadReputationTweetUser o4 = new message.ReqBadReputationTweetUser();
-            ProtoReader.NoteObject(o4, b);
-            a = o4;
+            ProtoReader.NoteObject(o4, reader);
+            obj = o4;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(message.ReqBlock a, ProtoWriter b)
+    private static void Write(message.ReqBlock obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(message.ReqBlock))
+        if (obj.GetType() != typeof(message.ReqBlock))
         {
-            ThrowUnexpectedSubtype(typeof(message.ReqBlock), a.GetType());
+            ThrowUnexpectedSubtype(typeof(message.ReqBlock), obj.GetType());
         }
-        int num = a.userId;
+        int num = obj.userId;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(num, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static message.ReqBlock Read(message.ReqBlock a, ProtoReader b)
+    private static message.ReqBlock Read(message.ReqBlock obj, ProtoReader reader)
     {
         int fieldNumber;
-        while ((fieldNumber = b.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
             case 1:
             {
-                if (a == null)
+                if (obj == null)
                 {
                     message.ReqBlock o = new message.ReqBlock();
-                    ProtoReader.NoteObject(o, b);
-                    a = o;
+                    ProtoReader.NoteObject(o, reader);
+                    obj = o;
                 }
-                int num = b.ReadInt32();
-                a.userId = num;
+                int num = reader.ReadInt32();
+                obj.userId = num;
                 break;
             }
             default:
-                if (a == null)
+                if (obj == null)
                 {
                     message.ReqBlock o2 = new message.ReqBlock();
-                    ProtoReader.NoteObject(o2, b);
-                    a = o2;
+                    ProtoReader.NoteObject(o2, reader);
+                    obj = o2;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 break;
             }
         }
-        if (a == null)
+        if (obj == null)
         {
             message.ReqBlock o3 = new message.ReqBlock();
-            ProtoReader.NoteObject(o3, b);
-            a = o3;
+            ProtoReader.NoteObject(o3, reader);
+            obj = o3;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(message.ReqBuyPrimeByBitMoney a, ProtoWriter b)
+    private static void Write(message.ReqBuyPrimeByBitMoney obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(message.ReqBuyPrimeByBitMoney))
+        if (obj.GetType() != typeof(message.ReqBuyPrimeByBitMoney))
         {
-            ThrowUnexpectedSubtype(typeof(message.ReqBuyPrimeByBitMoney), a.GetType());
+            ThrowUnexpectedSubtype(typeof(message.ReqBuyPrimeByBitMoney), obj.GetType());
         }
-        int num = a.purchaseId;
+        int num = obj.purchaseId;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(num, writer);
         }
-        byte[] userPrint = a.userPrint;
+        byte[] userPrint = obj.userPrint;
         if (userPrint != null)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteBytes(userPrint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteBytes(userPrint, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static message.ReqBuyPrimeByBitMoney Read(message.ReqBuyPrimeByBitMoney a, ProtoReader b)
+    private static message.ReqBuyPrimeByBitMoney Read(message.ReqBuyPrimeByBitMoney obj, ProtoReader reader)
     {
         int fieldNumber;
-        while ((fieldNumber = b.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
             case 1:
             {
-                if (a == null)
+                if (obj == null)
                 {
                     message.ReqBuyPrimeByBitMoney o = new message.ReqBuyPrimeByBitMoney();
-                    ProtoReader.NoteObject(o, b);
-                    a = o;
+                    ProtoReader.NoteObject(o, reader);
+                    obj = o;
                 }
-                int num = b.ReadInt32();
-                a.purchaseId = num;
+                int num = reader.ReadInt32();
+                obj.purchaseId = num;
                 break;
             }
             case 2:
             {
-                if (a == null)
+                if (obj == null)
                 {
                     message.ReqBuyPrimeByBitMoney o2 = new message.ReqBuyPrimeByBitMoney();
-                    ProtoReader.NoteObject(o2, b);
-                    a = o2;
+                    ProtoReader.NoteObject(o2, reader);
+                    obj = o2;
                 }
-                byte[] userPrint = ProtoReader.AppendBytes(a.userPrint, b);
+                byte[] userPrint = ProtoReader.AppendBytes(obj.userPrint, reader);
                 if (userPrint != null)
                 {
-                    a.userPrint = userPrint;
+                    obj.userPrint = userPrint;
                 }
                 break;
             }
             default:
-                if (a == null)
+                if (obj == null)
                 {
                     message.ReqBuyPrimeByBitMoney o3 = new message.ReqBuyPrimeByBitMoney();
-                    ProtoReader.NoteObject(o3, b);
-                    a = o3;
+                    ProtoReader.NoteObject(o3, reader);
+                    obj = o3;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 break;
             }
         }
-        if (a == null)
+        if (obj == null)
         {
             message.ReqBuyPrimeByBitMoney o4 = new message.ReqBuyPrimeByBitMoney();
-            ProtoReader.NoteObject(o4, b);
-            a = o4;
+            ProtoReader.NoteObject(o4, reader);
+            obj = o4;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(message.ReqCancelJoinGuild a, ProtoWriter b)
+    private static void Write(message.ReqCancelJoinGuild obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(message.ReqCancelJoinGuild))
+        if (obj.GetType() != typeof(message.ReqCancelJoinGuild))
         {
-            ThrowUnexpectedSubtype(typeof(message.ReqCancelJoinGuild), a.GetType());
+            ThrowUnexpectedSubtype(typeof(message.ReqCancelJoinGuild), obj.GetType());
         }
-        int num = a.guildId;
+        int num = obj.guildId;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(num, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

@@ -56,9 +56,9 @@ public sealed partial class TalvoRio : TypeModel
   /// Throws for any subclass of ResGetIcon, because this routine writes only the fields of
   /// ResGetIcon itself.
   /// </summary>
-  static void Write(ResGetIcon ser, ProtoWriter dest)
-  { if(ser.GetType() != typeof(ResGetIcon)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetIcon), ser.GetType());
-    { System.Collections.Generic.List<global::System.Int32> tmp = ser.iconIdList;
+  static void Write(ResGetIcon obj, ProtoWriter dest)
+  { if(obj.GetType() != typeof(ResGetIcon)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetIcon), obj.GetType());
+    { System.Collections.Generic.List<global::System.Int32> tmp = obj.iconIdList;
       // A null list and an empty list both write nothing, so both read back the same way.
       if(tmp != null)
       { System.Collections.Generic.List<global::System.Int32>.Enumerator en = tmp.GetEnumerator();
@@ -73,7 +73,7 @@ public sealed partial class TalvoRio : TypeModel
     }
     // Unknown fields captured by Read are appended after the known ones, so they survive a
     // read-then-write.
-    ProtoWriter.AppendExtensionData(ser, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
   static ResGetIcon Read(ResGetIcon obj, ProtoReader source)
   { int num;
@@ -121,9 +121,9 @@ public sealed partial class TalvoRio : TypeModel
   /// Writes each competition room as a nested message under field 1. Write(item, dest) resolves to
   /// the CompetitionRoom overload through the element's static type.
   /// </summary>
-  static void Write(ResGetJoinCompetition ser, ProtoWriter dest)
-  { if(ser.GetType() != typeof(ResGetJoinCompetition)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetJoinCompetition), ser.GetType());
-    { System.Collections.Generic.List<global::common.CompetitionRoom> tmp = ser.joinRoomList;
+  static void Write(ResGetJoinCompetition obj, ProtoWriter dest)
+  { if(obj.GetType() != typeof(ResGetJoinCompetition)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetJoinCompetition), obj.GetType());
+    { System.Collections.Generic.List<global::common.CompetitionRoom> tmp = obj.joinRoomList;
       if(tmp != null)
       { System.Collections.Generic.List<global::common.CompetitionRoom>.Enumerator en = tmp.GetEnumerator();
         while(en.MoveNext())
@@ -137,7 +137,7 @@ public sealed partial class TalvoRio : TypeModel
         }
       }
     }
-    ProtoWriter.AppendExtensionData(ser, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
   static ResGetJoinCompetition Read(ResGetJoinCompetition obj, ProtoReader source)
   { int num;
@@ -174,9 +174,9 @@ public sealed partial class TalvoRio : TypeModel
   /// <summary>
   /// Writes the mission list on field 1, then the two counters on fields 2 and 3.
   /// </summary>
-  static void Write(ResGetMissionList ser, ProtoWriter dest)
-  { if(ser.GetType() != typeof(ResGetMissionList)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetMissionList), ser.GetType());
-    { System.Collections.Generic.List<global::structure.Mission> tmp = ser.mission;
+  static void Write(ResGetMissionList obj, ProtoWriter dest)
+  { if(obj.GetType() != typeof(ResGetMissionList)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetMissionList), obj.GetType());
+    { System.Collections.Generic.List<global::structure.Mission> tmp = obj.mission;
       if(tmp != null)
       { System.Collections.Generic.List<global::structure.Mission>.Enumerator en = tmp.GetEnumerator();
         while(en.MoveNext())
@@ -188,7 +188,7 @@ public sealed partial class TalvoRio : TypeModel
         }
       }
     }
-    { int tmp = ser.lastUpdateMissionDate;
+    { int tmp = obj.lastUpdateMissionDate;
       // Zero is treated as the default and is not written. On a freshly created object an absent
       // field reads back as 0. For example, lastUpdateMissionDate 0 writes no bytes, while 3
       // writes 0x10, 3, where 0x10 is field 2 with the varint wire type.
@@ -197,14 +197,14 @@ public sealed partial class TalvoRio : TypeModel
         ProtoWriter.WriteInt32(tmp, dest);
       }
     }
-    { int tmp = ser.lastUpdateMissionCnt;
+    { int tmp = obj.lastUpdateMissionCnt;
       // The same zero-omission rule applies to field 3, whose varint header byte is 0x18.
       if (tmp != 0)
       { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp, dest);
       }
     }
-    ProtoWriter.AppendExtensionData(ser, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
   static ResGetMissionList Read(ResGetMissionList obj, ProtoReader source)
   { int num;
@@ -248,9 +248,9 @@ public sealed partial class TalvoRio : TypeModel
   /// Has the same layout as ResGetIcon: one unpacked varint per phrase id on field 1, then the
   /// extension data.
   /// </summary>
-  static void Write(ResGetPhrase ser, ProtoWriter dest)
-  { if(ser.GetType() != typeof(ResGetPhrase)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetPhrase), ser.GetType());
-    { System.Collections.Generic.List<global::System.Int32> tmp = ser.phraseIdList;
+  static void Write(ResGetPhrase obj, ProtoWriter dest)
+  { if(obj.GetType() != typeof(ResGetPhrase)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetPhrase), obj.GetType());
+    { System.Collections.Generic.List<global::System.Int32> tmp = obj.phraseIdList;
       if(tmp != null)
       { System.Collections.Generic.List<global::System.Int32>.Enumerator en = tmp.GetEnumerator();
         while(en.MoveNext())
@@ -260,7 +260,7 @@ public sealed partial class TalvoRio : TypeModel
         }
       }
     }
-    ProtoWriter.AppendExtensionData(ser, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
   static ResGetPhrase Read(ResGetPhrase obj, ProtoReader source)
   { int num;
@@ -297,9 +297,9 @@ public sealed partial class TalvoRio : TypeModel
   /// Produces the same bytes as the ResGetPhrase writer for the same ids. The two messages differ
   /// only in the type that receives them.
   /// </summary>
-  static void Write(ResGetPhraseList ser, ProtoWriter dest)
-  { if(ser.GetType() != typeof(ResGetPhraseList)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetPhraseList), ser.GetType());
-    { System.Collections.Generic.List<global::System.Int32> tmp = ser.phraseIdList;
+  static void Write(ResGetPhraseList obj, ProtoWriter dest)
+  { if(obj.GetType() != typeof(ResGetPhraseList)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetPhraseList), obj.GetType());
+    { System.Collections.Generic.List<global::System.Int32> tmp = obj.phraseIdList;
       if(tmp != null)
       { System.Collections.Generic.List<global::System.Int32>.Enumerator en = tmp.GetEnumerator();
         while(en.MoveNext())
@@ -309,7 +309,7 @@ public sealed partial class TalvoRio : TypeModel
         }
       }
     }
-    ProtoWriter.AppendExtensionData(ser, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
   static ResGetPhraseList Read(ResGetPhraseList obj, ProtoReader source)
   { int num;
@@ -346,9 +346,9 @@ public sealed partial class TalvoRio : TypeModel
   /// <summary>
   /// Writes each push option as a nested message under field 1, using the PushOptionInfo overload.
   /// </summary>
-  static void Write(ResGetPushOptionInfoList ser, ProtoWriter dest)
-  { if(ser.GetType() != typeof(ResGetPushOptionInfoList)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetPushOptionInfoList), ser.GetType());
-    { System.Collections.Generic.List<global::common.PushOptionInfo> tmp = ser.pushOptionList;
+  static void Write(ResGetPushOptionInfoList obj, ProtoWriter dest)
+  { if(obj.GetType() != typeof(ResGetPushOptionInfoList)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetPushOptionInfoList), obj.GetType());
+    { System.Collections.Generic.List<global::common.PushOptionInfo> tmp = obj.pushOptionList;
       if(tmp != null)
       { System.Collections.Generic.List<global::common.PushOptionInfo>.Enumerator en = tmp.GetEnumerator();
         while(en.MoveNext())
@@ -360,7 +360,7 @@ public sealed partial class TalvoRio : TypeModel
         }
       }
     }
-    ProtoWriter.AppendExtensionData(ser, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
   static ResGetPushOptionInfoList Read(ResGetPushOptionInfoList obj, ProtoReader source)
   { int num;
@@ -393,9 +393,9 @@ public sealed partial class TalvoRio : TypeModel
   /// <summary>
   /// Writes each recommended guild as a nested message under field 1.
   /// </summary>
-  static void Write(ResGetRecommendGuild ser, ProtoWriter dest)
-  { if(ser.GetType() != typeof(ResGetRecommendGuild)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetRecommendGuild), ser.GetType());
-    { System.Collections.Generic.List<global::structure.Guild> tmp = ser.guildList;
+  static void Write(ResGetRecommendGuild obj, ProtoWriter dest)
+  { if(obj.GetType() != typeof(ResGetRecommendGuild)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetRecommendGuild), obj.GetType());
+    { System.Collections.Generic.List<global::structure.Guild> tmp = obj.guildList;
       if(tmp != null)
       { System.Collections.Generic.List<global::structure.Guild>.Enumerator en = tmp.GetEnumerator();
         while(en.MoveNext())
@@ -407,7 +407,7 @@ public sealed partial class TalvoRio : TypeModel
         }
       }
     }
-    ProtoWriter.AppendExtensionData(ser, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
   static ResGetRecommendGuild Read(ResGetRecommendGuild obj, ProtoReader source)
   { int num;
@@ -441,9 +441,9 @@ public sealed partial class TalvoRio : TypeModel
   /// Writes each recommended user under field 1 as a nested message, handled by the RecommendUser
   /// overload below.
   /// </summary>
-  static void Write(ResGetRecommendUser ser, ProtoWriter dest)
-  { if(ser.GetType() != typeof(ResGetRecommendUser)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetRecommendUser), ser.GetType());
-    { System.Collections.Generic.List<ResGetRecommendUser.RecommendUser> tmp = ser.recommendUser;
+  static void Write(ResGetRecommendUser obj, ProtoWriter dest)
+  { if(obj.GetType() != typeof(ResGetRecommendUser)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetRecommendUser), obj.GetType());
+    { System.Collections.Generic.List<ResGetRecommendUser.RecommendUser> tmp = obj.recommendUser;
       if(tmp != null)
       { System.Collections.Generic.List<ResGetRecommendUser.RecommendUser>.Enumerator en = tmp.GetEnumerator();
         while(en.MoveNext())
@@ -455,7 +455,7 @@ public sealed partial class TalvoRio : TypeModel
         }
       }
     }
-    ProtoWriter.AppendExtensionData(ser, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
   static ResGetRecommendUser Read(ResGetRecommendUser obj, ProtoReader source)
   { int num;
@@ -489,15 +489,15 @@ public sealed partial class TalvoRio : TypeModel
   /// Each field is written only when it is set: recommendType when non-zero, and user and profile
   /// when non-null.
   /// </summary>
-  static void Write(ResGetRecommendUser.RecommendUser ser, ProtoWriter dest)
-  { if(ser.GetType() != typeof(ResGetRecommendUser.RecommendUser)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetRecommendUser.RecommendUser), ser.GetType());
-    { int tmp = ser.recommendType;
+  static void Write(ResGetRecommendUser.RecommendUser obj, ProtoWriter dest)
+  { if(obj.GetType() != typeof(ResGetRecommendUser.RecommendUser)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetRecommendUser.RecommendUser), obj.GetType());
+    { int tmp = obj.recommendType;
       if (tmp != 0)
       { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp, dest);
       }
     }
-    { structure.User tmp = ser.user;
+    { structure.User tmp = obj.user;
       // user goes on field 2 and profile on field 3, each as a nested length-prefixed message.
       if(tmp != null)
       { ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
@@ -506,7 +506,7 @@ public sealed partial class TalvoRio : TypeModel
         ProtoWriter.EndSubItem(token, dest);
       }
     }
-    { structure.Profile tmp = ser.profile;
+    { structure.Profile tmp = obj.profile;
       if(tmp != null)
       { ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
         SubItemToken token = ProtoWriter.StartSubItem(tmp, dest);
@@ -514,7 +514,7 @@ public sealed partial class TalvoRio : TypeModel
         ProtoWriter.EndSubItem(token, dest);
       }
     }
-    ProtoWriter.AppendExtensionData(ser, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
   static ResGetRecommendUser.RecommendUser Read(ResGetRecommendUser.RecommendUser obj, ProtoReader source)
   { int num;
@@ -561,9 +561,9 @@ public sealed partial class TalvoRio : TypeModel
   /// Writes three BattleReplayInfo lists on fields 1, 2 and 3, in that order, each entry as its own
   /// nested message.
   /// </summary>
-  static void Write(ResGetReplay ser, ProtoWriter dest)
-  { if(ser.GetType() != typeof(ResGetReplay)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetReplay), ser.GetType());
-    { List<BattleReplayInfo> tmp = ser.featuredRankReplays;
+  static void Write(ResGetReplay obj, ProtoWriter dest)
+  { if(obj.GetType() != typeof(ResGetReplay)) TypeModel.ThrowUnexpectedSubtype(typeof(ResGetReplay), obj.GetType());
+    { List<BattleReplayInfo> tmp = obj.featuredRankReplays;
       // This list's enumerator is disposed through using. Disposing a List enumerator has no
       // effect, so this loop and the two below behave alike.
       if(tmp != null)
@@ -578,7 +578,7 @@ public sealed partial class TalvoRio : TypeModel
         }
       }
     }
-    { System.Collections.Generic.List<global::structure.BattleReplayInfo> tmp = ser.featuredCustomReplays;
+    { System.Collections.Generic.List<global::structure.BattleReplayInfo> tmp = obj.featuredCustomReplays;
       if(tmp != null)
       { System.Collections.Generic.List<global::structure.BattleReplayInfo>.Enumerator en = tmp.GetEnumerator();
         while(en.MoveNext())
@@ -592,7 +592,7 @@ public sealed partial class TalvoRio : TypeModel
         }
       }
     }
-    { System.Collections.Generic.List<global::structure.BattleReplayInfo> tmp = ser.latestReplays;
+    { System.Collections.Generic.List<global::structure.BattleReplayInfo> tmp = obj.latestReplays;
       if(tmp != null)
       { System.Collections.Generic.List<global::structure.BattleReplayInfo>.Enumerator en = tmp.GetEnumerator();
         while(en.MoveNext())
@@ -605,6 +605,6 @@ public sealed partial class TalvoRio : TypeModel
       }
     }
     // Extension data comes last, after all three lists, as in the other Write routines.
-    ProtoWriter.AppendExtensionData(ser, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 }

@@ -6,19 +6,19 @@ using global::ProtoBuf.Meta;
 
 public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
 {
-    private static global::message.ResJoinArenaRoom Read(global::message.ResJoinArenaRoom @__type, global::ProtoBuf.ProtoReader reader)
+    private static global::message.ResJoinArenaRoom Read(global::message.ResJoinArenaRoom obj, global::ProtoBuf.ProtoReader reader)
     {
         global::common.BattleRegulation.RegulationType _value__ = default(global::common.BattleRegulation.RegulationType);
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) switch (num)
         {
             case 1:
-                if(@__type == null) { @__type = new global::message.ResJoinArenaRoom(); global::ProtoBuf.ProtoReader.NoteObject(@__type, reader); }
-                (@__type).arenaId = reader.ReadInt32();
+                if(obj == null) { obj = new global::message.ResJoinArenaRoom(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                (obj).arenaId = reader.ReadInt32();
                 break;
             case 2:
-                if(@__type == null) { @__type = new global::message.ResJoinArenaRoom(); global::ProtoBuf.ProtoReader.NoteObject(@__type, reader); }
-                List<global::common.BattleRegulation.RegulationType> list = (@__type).ngList;
+                if(obj == null) { obj = new global::message.ResJoinArenaRoom(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                List<global::common.BattleRegulation.RegulationType> list = (obj).ngList;
                 if (list == null) list = new global::System.Collections.Generic.List<common.BattleRegulation.RegulationType>();
                 if (reader.WireType == global::ProtoBuf.WireType.String)
                 {
@@ -135,35 +135,35 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
                 }
                 break;
             default:
-                if(@__type == null) { @__type = new global::message.ResJoinArenaRoom(); global::ProtoBuf.ProtoReader.NoteObject(@__type, reader); }
-                reader.AppendExtensionData(@__type);
+                if(obj == null) { obj = new global::message.ResJoinArenaRoom(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                reader.AppendExtensionData(obj);
                 break;
         }
-        if(@__type == null) { @__type = new global::message.ResJoinArenaRoom(); global::ProtoBuf.ProtoReader.NoteObject(@__type, reader); }
-        return @__type;
+        if(obj == null) { obj = new global::message.ResJoinArenaRoom(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+        return obj;
     }
-    private static void Write(global::message.ResJoinCancelCompetition @__type, global::ProtoBuf.ProtoWriter writer)
+    private static void Write(global::message.ResJoinCancelCompetition obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if(@__type.GetType() != typeof(global::message.ResJoinCancelCompetition)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ResJoinCancelCompetition), @__type.GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(@__type, writer);
+        if(obj.GetType() != typeof(global::message.ResJoinCancelCompetition)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ResJoinCancelCompetition), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static global::message.ResJoinCancelCompetition Read(global::message.ResJoinCancelCompetition @__type, global::ProtoBuf.ProtoReader reader)
+    private static global::message.ResJoinCancelCompetition Read(global::message.ResJoinCancelCompetition obj, global::ProtoBuf.ProtoReader reader)
     {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) switch (num)
         {
             default:
-                if(@__type == null) { @__type = new global::message.ResJoinCancelCompetition(); global::ProtoBuf.ProtoReader.NoteObject(@__type, reader); }
-                reader.AppendExtensionData(@__type);
+                if(obj == null) { obj = new global::message.ResJoinCancelCompetition(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                reader.AppendExtensionData(obj);
                 break;
         }
-        if(@__type == null) { @__type = new global::message.ResJoinCancelCompetition(); global::ProtoBuf.ProtoReader.NoteObject(@__type, reader); }
-        return @__type;
+        if(obj == null) { obj = new global::message.ResJoinCancelCompetition(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+        return obj;
     }
-    private static void Write(global::message.ResJoinCompetition @__type, global::ProtoBuf.ProtoWriter writer)
+    private static void Write(global::message.ResJoinCompetition obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if(@__type.GetType() != typeof(global::message.ResJoinCompetition)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ResJoinCompetition), @__type.GetType());
-        global::common.CompetitionRoom _room = (@__type).room;
+        if(obj.GetType() != typeof(global::message.ResJoinCompetition)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ResJoinCompetition), obj.GetType());
+        global::common.CompetitionRoom _room = (obj).room;
         if (_room != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
@@ -171,7 +171,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
             TalvoRio.Write(_room, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        List<global::common.CompeMemberProfile> memberList = @__type.memberList;
+        List<global::common.CompeMemberProfile> memberList = obj.memberList;
         if (memberList != null) foreach (common.CompeMemberProfile _memberList_item in memberList)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
@@ -179,11 +179,11 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
             TalvoRio.Write(_memberList_item, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        if ((@__type.team != (global::common.CompetitionTeam)0)) switch (@__type.team)
+        if ((obj.team != (global::common.CompetitionTeam)0)) switch (obj.team)
         {
             default:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-                switch (@__type.team)
+                switch (obj.team)
                 {
                     case (global::common.CompetitionTeam)0:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
@@ -198,12 +198,12 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, @__type.team);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.team);
                         break;
                 }
                 break;
         }
-        List<global::common.ChatMessage> recentChatList = @__type.recentChatList;
+        List<global::common.ChatMessage> recentChatList = obj.recentChatList;
         if (recentChatList != null) foreach (common.ChatMessage _recentChatList_item in recentChatList)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
@@ -211,29 +211,29 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
             TalvoRio.Write(_recentChatList_item, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(@__type, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static global::message.ResJoinCompetition Read(global::message.ResJoinCompetition @__type, global::ProtoBuf.ProtoReader reader)
+    private static global::message.ResJoinCompetition Read(global::message.ResJoinCompetition obj, global::ProtoBuf.ProtoReader reader)
     {
         global::common.CompetitionTeam _value__ = default(global::common.CompetitionTeam);
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) switch (num)
         {
             case 1:
-                if(@__type == null) { @__type = new global::message.ResJoinCompetition(); global::ProtoBuf.ProtoReader.NoteObject(@__type, reader); }
+                if(obj == null) { obj = new global::message.ResJoinCompetition(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 global::common.CompetitionRoom val;
                 {
-                    val = (@__type).room;
+                    val = (obj).room;
                     global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     global::common.CompetitionRoom val_found;
                     val_found = TalvoRio.Read(val, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
-                    if (val_found != null) (@__type).room = val_found;
+                    if (val_found != null) (obj).room = val_found;
                 }
                 break;
             case 2:
-                if(@__type == null) { @__type = new global::message.ResJoinCompetition(); global::ProtoBuf.ProtoReader.NoteObject(@__type, reader); }
-                List<global::common.CompeMemberProfile> list = (@__type).memberList;
+                if(obj == null) { obj = new global::message.ResJoinCompetition(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                List<global::common.CompeMemberProfile> list = (obj).memberList;
                 if (list == null) list = new global::System.Collections.Generic.List<common.CompeMemberProfile>();
                 {
                     int field = reader.FieldNumber;
@@ -247,7 +247,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
                 }
                 break;
             case 3:
-                if(@__type == null) { @__type = new global::message.ResJoinCompetition(); global::ProtoBuf.ProtoReader.NoteObject(@__type, reader); }
+                if(obj == null) { obj = new global::message.ResJoinCompetition(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 {
                     int integer = reader.ReadInt32();
                     switch (integer)
@@ -259,11 +259,11 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
                         default: reader.ThrowEnumException(typeof(global::common.CompetitionTeam), integer); break;
                     }
                 }
-                (@__type).team = (global::common.CompetitionTeam)_value__;
+                (obj).team = (global::common.CompetitionTeam)_value__;
                 break;
             case 4:
-                if(@__type == null) { @__type = new global::message.ResJoinCompetition(); global::ProtoBuf.ProtoReader.NoteObject(@__type, reader); }
-                List<global::common.ChatMessage> recentChatList = (@__type).recentChatList;
+                if(obj == null) { obj = new global::message.ResJoinCompetition(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                List<global::common.ChatMessage> recentChatList = (obj).recentChatList;
                 if (recentChatList == null) recentChatList = new global::System.Collections.Generic.List<common.ChatMessage>();
                 {
                     int field = reader.FieldNumber;
@@ -277,17 +277,17 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
                 }
                 break;
             default:
-                if(@__type == null) { @__type = new global::message.ResJoinCompetition(); global::ProtoBuf.ProtoReader.NoteObject(@__type, reader); }
-                reader.AppendExtensionData(@__type);
+                if(obj == null) { obj = new global::message.ResJoinCompetition(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                reader.AppendExtensionData(obj);
                 break;
         }
-        if(@__type == null) { @__type = new global::message.ResJoinCompetition(); global::ProtoBuf.ProtoReader.NoteObject(@__type, reader); }
-        return @__type;
+        if(obj == null) { obj = new global::message.ResJoinCompetition(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+        return obj;
     }
-    private static void Write(global::message.ResJoinCustomRoom @__type, global::ProtoBuf.ProtoWriter writer)
+    private static void Write(global::message.ResJoinCustomRoom obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if(@__type.GetType() != typeof(global::message.ResJoinCustomRoom)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ResJoinCustomRoom), @__type.GetType());
-        List<global::common.BattleRegulation.RegulationType> ngList = @__type.ngList;
+        if(obj.GetType() != typeof(global::message.ResJoinCustomRoom)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ResJoinCustomRoom), obj.GetType());
+        List<global::common.BattleRegulation.RegulationType> ngList = obj.ngList;
         if (ngList != null) foreach (common.BattleRegulation.RegulationType _ngList_item in ngList)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -427,7 +427,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        global::common.BattleRegulationList _regulationList = @__type.regulationList;
+        global::common.BattleRegulationList _regulationList = obj.regulationList;
         if (_regulationList != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
@@ -435,6 +435,6 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
             TalvoRio.Write(_regulationList, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(@__type, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

@@ -65,10 +65,10 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         return __pbn__instance;
     }
 
-    private static void Write(structure.Server.Environment next, ProtoBuf.ProtoWriter dest)
+    private static void Write(structure.Server.Environment obj, ProtoBuf.ProtoWriter dest)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        switch(next)
+        switch(obj)
         {
             case structure.Server.Environment.ALPHA:
                 ProtoWriter.WriteInt32((int)structure.Server.Environment.ALPHA, dest);
@@ -80,7 +80,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteInt32((int)structure.Server.Environment.REAL, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(dest, next);
+                ProtoWriter.ThrowEnumException(dest, obj);
                 break;
         }
     }
@@ -248,10 +248,10 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         return __pbn__instance;
     }
 
-    private static void Write(structure.SingleChallenge.State next, ProtoBuf.ProtoWriter dest)
+    private static void Write(structure.SingleChallenge.State obj, ProtoBuf.ProtoWriter dest)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        switch(next)
+        switch(obj)
         {
             case structure.SingleChallenge.State.None:
                 ProtoWriter.WriteInt32((int)structure.SingleChallenge.State.None, dest);
@@ -263,7 +263,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteInt32((int)structure.SingleChallenge.State.Possible, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(dest, next);
+                ProtoWriter.ThrowEnumException(dest, obj);
                 break;
         }
     }
@@ -480,10 +480,10 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         return __pbn__instance;
     }
 
-    private static void Write(structure.SyncGame.BattleResult next, ProtoBuf.ProtoWriter dest)
+    private static void Write(structure.SyncGame.BattleResult obj, ProtoBuf.ProtoWriter dest)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        switch(next)
+        switch(obj)
         {
             case structure.SyncGame.BattleResult.RESULT_UNKNOWN:
                 ProtoWriter.WriteInt32((int)structure.SyncGame.BattleResult.RESULT_UNKNOWN, dest);
@@ -498,7 +498,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteInt32((int)structure.SyncGame.BattleResult.RESULT_DRAW, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(dest, next);
+                ProtoWriter.ThrowEnumException(dest, obj);
                 break;
         }
     }
