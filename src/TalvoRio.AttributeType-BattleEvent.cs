@@ -20,22 +20,22 @@ public sealed partial class TalvoRio : TypeModel
                     }
                     else
                     {
-                        value = (structure.AttributeType)30;
+                        value = structure.AttributeType.ATTRIBUTE_TYPE_TREE;
                     }
                 }
                 else
                 {
-                    value = (structure.AttributeType)20;
+                    value = structure.AttributeType.ATTRIBUTE_TYPE_WATER;
                 }
             }
             else
             {
-                value = (structure.AttributeType)10;
+                value = structure.AttributeType.ATTRIBUTE_TYPE_FIRE;
             }
         }
         else
         {
-            value = (structure.AttributeType)0;
+            value = structure.AttributeType.ATTRIBUTE_TYPE_NONE;
         }
         return value;
     }

@@ -86,43 +86,43 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
                     int value = source.ReadInt32();
                     switch (value) {
                         case 0:
-                            status = (global::structure.BattleReplayHeader.PublishStatus)0;
+                            status = global::structure.BattleReplayHeader.PublishStatus.Published;
                             break;
                         case 1:
-                            status = (global::structure.BattleReplayHeader.PublishStatus)1;
+                            status = global::structure.BattleReplayHeader.PublishStatus.RoomLost;
                             break;
                         case 2:
-                            status = (global::structure.BattleReplayHeader.PublishStatus)2;
+                            status = global::structure.BattleReplayHeader.PublishStatus.InvalidBattle;
                             break;
                         case 3:
-                            status = (global::structure.BattleReplayHeader.PublishStatus)3;
+                            status = global::structure.BattleReplayHeader.PublishStatus.MissingUser;
                             break;
                         case 4:
-                            status = (global::structure.BattleReplayHeader.PublishStatus)4;
+                            status = global::structure.BattleReplayHeader.PublishStatus.NotJoined;
                             break;
                         case 5:
-                            status = (global::structure.BattleReplayHeader.PublishStatus)5;
+                            status = global::structure.BattleReplayHeader.PublishStatus.AlternativeHostNotFound;
                             break;
                         case 6:
-                            status = (global::structure.BattleReplayHeader.PublishStatus)6;
+                            status = global::structure.BattleReplayHeader.PublishStatus.SendTimeOut;
                             break;
                         case 7:
-                            status = (global::structure.BattleReplayHeader.PublishStatus)7;
+                            status = global::structure.BattleReplayHeader.PublishStatus.ReturningPlayer;
                             break;
                         case 8:
-                            status = (global::structure.BattleReplayHeader.PublishStatus)8;
+                            status = global::structure.BattleReplayHeader.PublishStatus.AlternativePlayer;
                             break;
                         case 9:
-                            status = (global::structure.BattleReplayHeader.PublishStatus)9;
+                            status = global::structure.BattleReplayHeader.PublishStatus.NotHost;
                             break;
                         case 901:
-                            status = (global::structure.BattleReplayHeader.PublishStatus)901;
+                            status = global::structure.BattleReplayHeader.PublishStatus.Dropped;
                             break;
                         case 902:
-                            status = (global::structure.BattleReplayHeader.PublishStatus)902;
+                            status = global::structure.BattleReplayHeader.PublishStatus.Resend;
                             break;
                         case 999:
-                            status = (global::structure.BattleReplayHeader.PublishStatus)999;
+                            status = global::structure.BattleReplayHeader.PublishStatus.Unknown;
                             break;
                         default:
                             source.ThrowEnumException(typeof(global::structure.BattleReplayHeader.PublishStatus), value);
@@ -182,43 +182,43 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         // discarded.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (obj) {
-            case (global::structure.BattleReplayHeader.PublishStatus)0:
+            case global::structure.BattleReplayHeader.PublishStatus.Published:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case (global::structure.BattleReplayHeader.PublishStatus)1:
+            case global::structure.BattleReplayHeader.PublishStatus.RoomLost:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case (global::structure.BattleReplayHeader.PublishStatus)2:
+            case global::structure.BattleReplayHeader.PublishStatus.InvalidBattle:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case (global::structure.BattleReplayHeader.PublishStatus)3:
+            case global::structure.BattleReplayHeader.PublishStatus.MissingUser:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
-            case (global::structure.BattleReplayHeader.PublishStatus)4:
+            case global::structure.BattleReplayHeader.PublishStatus.NotJoined:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
-            case (global::structure.BattleReplayHeader.PublishStatus)5:
+            case global::structure.BattleReplayHeader.PublishStatus.AlternativeHostNotFound:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
-            case (global::structure.BattleReplayHeader.PublishStatus)6:
+            case global::structure.BattleReplayHeader.PublishStatus.SendTimeOut:
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
-            case (global::structure.BattleReplayHeader.PublishStatus)7:
+            case global::structure.BattleReplayHeader.PublishStatus.ReturningPlayer:
                 global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 break;
-            case (global::structure.BattleReplayHeader.PublishStatus)8:
+            case global::structure.BattleReplayHeader.PublishStatus.AlternativePlayer:
                 global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                 break;
-            case (global::structure.BattleReplayHeader.PublishStatus)9:
+            case global::structure.BattleReplayHeader.PublishStatus.NotHost:
                 global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                 break;
-            case (global::structure.BattleReplayHeader.PublishStatus)901:
+            case global::structure.BattleReplayHeader.PublishStatus.Dropped:
                 global::ProtoBuf.ProtoWriter.WriteInt32(901, dest);
                 break;
-            case (global::structure.BattleReplayHeader.PublishStatus)902:
+            case global::structure.BattleReplayHeader.PublishStatus.Resend:
                 global::ProtoBuf.ProtoWriter.WriteInt32(902, dest);
                 break;
-            case (global::structure.BattleReplayHeader.PublishStatus)999:
+            case global::structure.BattleReplayHeader.PublishStatus.Unknown:
                 global::ProtoBuf.ProtoWriter.WriteInt32(999, dest);
                 break;
             // Any value outside the defined set, for example a status cast from 10, raises an enum
@@ -239,43 +239,43 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         int value = source.ReadInt32();
         switch (value) {
             case 0:
-                result = (global::structure.BattleReplayHeader.PublishStatus)0;
+                result = global::structure.BattleReplayHeader.PublishStatus.Published;
                 break;
             case 1:
-                result = (global::structure.BattleReplayHeader.PublishStatus)1;
+                result = global::structure.BattleReplayHeader.PublishStatus.RoomLost;
                 break;
             case 2:
-                result = (global::structure.BattleReplayHeader.PublishStatus)2;
+                result = global::structure.BattleReplayHeader.PublishStatus.InvalidBattle;
                 break;
             case 3:
-                result = (global::structure.BattleReplayHeader.PublishStatus)3;
+                result = global::structure.BattleReplayHeader.PublishStatus.MissingUser;
                 break;
             case 4:
-                result = (global::structure.BattleReplayHeader.PublishStatus)4;
+                result = global::structure.BattleReplayHeader.PublishStatus.NotJoined;
                 break;
             case 5:
-                result = (global::structure.BattleReplayHeader.PublishStatus)5;
+                result = global::structure.BattleReplayHeader.PublishStatus.AlternativeHostNotFound;
                 break;
             case 6:
-                result = (global::structure.BattleReplayHeader.PublishStatus)6;
+                result = global::structure.BattleReplayHeader.PublishStatus.SendTimeOut;
                 break;
             case 7:
-                result = (global::structure.BattleReplayHeader.PublishStatus)7;
+                result = global::structure.BattleReplayHeader.PublishStatus.ReturningPlayer;
                 break;
             case 8:
-                result = (global::structure.BattleReplayHeader.PublishStatus)8;
+                result = global::structure.BattleReplayHeader.PublishStatus.AlternativePlayer;
                 break;
             case 9:
-                result = (global::structure.BattleReplayHeader.PublishStatus)9;
+                result = global::structure.BattleReplayHeader.PublishStatus.NotHost;
                 break;
             case 901:
-                result = (global::structure.BattleReplayHeader.PublishStatus)901;
+                result = global::structure.BattleReplayHeader.PublishStatus.Dropped;
                 break;
             case 902:
-                result = (global::structure.BattleReplayHeader.PublishStatus)902;
+                result = global::structure.BattleReplayHeader.PublishStatus.Resend;
                 break;
             case 999:
-                result = (global::structure.BattleReplayHeader.PublishStatus)999;
+                result = global::structure.BattleReplayHeader.PublishStatus.Unknown;
                 break;
             // ThrowEnumException throws, but C# definite-assignment rules still require result to
             // be set on every path. The assignment of the default value is never observed by a
@@ -378,21 +378,21 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         // A battle type of 0 is omitted like any other default. A reader that never sees field 12
         // leaves the member at its default, which is the same value 0.
         global::common.BattleType battleType = obj.battleType;
-        if (battleType != (global::common.BattleType)0) {
+        if (battleType != global::common.BattleType.BATTLE_TYPE_RANKING) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
             // Only types 1 to 3 can reach this switch with a defined value. An undefined type such
             // as 7 throws after the field 12 header has already been written.
             switch (battleType) {
-                case (global::common.BattleType)0:
+                case global::common.BattleType.BATTLE_TYPE_RANKING:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case (global::common.BattleType)1:
+                case global::common.BattleType.BATTLE_TYPE_CUSTOM:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case (global::common.BattleType)2:
+                case global::common.BattleType.BATTLE_TYPE_ENJOY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case (global::common.BattleType)3:
+                case global::common.BattleType.BATTLE_TYPE_COMPETITION:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 default:
@@ -606,16 +606,16 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
                     int value = source.ReadInt32();
                     switch (value) {
                         case 0:
-                            battleType = (global::common.BattleType)0;
+                            battleType = global::common.BattleType.BATTLE_TYPE_RANKING;
                             break;
                         case 1:
-                            battleType = (global::common.BattleType)1;
+                            battleType = global::common.BattleType.BATTLE_TYPE_CUSTOM;
                             break;
                         case 2:
-                            battleType = (global::common.BattleType)2;
+                            battleType = global::common.BattleType.BATTLE_TYPE_ENJOY;
                             break;
                         case 3:
-                            battleType = (global::common.BattleType)3;
+                            battleType = global::common.BattleType.BATTLE_TYPE_COMPETITION;
                             break;
                         default:
                             source.ThrowEnumException(typeof(global::common.BattleType), value);
@@ -704,52 +704,52 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         // Rank 0 is treated as a default and omitted. Nonzero ranks must lie in 1 to 14; for
         // example, rank 15 throws after the field 7 header has already been written.
         global::structure.BattleRank battleRank = obj.battleRank;
-        if (battleRank != (global::structure.BattleRank)0) {
+        if (battleRank != global::structure.BattleRank.BATTLE_RANK_F) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             switch (battleRank) {
-                case (global::structure.BattleRank)0:
+                case global::structure.BattleRank.BATTLE_RANK_F:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case (global::structure.BattleRank)1:
+                case global::structure.BattleRank.BATTLE_RANK_E:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case (global::structure.BattleRank)2:
+                case global::structure.BattleRank.BATTLE_RANK_D:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case (global::structure.BattleRank)3:
+                case global::structure.BattleRank.BATTLE_RANK_C:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case (global::structure.BattleRank)4:
+                case global::structure.BattleRank.BATTLE_RANK_B:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case (global::structure.BattleRank)5:
+                case global::structure.BattleRank.BATTLE_RANK_A:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
-                case (global::structure.BattleRank)6:
+                case global::structure.BattleRank.BATTLE_RANK_S1:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
-                case (global::structure.BattleRank)7:
+                case global::structure.BattleRank.BATTLE_RANK_S2:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
-                case (global::structure.BattleRank)8:
+                case global::structure.BattleRank.BATTLE_RANK_S3:
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
-                case (global::structure.BattleRank)9:
+                case global::structure.BattleRank.BATTLE_RANK_S4:
                     global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                     break;
-                case (global::structure.BattleRank)10:
+                case global::structure.BattleRank.BATTLE_RANK_S5:
                     global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                     break;
-                case (global::structure.BattleRank)11:
+                case global::structure.BattleRank.BATTLE_RANK_S6:
                     global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                     break;
-                case (global::structure.BattleRank)12:
+                case global::structure.BattleRank.BATTLE_RANK_S7:
                     global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                     break;
-                case (global::structure.BattleRank)13:
+                case global::structure.BattleRank.BATTLE_RANK_S8:
                     global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                     break;
-                case (global::structure.BattleRank)14:
+                case global::structure.BattleRank.BATTLE_RANK_S9:
                     global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                     break;
                 default:

@@ -428,13 +428,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             switch (type)
             {
                 case global::structure.EventLog.Type.NONE:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 case global::structure.EventLog.Type.ALL:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 case global::structure.EventLog.Type.BATTLE:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 // Any enum value outside the three mapped members makes protobuf-net throw, so the
                 // message fails to serialise rather than carrying an unknown number.
@@ -545,13 +545,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         switch (obj)
         {
             case global::structure.EventLog.Type.NONE:
-                ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
             case global::structure.EventLog.Type.ALL:
-                ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             case global::structure.EventLog.Type.BATTLE:
-                ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(dest, (global::structure.EventLog.Type)obj);

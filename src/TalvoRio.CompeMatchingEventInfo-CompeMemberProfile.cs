@@ -12,54 +12,54 @@ public sealed partial class TalvoRio : TypeModel
         if(obj.GetType() != typeof(common.CompeMatchingEventInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeMatchingEventInfo), obj.GetType());
   		if(obj.type != (common.CompeMatchingEventInfo.EventType)default)
   		{
-  			ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, dest);
+  			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
   			switch(obj.type)
   			{
-  				case common.CompeMatchingEventInfo.EventType.EVENT_NONE: ProtoWriter.WriteInt32((int)0, dest); break;
-  				case common.CompeMatchingEventInfo.EventType.EVENT_COMPLETE_MATCHING: ProtoWriter.WriteInt32((int)1, dest); break;
-  				case common.CompeMatchingEventInfo.EventType.EVENT_ERROR: ProtoWriter.WriteInt32((int)2, dest); break;
-  				case common.CompeMatchingEventInfo.EventType.EVENT_DELETE: ProtoWriter.WriteInt32((int)3, dest); break;
-  				case common.CompeMatchingEventInfo.EventType.EVENT_CANCEL: ProtoWriter.WriteInt32((int)4, dest); break;
+  				case common.CompeMatchingEventInfo.EventType.EVENT_NONE: ProtoWriter.WriteInt32(0, dest); break;
+  				case common.CompeMatchingEventInfo.EventType.EVENT_COMPLETE_MATCHING: ProtoWriter.WriteInt32(1, dest); break;
+  				case common.CompeMatchingEventInfo.EventType.EVENT_ERROR: ProtoWriter.WriteInt32(2, dest); break;
+  				case common.CompeMatchingEventInfo.EventType.EVENT_DELETE: ProtoWriter.WriteInt32(3, dest); break;
+  				case common.CompeMatchingEventInfo.EventType.EVENT_CANCEL: ProtoWriter.WriteInt32(4, dest); break;
   				default: ProtoWriter.ThrowEnumException(dest, obj.type); break;
   			}
   		}
 		if(obj.stageId != default(int))
 		{
-			ProtoWriter.WriteFieldHeader((int)2, WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.stageId, dest);
 		}
 		if(obj.bgmId != default(int))
 		{
-			ProtoWriter.WriteFieldHeader((int)3, WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.bgmId, dest);
 		}
 		if(obj.battleId != null && obj.battleId != "")
 		{
-			ProtoWriter.WriteFieldHeader((int)4, WireType.String, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
 			ProtoWriter.WriteString((System.String)obj.battleId, dest);
 		}
 		if(obj.hostId != default(int))
 		{
-			ProtoWriter.WriteFieldHeader((int)5, WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.hostId, dest);
 		}
 		if(obj.team1 != null) foreach(var subltm in (System.Collections.Generic.List<common.CompeMatchingUserInfo>)obj.team1)
 		{
-			ProtoWriter.WriteFieldHeader((int)6, WireType.String, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
 		    var obj2 = ProtoWriter.StartSubItem(subltm, dest);
 			Write(subltm, dest);
             ProtoWriter.EndSubItem(obj2, dest);
 		}
 		if(obj.team2 != null) foreach(var subltm in (System.Collections.Generic.List<common.CompeMatchingUserInfo>)obj.team2)
 		{
-			ProtoWriter.WriteFieldHeader((int)7, WireType.String, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
 		    var obj2 = ProtoWriter.StartSubItem(subltm, dest);
 			Write(subltm, dest);
             ProtoWriter.EndSubItem(obj2, dest);
 		}
 		if(obj.isBot != default(bool))
 		{
-			ProtoWriter.WriteFieldHeader((int)8, WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(obj.isBot, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -74,11 +74,11 @@ public sealed partial class TalvoRio : TypeModel
 				var val2 = source.ReadInt32();
 				switch((int)val2)
 				{
-					case (int)0: dest2 = common.CompeMatchingEventInfo.EventType.EVENT_NONE; break;
-					case (int)1: dest2 = common.CompeMatchingEventInfo.EventType.EVENT_COMPLETE_MATCHING; break;
-					case (int)2: dest2 = common.CompeMatchingEventInfo.EventType.EVENT_ERROR; break;
-					case (int)3: dest2 = common.CompeMatchingEventInfo.EventType.EVENT_DELETE; break;
-					case (int)4: dest2 = common.CompeMatchingEventInfo.EventType.EVENT_CANCEL; break;
+					case 0: dest2 = common.CompeMatchingEventInfo.EventType.EVENT_NONE; break;
+					case 1: dest2 = common.CompeMatchingEventInfo.EventType.EVENT_COMPLETE_MATCHING; break;
+					case 2: dest2 = common.CompeMatchingEventInfo.EventType.EVENT_ERROR; break;
+					case 3: dest2 = common.CompeMatchingEventInfo.EventType.EVENT_DELETE; break;
+					case 4: dest2 = common.CompeMatchingEventInfo.EventType.EVENT_CANCEL; break;
 					default: source.ThrowEnumException(typeof(common.CompeMatchingEventInfo.EventType), val2); dest2 = default; break;
 				}
 				
@@ -143,14 +143,14 @@ public sealed partial class TalvoRio : TypeModel
     }
 	private static void Write(common.CompeMatchingEventInfo.EventType obj, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch(obj)
 		{
-			case common.CompeMatchingEventInfo.EventType.EVENT_NONE: ProtoWriter.WriteInt32((int)0, dest); break;
-			case common.CompeMatchingEventInfo.EventType.EVENT_COMPLETE_MATCHING: ProtoWriter.WriteInt32((int)1, dest); break;
-			case common.CompeMatchingEventInfo.EventType.EVENT_ERROR: ProtoWriter.WriteInt32((int)2, dest); break;
-			case common.CompeMatchingEventInfo.EventType.EVENT_DELETE: ProtoWriter.WriteInt32((int)3, dest); break;
-			case common.CompeMatchingEventInfo.EventType.EVENT_CANCEL: ProtoWriter.WriteInt32((int)4, dest); break;
+			case common.CompeMatchingEventInfo.EventType.EVENT_NONE: ProtoWriter.WriteInt32(0, dest); break;
+			case common.CompeMatchingEventInfo.EventType.EVENT_COMPLETE_MATCHING: ProtoWriter.WriteInt32(1, dest); break;
+			case common.CompeMatchingEventInfo.EventType.EVENT_ERROR: ProtoWriter.WriteInt32(2, dest); break;
+			case common.CompeMatchingEventInfo.EventType.EVENT_DELETE: ProtoWriter.WriteInt32(3, dest); break;
+			case common.CompeMatchingEventInfo.EventType.EVENT_CANCEL: ProtoWriter.WriteInt32(4, dest); break;
 			default: ProtoWriter.ThrowEnumException(dest, obj); break;
 		}
 	}
@@ -160,11 +160,11 @@ public sealed partial class TalvoRio : TypeModel
 		var val = source.ReadInt32();
 		switch((int)val)
 		{
-			case (int)0: dest = common.CompeMatchingEventInfo.EventType.EVENT_NONE; break;
-			case (int)1: dest = common.CompeMatchingEventInfo.EventType.EVENT_COMPLETE_MATCHING; break;
-			case (int)2: dest = common.CompeMatchingEventInfo.EventType.EVENT_ERROR; break;
-			case (int)3: dest = common.CompeMatchingEventInfo.EventType.EVENT_DELETE; break;
-			case (int)4: dest = common.CompeMatchingEventInfo.EventType.EVENT_CANCEL; break;
+			case 0: dest = common.CompeMatchingEventInfo.EventType.EVENT_NONE; break;
+			case 1: dest = common.CompeMatchingEventInfo.EventType.EVENT_COMPLETE_MATCHING; break;
+			case 2: dest = common.CompeMatchingEventInfo.EventType.EVENT_ERROR; break;
+			case 3: dest = common.CompeMatchingEventInfo.EventType.EVENT_DELETE; break;
+			case 4: dest = common.CompeMatchingEventInfo.EventType.EVENT_CANCEL; break;
 			default: source.ThrowEnumException(typeof(common.CompeMatchingEventInfo.EventType), val); dest = default; break;
 		}
 		return dest;
@@ -174,66 +174,66 @@ public sealed partial class TalvoRio : TypeModel
         if(obj.GetType() != typeof(common.CompeMatchingUserInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeMatchingUserInfo), obj.GetType());
 		if(obj.userId != default(int))
 		{
-			ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.userId, dest);
 		}
 		if(obj.heroId != default(int))
 		{
-			ProtoWriter.WriteFieldHeader((int)2, WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.heroId, dest);
 		}
 		if(obj.deckNo != default(int))
 		{
-			ProtoWriter.WriteFieldHeader((int)3, WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.deckNo, dest);
 		}
 		if(obj.costumeId != default(int))
 		{
-			ProtoWriter.WriteFieldHeader((int)4, WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.costumeId, dest);
 		}
 		if(obj.deckInfo != null)
 		{
-			ProtoWriter.WriteFieldHeader((int)5, WireType.String, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
             var obj2 = ProtoWriter.StartSubItem(obj.deckInfo, dest);
 			Write(obj.deckInfo, dest);
             ProtoWriter.EndSubItem(obj2, dest);
 		}
 		if(obj.deviceScore != default(float))
 		{
-			ProtoWriter.WriteFieldHeader((int)6, WireType.Fixed32, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle(obj.deviceScore, dest);
 		}
 		if(obj.compeRoomId != default(int))
 		{
-			ProtoWriter.WriteFieldHeader((int)7, WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.compeRoomId, dest);
 		}
 		if(obj.team != (common.CompetitionTeam)default)
 		{
-			ProtoWriter.WriteFieldHeader((int)8, WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			switch(obj.team)
 			{
-				case common.CompetitionTeam.TEAM_NONE: ProtoWriter.WriteInt32((int)0, dest); break;
-				case common.CompetitionTeam.TEAM_BLUE: ProtoWriter.WriteInt32((int)1, dest); break;
-				case common.CompetitionTeam.TEAM_RED: ProtoWriter.WriteInt32((int)2, dest); break;
-				case common.CompetitionTeam.TEAM_ALL: ProtoWriter.WriteInt32((int)3, dest); break;
+				case common.CompetitionTeam.TEAM_NONE: ProtoWriter.WriteInt32(0, dest); break;
+				case common.CompetitionTeam.TEAM_BLUE: ProtoWriter.WriteInt32(1, dest); break;
+				case common.CompetitionTeam.TEAM_RED: ProtoWriter.WriteInt32(2, dest); break;
+				case common.CompetitionTeam.TEAM_ALL: ProtoWriter.WriteInt32(3, dest); break;
 				default: ProtoWriter.ThrowEnumException(dest, obj.team); break;
 			}
 		}
 		if(obj.score != default(float))
 		{
-			ProtoWriter.WriteFieldHeader((int)9, WireType.Fixed32, dest);
+			ProtoWriter.WriteFieldHeader(9, WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle(obj.score, dest);
 		}
 		if(obj.isBot != default(bool))
 		{
-			ProtoWriter.WriteFieldHeader((int)10, WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(obj.isBot, dest);
 		}
 		if(obj.matchingCount != default(int))
 		{
-			ProtoWriter.WriteFieldHeader((int)11, WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.matchingCount, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -285,10 +285,10 @@ public sealed partial class TalvoRio : TypeModel
 				var val9 = source.ReadInt32();
 				switch((int)val9)
 				{
-					case (int)0: dest9 = common.CompetitionTeam.TEAM_NONE; break;
-					case (int)1: dest9 = common.CompetitionTeam.TEAM_BLUE; break;
-					case (int)2: dest9 = common.CompetitionTeam.TEAM_RED; break;
-					case (int)3: dest9 = common.CompetitionTeam.TEAM_ALL; break;
+					case 0: dest9 = common.CompetitionTeam.TEAM_NONE; break;
+					case 1: dest9 = common.CompetitionTeam.TEAM_BLUE; break;
+					case 2: dest9 = common.CompetitionTeam.TEAM_RED; break;
+					case 3: dest9 = common.CompetitionTeam.TEAM_ALL; break;
 					default: source.ThrowEnumException(typeof(common.CompetitionTeam), val9); dest9 = default; break;
 				}
 				
@@ -322,119 +322,119 @@ public sealed partial class TalvoRio : TypeModel
         if(obj.GetType() != typeof(common.CompeMemberProfile)) TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeMemberProfile), obj.GetType());
 		if(obj.userId != default(int))
 		{
-			ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.userId, dest);
 		}
 		if(obj.name != null && obj.name != "")
 		{
-			ProtoWriter.WriteFieldHeader((int)2, WireType.String, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 			ProtoWriter.WriteString((System.String)obj.name, dest);
 		}
 		if(obj.iconNo != default(int))
 		{
-			ProtoWriter.WriteFieldHeader((int)3, WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.iconNo, dest);
 		}
 		if(obj.lastLogin != default(int))
 		{
-			ProtoWriter.WriteFieldHeader((int)4, WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.lastLogin, dest);
 		}
 		if(obj.level != default(int))
 		{
-			ProtoWriter.WriteFieldHeader((int)5, WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.level, dest);
 		}
 		if(obj.exp != default(int))
 		{
-			ProtoWriter.WriteFieldHeader((int)6, WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.exp, dest);
 		}
 		if(obj.isPrime != default(bool))
 		{
-			ProtoWriter.WriteFieldHeader((int)7, WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(obj.isPrime, dest);
 		}
 		if(obj.followNum != default(int))
 		{
-			ProtoWriter.WriteFieldHeader((int)8, WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.followNum, dest);
 		}
 		if(obj.followerNum != default(int))
 		{
-			ProtoWriter.WriteFieldHeader((int)9, WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.followerNum, dest);
 		}
 		if(obj.battleRank != (common.BattleRank)default)
 		{
-			ProtoWriter.WriteFieldHeader((int)10, WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 			switch(obj.battleRank)
 			{
-				case common.BattleRank.BATTLE_RANK_F: ProtoWriter.WriteInt32((int)0, dest); break;
-				case common.BattleRank.BATTLE_RANK_E: ProtoWriter.WriteInt32((int)1, dest); break;
-				case common.BattleRank.BATTLE_RANK_D: ProtoWriter.WriteInt32((int)2, dest); break;
-				case common.BattleRank.BATTLE_RANK_C: ProtoWriter.WriteInt32((int)3, dest); break;
-				case common.BattleRank.BATTLE_RANK_B: ProtoWriter.WriteInt32((int)4, dest); break;
-				case common.BattleRank.BATTLE_RANK_A: ProtoWriter.WriteInt32((int)5, dest); break;
-				case common.BattleRank.BATTLE_RANK_S1: ProtoWriter.WriteInt32((int)6, dest); break;
-				case common.BattleRank.BATTLE_RANK_S2: ProtoWriter.WriteInt32((int)7, dest); break;
-				case common.BattleRank.BATTLE_RANK_S3: ProtoWriter.WriteInt32((int)8, dest); break;
-				case common.BattleRank.BATTLE_RANK_S4: ProtoWriter.WriteInt32((int)9, dest); break;
-				case common.BattleRank.BATTLE_RANK_S5: ProtoWriter.WriteInt32((int)10, dest); break;
-				case common.BattleRank.BATTLE_RANK_S6: ProtoWriter.WriteInt32((int)11, dest); break;
-				case common.BattleRank.BATTLE_RANK_S7: ProtoWriter.WriteInt32((int)12, dest); break;
-				case common.BattleRank.BATTLE_RANK_S8: ProtoWriter.WriteInt32((int)13, dest); break;
-				case common.BattleRank.BATTLE_RANK_S9: ProtoWriter.WriteInt32((int)14, dest); break;
+				case common.BattleRank.BATTLE_RANK_F: ProtoWriter.WriteInt32(0, dest); break;
+				case common.BattleRank.BATTLE_RANK_E: ProtoWriter.WriteInt32(1, dest); break;
+				case common.BattleRank.BATTLE_RANK_D: ProtoWriter.WriteInt32(2, dest); break;
+				case common.BattleRank.BATTLE_RANK_C: ProtoWriter.WriteInt32(3, dest); break;
+				case common.BattleRank.BATTLE_RANK_B: ProtoWriter.WriteInt32(4, dest); break;
+				case common.BattleRank.BATTLE_RANK_A: ProtoWriter.WriteInt32(5, dest); break;
+				case common.BattleRank.BATTLE_RANK_S1: ProtoWriter.WriteInt32(6, dest); break;
+				case common.BattleRank.BATTLE_RANK_S2: ProtoWriter.WriteInt32(7, dest); break;
+				case common.BattleRank.BATTLE_RANK_S3: ProtoWriter.WriteInt32(8, dest); break;
+				case common.BattleRank.BATTLE_RANK_S4: ProtoWriter.WriteInt32(9, dest); break;
+				case common.BattleRank.BATTLE_RANK_S5: ProtoWriter.WriteInt32(10, dest); break;
+				case common.BattleRank.BATTLE_RANK_S6: ProtoWriter.WriteInt32(11, dest); break;
+				case common.BattleRank.BATTLE_RANK_S7: ProtoWriter.WriteInt32(12, dest); break;
+				case common.BattleRank.BATTLE_RANK_S8: ProtoWriter.WriteInt32(13, dest); break;
+				case common.BattleRank.BATTLE_RANK_S9: ProtoWriter.WriteInt32(14, dest); break;
 				default: ProtoWriter.ThrowEnumException(dest, obj.battleRank); break;
 			}
 		}
 		if(obj.mostBattleRank != (common.BattleRank)default)
 		{
-			ProtoWriter.WriteFieldHeader((int)11, WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 			switch(obj.mostBattleRank)
 			{
-				case common.BattleRank.BATTLE_RANK_F: ProtoWriter.WriteInt32((int)0, dest); break;
-				case common.BattleRank.BATTLE_RANK_E: ProtoWriter.WriteInt32((int)1, dest); break;
-				case common.BattleRank.BATTLE_RANK_D: ProtoWriter.WriteInt32((int)2, dest); break;
-				case common.BattleRank.BATTLE_RANK_C: ProtoWriter.WriteInt32((int)3, dest); break;
-				case common.BattleRank.BATTLE_RANK_B: ProtoWriter.WriteInt32((int)4, dest); break;
-				case common.BattleRank.BATTLE_RANK_A: ProtoWriter.WriteInt32((int)5, dest); break;
-				case common.BattleRank.BATTLE_RANK_S1: ProtoWriter.WriteInt32((int)6, dest); break;
-				case common.BattleRank.BATTLE_RANK_S2: ProtoWriter.WriteInt32((int)7, dest); break;
-				case common.BattleRank.BATTLE_RANK_S3: ProtoWriter.WriteInt32((int)8, dest); break;
-				case common.BattleRank.BATTLE_RANK_S4: ProtoWriter.WriteInt32((int)9, dest); break;
-				case common.BattleRank.BATTLE_RANK_S5: ProtoWriter.WriteInt32((int)10, dest); break;
-				case common.BattleRank.BATTLE_RANK_S6: ProtoWriter.WriteInt32((int)11, dest); break;
-				case common.BattleRank.BATTLE_RANK_S7: ProtoWriter.WriteInt32((int)12, dest); break;
-				case common.BattleRank.BATTLE_RANK_S8: ProtoWriter.WriteInt32((int)13, dest); break;
-				case common.BattleRank.BATTLE_RANK_S9: ProtoWriter.WriteInt32((int)14, dest); break;
+				case common.BattleRank.BATTLE_RANK_F: ProtoWriter.WriteInt32(0, dest); break;
+				case common.BattleRank.BATTLE_RANK_E: ProtoWriter.WriteInt32(1, dest); break;
+				case common.BattleRank.BATTLE_RANK_D: ProtoWriter.WriteInt32(2, dest); break;
+				case common.BattleRank.BATTLE_RANK_C: ProtoWriter.WriteInt32(3, dest); break;
+				case common.BattleRank.BATTLE_RANK_B: ProtoWriter.WriteInt32(4, dest); break;
+				case common.BattleRank.BATTLE_RANK_A: ProtoWriter.WriteInt32(5, dest); break;
+				case common.BattleRank.BATTLE_RANK_S1: ProtoWriter.WriteInt32(6, dest); break;
+				case common.BattleRank.BATTLE_RANK_S2: ProtoWriter.WriteInt32(7, dest); break;
+				case common.BattleRank.BATTLE_RANK_S3: ProtoWriter.WriteInt32(8, dest); break;
+				case common.BattleRank.BATTLE_RANK_S4: ProtoWriter.WriteInt32(9, dest); break;
+				case common.BattleRank.BATTLE_RANK_S5: ProtoWriter.WriteInt32(10, dest); break;
+				case common.BattleRank.BATTLE_RANK_S6: ProtoWriter.WriteInt32(11, dest); break;
+				case common.BattleRank.BATTLE_RANK_S7: ProtoWriter.WriteInt32(12, dest); break;
+				case common.BattleRank.BATTLE_RANK_S8: ProtoWriter.WriteInt32(13, dest); break;
+				case common.BattleRank.BATTLE_RANK_S9: ProtoWriter.WriteInt32(14, dest); break;
 				default: ProtoWriter.ThrowEnumException(dest, obj.mostBattleRank); break;
 			}
 		}
 		if(obj.mainHeroId != default(int))
 		{
-			ProtoWriter.WriteFieldHeader((int)12, WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.mainHeroId, dest);
 		}
 		if(obj.bestPlayerCount != default(int))
 		{
-			ProtoWriter.WriteFieldHeader((int)13, WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.bestPlayerCount, dest);
 		}
 		if(obj.compeJoinDate != default(int))
 		{
-			ProtoWriter.WriteFieldHeader((int)14, WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.compeJoinDate, dest);
 		}
 		if(obj.team != (common.CompetitionTeam)default)
 		{
-			ProtoWriter.WriteFieldHeader((int)15, WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 			switch(obj.team)
 			{
-				case common.CompetitionTeam.TEAM_NONE: ProtoWriter.WriteInt32((int)0, dest); break;
-				case common.CompetitionTeam.TEAM_BLUE: ProtoWriter.WriteInt32((int)1, dest); break;
-				case common.CompetitionTeam.TEAM_RED: ProtoWriter.WriteInt32((int)2, dest); break;
-				case common.CompetitionTeam.TEAM_ALL: ProtoWriter.WriteInt32((int)3, dest); break;
+				case common.CompetitionTeam.TEAM_NONE: ProtoWriter.WriteInt32(0, dest); break;
+				case common.CompetitionTeam.TEAM_BLUE: ProtoWriter.WriteInt32(1, dest); break;
+				case common.CompetitionTeam.TEAM_RED: ProtoWriter.WriteInt32(2, dest); break;
+				case common.CompetitionTeam.TEAM_ALL: ProtoWriter.WriteInt32(3, dest); break;
 				default: ProtoWriter.ThrowEnumException(dest, obj.team); break;
 			}
 		}

@@ -9,22 +9,22 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     switch(value) {
     case common.CompeUserStatus.STATUS_NONE:
-      global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
       break;
     case common.CompeUserStatus.STATUS_JOINED:
-      global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
       break;
     case common.CompeUserStatus.STATUS_JOIN_CANCEL:
-      global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
       break;
     case common.CompeUserStatus.STATUS_REWARD_RECEIVED:
-      global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
       break;
     case common.CompeUserStatus.STATUS_COMPE_DISSOLVED:
-      global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
       break;
     case common.CompeUserStatus.STATUS_EXPIRED:
-      global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
       break;
     default:
       global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -35,12 +35,12 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
   {
     int raw = reader.ReadInt32();
     switch(raw) {
-    case (int)0: return common.CompeUserStatus.STATUS_NONE;
-    case (int)1: return common.CompeUserStatus.STATUS_JOINED;
-    case (int)2: return common.CompeUserStatus.STATUS_JOIN_CANCEL;
-    case (int)3: return common.CompeUserStatus.STATUS_REWARD_RECEIVED;
-    case (int)4: return common.CompeUserStatus.STATUS_COMPE_DISSOLVED;
-    case (int)5: return common.CompeUserStatus.STATUS_EXPIRED;
+    case 0: return common.CompeUserStatus.STATUS_NONE;
+    case 1: return common.CompeUserStatus.STATUS_JOINED;
+    case 2: return common.CompeUserStatus.STATUS_JOIN_CANCEL;
+    case 3: return common.CompeUserStatus.STATUS_REWARD_RECEIVED;
+    case 4: return common.CompeUserStatus.STATUS_COMPE_DISSOLVED;
+    case 5: return common.CompeUserStatus.STATUS_EXPIRED;
     }
     reader.ThrowEnumException(typeof(common.CompeUserStatus), raw);
     return default(common.CompeUserStatus);
@@ -202,10 +202,10 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     switch(value) {
     case common.OfficialPlayer.NONE:
-      global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
       break;
     case common.OfficialPlayer.COMMON:
-      global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
       break;
     default:
       global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -216,8 +216,8 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
   {
     int raw = reader.ReadInt32();
     switch(raw) {
-    case (int)0: return common.OfficialPlayer.NONE;
-    case (int)1: return common.OfficialPlayer.COMMON;
+    case 0: return common.OfficialPlayer.NONE;
+    case 1: return common.OfficialPlayer.COMMON;
     }
     reader.ThrowEnumException(typeof(common.OfficialPlayer), raw);
     return default(common.OfficialPlayer);
@@ -227,13 +227,13 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     switch(value) {
     case common.OsType.OS_TYPE_ANDROID:
-      global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
       break;
     case common.OsType.OS_TYPE_IOS:
-      global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
       break;
     case common.OsType.OS_TYPE_AMAZON:
-      global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
       break;
     default:
       global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -244,9 +244,9 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
   {
     int raw = reader.ReadInt32();
     switch(raw) {
-    case (int)0: return common.OsType.OS_TYPE_ANDROID;
-    case (int)1: return common.OsType.OS_TYPE_IOS;
-    case (int)2: return common.OsType.OS_TYPE_AMAZON;
+    case 0: return common.OsType.OS_TYPE_ANDROID;
+    case 1: return common.OsType.OS_TYPE_IOS;
+    case 2: return common.OsType.OS_TYPE_AMAZON;
     }
     reader.ThrowEnumException(typeof(common.OsType), raw);
     return default(common.OsType);
@@ -261,10 +261,10 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch(option) {
       case common.PushOptionInfo.Option.OPTION_NONE:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         break;
       case common.PushOptionInfo.Option.OPTION_TWEETREPLY:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         break;
       default:
         global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, option);
@@ -290,8 +290,8 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
       {
         int raw = reader.ReadInt32();
         switch(raw) {
-        case (int)0: option = common.PushOptionInfo.Option.OPTION_NONE; break;
-        case (int)1: option = common.PushOptionInfo.Option.OPTION_TWEETREPLY; break;
+        case 0: option = common.PushOptionInfo.Option.OPTION_NONE; break;
+        case 1: option = common.PushOptionInfo.Option.OPTION_TWEETREPLY; break;
         default: reader.ThrowEnumException(typeof(common.PushOptionInfo.Option), raw); break;
         }
         obj.option = option;
@@ -314,10 +314,10 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     switch(value) {
     case common.PushOptionInfo.Option.OPTION_NONE:
-      global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
       break;
     case common.PushOptionInfo.Option.OPTION_TWEETREPLY:
-      global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
       break;
     default:
       global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -328,8 +328,8 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
   {
     int raw = reader.ReadInt32();
     switch(raw) {
-    case (int)0: return common.PushOptionInfo.Option.OPTION_NONE;
-    case (int)1: return common.PushOptionInfo.Option.OPTION_TWEETREPLY;
+    case 0: return common.PushOptionInfo.Option.OPTION_NONE;
+    case 1: return common.PushOptionInfo.Option.OPTION_TWEETREPLY;
     }
     reader.ThrowEnumException(typeof(common.PushOptionInfo.Option), raw);
     return default(common.PushOptionInfo.Option);
@@ -344,13 +344,13 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch(type) {
       case common.ServerInfo.Type.GAME_SERVER:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         break;
       case common.ServerInfo.Type.BATTLE_SERVER_PROXY:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         break;
       case common.ServerInfo.Type.BATTLE_SERVER:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         break;
       default:
         global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, type);
@@ -389,9 +389,9 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
       {
         int raw = reader.ReadInt32();
         switch(raw) {
-        case (int)0: type = common.ServerInfo.Type.GAME_SERVER; break;
-        case (int)1: type = common.ServerInfo.Type.BATTLE_SERVER_PROXY; break;
-        case (int)2: type = common.ServerInfo.Type.BATTLE_SERVER; break;
+        case 0: type = common.ServerInfo.Type.GAME_SERVER; break;
+        case 1: type = common.ServerInfo.Type.BATTLE_SERVER_PROXY; break;
+        case 2: type = common.ServerInfo.Type.BATTLE_SERVER; break;
         default: reader.ThrowEnumException(typeof(common.ServerInfo.Type), raw); break;
         }
         obj.type = type;
@@ -425,13 +425,13 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     switch(value) {
     case common.ServerInfo.Type.GAME_SERVER:
-      global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
       break;
     case common.ServerInfo.Type.BATTLE_SERVER_PROXY:
-      global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
       break;
     case common.ServerInfo.Type.BATTLE_SERVER:
-      global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
       break;
     default:
       global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -442,9 +442,9 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
   {
     int raw = reader.ReadInt32();
     switch(raw) {
-    case (int)0: return common.ServerInfo.Type.GAME_SERVER;
-    case (int)1: return common.ServerInfo.Type.BATTLE_SERVER_PROXY;
-    case (int)2: return common.ServerInfo.Type.BATTLE_SERVER;
+    case 0: return common.ServerInfo.Type.GAME_SERVER;
+    case 1: return common.ServerInfo.Type.BATTLE_SERVER_PROXY;
+    case 2: return common.ServerInfo.Type.BATTLE_SERVER;
     }
     reader.ThrowEnumException(typeof(common.ServerInfo.Type), raw);
     return default(common.ServerInfo.Type);
@@ -454,16 +454,16 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     switch(value) {
     case common.TeamDistributeType.DIST_NONE:
-      global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
       break;
     case common.TeamDistributeType.DIST_RANDOM:
-      global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
       break;
     case common.TeamDistributeType.DIST_POSSIBLE_GUILD:
-      global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
       break;
     case common.TeamDistributeType.DIST_ONLY_GUILD:
-      global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
       break;
     default:
       global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -474,10 +474,10 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel {
   {
     int raw = reader.ReadInt32();
     switch(raw) {
-    case (int)0: return common.TeamDistributeType.DIST_NONE;
-    case (int)1: return common.TeamDistributeType.DIST_RANDOM;
-    case (int)2: return common.TeamDistributeType.DIST_POSSIBLE_GUILD;
-    case (int)3: return common.TeamDistributeType.DIST_ONLY_GUILD;
+    case 0: return common.TeamDistributeType.DIST_NONE;
+    case 1: return common.TeamDistributeType.DIST_RANDOM;
+    case 2: return common.TeamDistributeType.DIST_POSSIBLE_GUILD;
+    case 3: return common.TeamDistributeType.DIST_ONLY_GUILD;
     }
     reader.ThrowEnumException(typeof(common.TeamDistributeType), raw);
     return default(common.TeamDistributeType);

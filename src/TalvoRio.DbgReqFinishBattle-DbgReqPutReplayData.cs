@@ -27,10 +27,10 @@ public sealed partial class TalvoRio : TypeModel {
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::message.DbgReqFinishBattle(), reader);
                     enumValue = reader.ReadInt32();
                     switch (enumValue) {
-                        case 0: result = (global::common.BattleResult) 0; break;
-                        case 1: result = (global::common.BattleResult) 1; break;
-                        case 2: result = (global::common.BattleResult) 2; break;
-                        case 3: result = (global::common.BattleResult) 3; break;
+                        case 0: result = global::common.BattleResult.BATTLE_RESULT_NONE; break;
+                        case 1: result = global::common.BattleResult.BATTLE_RESULT_WIN; break;
+                        case 2: result = global::common.BattleResult.BATTLE_RESULT_LOSE; break;
+                        case 3: result = global::common.BattleResult.BATTLE_RESULT_DRAW; break;
                         default: reader.ThrowEnumException(typeof(global::common.BattleResult), enumValue); break;
                     }
                     obj.result = result;
@@ -253,9 +253,9 @@ public sealed partial class TalvoRio : TypeModel {
         if (eventLogType != 0) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (eventLogType) {
-                case (global::structure.EventLog.Type) 0: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-                case (global::structure.EventLog.Type) 1: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-                case (global::structure.EventLog.Type) 2: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                case global::structure.EventLog.Type.NONE: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                case global::structure.EventLog.Type.ALL: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                case global::structure.EventLog.Type.BATTLE: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, eventLogType); break;
             }
         }
@@ -273,19 +273,19 @@ public sealed partial class TalvoRio : TypeModel {
         if (battleEventType != 0) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
             switch (battleEventType) {
-                case (global::structure.BattleEvent.Type) 0: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-                case (global::structure.BattleEvent.Type) 1: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-                case (global::structure.BattleEvent.Type) 2: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                case global::structure.BattleEvent.Type.NONE: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                case global::structure.BattleEvent.Type.ALL: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                case global::structure.BattleEvent.Type.DEAD: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, battleEventType); break;
             }
         }
         global::structure.Server.Environment environment = obj.environment;
-        if (environment != (global::structure.Server.Environment) 10) {
+        if (environment != global::structure.Server.Environment.ALPHA) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
             switch (environment) {
-                case (global::structure.Server.Environment) 10: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
-                case (global::structure.Server.Environment) 20: global::ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
-                case (global::structure.Server.Environment) 30: global::ProtoBuf.ProtoWriter.WriteInt32(30, writer); break;
+                case global::structure.Server.Environment.ALPHA: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+                case global::structure.Server.Environment.BETA: global::ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
+                case global::structure.Server.Environment.REAL: global::ProtoBuf.ProtoWriter.WriteInt32(30, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, environment); break;
             }
         }
@@ -311,9 +311,9 @@ public sealed partial class TalvoRio : TypeModel {
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::message.DbgReqGetEventLogs(), reader);
                     enumValue = reader.ReadInt32();
                     switch (enumValue) {
-                        case 0: eventLogType = (global::structure.EventLog.Type) 0; break;
-                        case 1: eventLogType = (global::structure.EventLog.Type) 1; break;
-                        case 2: eventLogType = (global::structure.EventLog.Type) 2; break;
+                        case 0: eventLogType = global::structure.EventLog.Type.NONE; break;
+                        case 1: eventLogType = global::structure.EventLog.Type.ALL; break;
+                        case 2: eventLogType = global::structure.EventLog.Type.BATTLE; break;
                         default: reader.ThrowEnumException(typeof(global::structure.EventLog.Type), enumValue); break;
                     }
                     obj.type = eventLogType;
@@ -338,9 +338,9 @@ public sealed partial class TalvoRio : TypeModel {
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::message.DbgReqGetEventLogs(), reader);
                     enumValue = reader.ReadInt32();
                     switch (enumValue) {
-                        case 0: battleEventType = (global::structure.BattleEvent.Type) 0; break;
-                        case 1: battleEventType = (global::structure.BattleEvent.Type) 1; break;
-                        case 2: battleEventType = (global::structure.BattleEvent.Type) 2; break;
+                        case 0: battleEventType = global::structure.BattleEvent.Type.NONE; break;
+                        case 1: battleEventType = global::structure.BattleEvent.Type.ALL; break;
+                        case 2: battleEventType = global::structure.BattleEvent.Type.DEAD; break;
                         default: reader.ThrowEnumException(typeof(global::structure.BattleEvent.Type), enumValue); break;
                     }
                     obj.battleEventType = battleEventType;
@@ -349,9 +349,9 @@ public sealed partial class TalvoRio : TypeModel {
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::message.DbgReqGetEventLogs(), reader);
                     enumValue = reader.ReadInt32();
                     switch (enumValue) {
-                        case 10: environment = (global::structure.Server.Environment) 10; break;
-                        case 20: environment = (global::structure.Server.Environment) 20; break;
-                        case 30: environment = (global::structure.Server.Environment) 30; break;
+                        case 10: environment = global::structure.Server.Environment.ALPHA; break;
+                        case 20: environment = global::structure.Server.Environment.BETA; break;
+                        case 30: environment = global::structure.Server.Environment.REAL; break;
                         default: reader.ThrowEnumException(typeof(global::structure.Server.Environment), enumValue); break;
                     }
                     obj.environment = environment;
@@ -405,20 +405,20 @@ public sealed partial class TalvoRio : TypeModel {
         if (battleType != 0) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             switch (battleType) {
-                case (global::common.BattleType) 0: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-                case (global::common.BattleType) 1: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-                case (global::common.BattleType) 2: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-                case (global::common.BattleType) 3: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                case global::common.BattleType.BATTLE_TYPE_RANKING: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                case global::common.BattleType.BATTLE_TYPE_CUSTOM: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                case global::common.BattleType.BATTLE_TYPE_ENJOY: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                case global::common.BattleType.BATTLE_TYPE_COMPETITION: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, battleType); break;
             }
         }
         global::structure.Server.Environment environment = obj.environment;
-        if (environment != (global::structure.Server.Environment) 10) {
+        if (environment != global::structure.Server.Environment.ALPHA) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             switch (environment) {
-                case (global::structure.Server.Environment) 10: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
-                case (global::structure.Server.Environment) 20: global::ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
-                case (global::structure.Server.Environment) 30: global::ProtoBuf.ProtoWriter.WriteInt32(30, writer); break;
+                case global::structure.Server.Environment.ALPHA: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+                case global::structure.Server.Environment.BETA: global::ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
+                case global::structure.Server.Environment.REAL: global::ProtoBuf.ProtoWriter.WriteInt32(30, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, environment); break;
             }
         }
@@ -451,10 +451,10 @@ public sealed partial class TalvoRio : TypeModel {
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::message.DbgReqGetReplayInfoByBattleId(), reader);
                     enumValue = reader.ReadInt32();
                     switch (enumValue) {
-                        case 0: battleType = (global::common.BattleType) 0; break;
-                        case 1: battleType = (global::common.BattleType) 1; break;
-                        case 2: battleType = (global::common.BattleType) 2; break;
-                        case 3: battleType = (global::common.BattleType) 3; break;
+                        case 0: battleType = global::common.BattleType.BATTLE_TYPE_RANKING; break;
+                        case 1: battleType = global::common.BattleType.BATTLE_TYPE_CUSTOM; break;
+                        case 2: battleType = global::common.BattleType.BATTLE_TYPE_ENJOY; break;
+                        case 3: battleType = global::common.BattleType.BATTLE_TYPE_COMPETITION; break;
                         default: reader.ThrowEnumException(typeof(global::common.BattleType), enumValue); break;
                     }
                     obj.battleType = battleType;
@@ -463,9 +463,9 @@ public sealed partial class TalvoRio : TypeModel {
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::message.DbgReqGetReplayInfoByBattleId(), reader);
                     enumValue = reader.ReadInt32();
                     switch (enumValue) {
-                        case 10: environment = (global::structure.Server.Environment) 10; break;
-                        case 20: environment = (global::structure.Server.Environment) 20; break;
-                        case 30: environment = (global::structure.Server.Environment) 30; break;
+                        case 10: environment = global::structure.Server.Environment.ALPHA; break;
+                        case 20: environment = global::structure.Server.Environment.BETA; break;
+                        case 30: environment = global::structure.Server.Environment.REAL; break;
                         default: reader.ThrowEnumException(typeof(global::structure.Server.Environment), enumValue); break;
                     }
                     obj.environment = environment;
@@ -490,10 +490,10 @@ public sealed partial class TalvoRio : TypeModel {
         if (team != 0) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             switch (team) {
-                case (global::common.CompetitionTeam) 0: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-                case (global::common.CompetitionTeam) 1: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-                case (global::common.CompetitionTeam) 2: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-                case (global::common.CompetitionTeam) 3: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                case global::common.CompetitionTeam.TEAM_NONE: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                case global::common.CompetitionTeam.TEAM_BLUE: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                case global::common.CompetitionTeam.TEAM_RED: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                case global::common.CompetitionTeam.TEAM_ALL: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, team); break;
             }
         }
@@ -520,10 +520,10 @@ public sealed partial class TalvoRio : TypeModel {
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::message.DbgReqJoinCompetitionRoom(), reader);
                     enumValue = reader.ReadInt32();
                     switch (enumValue) {
-                        case 0: team = (global::common.CompetitionTeam) 0; break;
-                        case 1: team = (global::common.CompetitionTeam) 1; break;
-                        case 2: team = (global::common.CompetitionTeam) 2; break;
-                        case 3: team = (global::common.CompetitionTeam) 3; break;
+                        case 0: team = global::common.CompetitionTeam.TEAM_NONE; break;
+                        case 1: team = global::common.CompetitionTeam.TEAM_BLUE; break;
+                        case 2: team = global::common.CompetitionTeam.TEAM_RED; break;
+                        case 3: team = global::common.CompetitionTeam.TEAM_ALL; break;
                         default: reader.ThrowEnumException(typeof(global::common.CompetitionTeam), enumValue); break;
                     }
                     obj.team = team;

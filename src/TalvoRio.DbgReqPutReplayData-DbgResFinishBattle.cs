@@ -81,7 +81,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 		global::structure.BattleRank rank = instance.rank;
 		// A rank of 0 is omitted entirely, so a rank-0, isHigh-false message writes nothing but
 		// its extension data, which may be zero bytes.
-		if (rank != (global::structure.BattleRank)0)
+		if (rank != global::structure.BattleRank.BATTLE_RANK_F)
 		{
 			// The header is written before the value is checked, so an out-of-range rank throws
 			// after field 1's header is already in the output.
@@ -90,63 +90,63 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 			// Ranks 0 through 14 are each written as the same integer. For example, rank 7
 			// produces the field-1 varint header followed by varint 7; the 0 branch cannot run
 			// because of the guard above.
-			if (battleRank == (global::structure.BattleRank)0)
+			if (battleRank == global::structure.BattleRank.BATTLE_RANK_F)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
-			else if (battleRank == (global::structure.BattleRank)1)
+			else if (battleRank == global::structure.BattleRank.BATTLE_RANK_E)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			}
-			else if (battleRank == (global::structure.BattleRank)2)
+			else if (battleRank == global::structure.BattleRank.BATTLE_RANK_D)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			}
-			else if (battleRank == (global::structure.BattleRank)3)
+			else if (battleRank == global::structure.BattleRank.BATTLE_RANK_C)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			}
-			else if (battleRank == (global::structure.BattleRank)4)
+			else if (battleRank == global::structure.BattleRank.BATTLE_RANK_B)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			}
-			else if (battleRank == (global::structure.BattleRank)5)
+			else if (battleRank == global::structure.BattleRank.BATTLE_RANK_A)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			}
-			else if (battleRank == (global::structure.BattleRank)6)
+			else if (battleRank == global::structure.BattleRank.BATTLE_RANK_S1)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			}
-			else if (battleRank == (global::structure.BattleRank)7)
+			else if (battleRank == global::structure.BattleRank.BATTLE_RANK_S2)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			}
-			else if (battleRank == (global::structure.BattleRank)8)
+			else if (battleRank == global::structure.BattleRank.BATTLE_RANK_S3)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			}
-			else if (battleRank == (global::structure.BattleRank)9)
+			else if (battleRank == global::structure.BattleRank.BATTLE_RANK_S4)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 			}
-			else if (battleRank == (global::structure.BattleRank)10)
+			else if (battleRank == global::structure.BattleRank.BATTLE_RANK_S5)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 			}
-			else if (battleRank == (global::structure.BattleRank)11)
+			else if (battleRank == global::structure.BattleRank.BATTLE_RANK_S6)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 			}
-			else if (battleRank == (global::structure.BattleRank)12)
+			else if (battleRank == global::structure.BattleRank.BATTLE_RANK_S7)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 			}
-			else if (battleRank == (global::structure.BattleRank)13)
+			else if (battleRank == global::structure.BattleRank.BATTLE_RANK_S8)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 			}
-			else if (battleRank == (global::structure.BattleRank)14)
+			else if (battleRank == global::structure.BattleRank.BATTLE_RANK_S9)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 			}
@@ -250,77 +250,77 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 																		}
 																		else
 																		{
-																			battleRank = (global::structure.BattleRank)14;
+																			battleRank = global::structure.BattleRank.BATTLE_RANK_S9;
 																		}
 																	}
 																	else
 																	{
-																		battleRank = (global::structure.BattleRank)13;
+																		battleRank = global::structure.BattleRank.BATTLE_RANK_S8;
 																	}
 																}
 																else
 																{
-																	battleRank = (global::structure.BattleRank)12;
+																	battleRank = global::structure.BattleRank.BATTLE_RANK_S7;
 																}
 															}
 															else
 															{
-																battleRank = (global::structure.BattleRank)11;
+																battleRank = global::structure.BattleRank.BATTLE_RANK_S6;
 															}
 														}
 														else
 														{
-															battleRank = (global::structure.BattleRank)10;
+															battleRank = global::structure.BattleRank.BATTLE_RANK_S5;
 														}
 													}
 													else
 													{
-														battleRank = (global::structure.BattleRank)9;
+														battleRank = global::structure.BattleRank.BATTLE_RANK_S4;
 													}
 												}
 												else
 												{
-													battleRank = (global::structure.BattleRank)8;
+													battleRank = global::structure.BattleRank.BATTLE_RANK_S3;
 												}
 											}
 											else
 											{
-												battleRank = (global::structure.BattleRank)7;
+												battleRank = global::structure.BattleRank.BATTLE_RANK_S2;
 											}
 										}
 										else
 										{
-											battleRank = (global::structure.BattleRank)6;
+											battleRank = global::structure.BattleRank.BATTLE_RANK_S1;
 										}
 									}
 									else
 									{
-										battleRank = (global::structure.BattleRank)5;
+										battleRank = global::structure.BattleRank.BATTLE_RANK_A;
 									}
 								}
 								else
 								{
-									battleRank = (global::structure.BattleRank)4;
+									battleRank = global::structure.BattleRank.BATTLE_RANK_B;
 								}
 							}
 							else
 							{
-								battleRank = (global::structure.BattleRank)3;
+								battleRank = global::structure.BattleRank.BATTLE_RANK_C;
 							}
 						}
 						else
 						{
-							battleRank = (global::structure.BattleRank)2;
+							battleRank = global::structure.BattleRank.BATTLE_RANK_D;
 						}
 					}
 					else
 					{
-						battleRank = (global::structure.BattleRank)1;
+						battleRank = global::structure.BattleRank.BATTLE_RANK_E;
 					}
 				}
 				else
 				{
-					battleRank = (global::structure.BattleRank)0;
+					battleRank = global::structure.BattleRank.BATTLE_RANK_F;
 				}
 				global::structure.BattleRank battleRank3 = battleRank;
 				// instance.rank is assigned only after mapping succeeds, so an invalid number
@@ -975,21 +975,21 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 		global::message.DbgResFinishBattle.RankResult rankResult = instance.rankResult;
 		// For RankResult the skipped default is 1, not 0, so an absent field 5 stands for the
 		// value 1. Only 2 and 3 actually reach the wire through this path.
-		if (rankResult != (global::message.DbgResFinishBattle.RankResult)1)
+		if (rankResult != global::message.DbgResFinishBattle.RankResult.None)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 			global::message.DbgResFinishBattle.RankResult rankResult2 = rankResult;
 			// The header is already written at this point, so an unmapped value throws after field
 			// 5's header is in the output.
-			if (rankResult2 == (global::message.DbgResFinishBattle.RankResult)1)
+			if (rankResult2 == global::message.DbgResFinishBattle.RankResult.None)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			}
-			else if (rankResult2 == (global::message.DbgResFinishBattle.RankResult)2)
+			else if (rankResult2 == global::message.DbgResFinishBattle.RankResult.Up)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			}
-			else if (rankResult2 == (global::message.DbgResFinishBattle.RankResult)3)
+			else if (rankResult2 == global::message.DbgResFinishBattle.RankResult.Down)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			}

@@ -14,10 +14,10 @@ public sealed partial class TalvoRio : TypeModel
 		if (c4 != common.CompetitionTeam.TEAM_NONE) {
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			switch (c4) {
-				case common.CompetitionTeam.TEAM_NONE: ProtoWriter.WriteInt32((int)0, writer); break;
-					case common.CompetitionTeam.TEAM_BLUE: ProtoWriter.WriteInt32((int)1, writer); break;
-					case common.CompetitionTeam.TEAM_RED: ProtoWriter.WriteInt32((int)2, writer); break;
-					case common.CompetitionTeam.TEAM_ALL: ProtoWriter.WriteInt32((int)3, writer); break;
+				case common.CompetitionTeam.TEAM_NONE: ProtoWriter.WriteInt32(0, writer); break;
+					case common.CompetitionTeam.TEAM_BLUE: ProtoWriter.WriteInt32(1, writer); break;
+					case common.CompetitionTeam.TEAM_RED: ProtoWriter.WriteInt32(2, writer); break;
+					case common.CompetitionTeam.TEAM_ALL: ProtoWriter.WriteInt32(3, writer); break;
 				default: ProtoWriter.ThrowEnumException(writer, c4); break;
 			}
 		}
@@ -70,21 +70,21 @@ public sealed partial class TalvoRio : TypeModel
 		if (c2 != structure.BattleRank.BATTLE_RANK_F) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (c2) {
-				case structure.BattleRank.BATTLE_RANK_F: ProtoWriter.WriteInt32((int)0, writer); break;
-					case structure.BattleRank.BATTLE_RANK_E: ProtoWriter.WriteInt32((int)1, writer); break;
-					case structure.BattleRank.BATTLE_RANK_D: ProtoWriter.WriteInt32((int)2, writer); break;
-					case structure.BattleRank.BATTLE_RANK_C: ProtoWriter.WriteInt32((int)3, writer); break;
-					case structure.BattleRank.BATTLE_RANK_B: ProtoWriter.WriteInt32((int)4, writer); break;
-					case structure.BattleRank.BATTLE_RANK_A: ProtoWriter.WriteInt32((int)5, writer); break;
-					case structure.BattleRank.BATTLE_RANK_S1: ProtoWriter.WriteInt32((int)6, writer); break;
-					case structure.BattleRank.BATTLE_RANK_S2: ProtoWriter.WriteInt32((int)7, writer); break;
-					case structure.BattleRank.BATTLE_RANK_S3: ProtoWriter.WriteInt32((int)8, writer); break;
-					case structure.BattleRank.BATTLE_RANK_S4: ProtoWriter.WriteInt32((int)9, writer); break;
-					case structure.BattleRank.BATTLE_RANK_S5: ProtoWriter.WriteInt32((int)10, writer); break;
-					case structure.BattleRank.BATTLE_RANK_S6: ProtoWriter.WriteInt32((int)11, writer); break;
-					case structure.BattleRank.BATTLE_RANK_S7: ProtoWriter.WriteInt32((int)12, writer); break;
-					case structure.BattleRank.BATTLE_RANK_S8: ProtoWriter.WriteInt32((int)13, writer); break;
-					case structure.BattleRank.BATTLE_RANK_S9: ProtoWriter.WriteInt32((int)14, writer); break;
+				case structure.BattleRank.BATTLE_RANK_F: ProtoWriter.WriteInt32(0, writer); break;
+					case structure.BattleRank.BATTLE_RANK_E: ProtoWriter.WriteInt32(1, writer); break;
+					case structure.BattleRank.BATTLE_RANK_D: ProtoWriter.WriteInt32(2, writer); break;
+					case structure.BattleRank.BATTLE_RANK_C: ProtoWriter.WriteInt32(3, writer); break;
+					case structure.BattleRank.BATTLE_RANK_B: ProtoWriter.WriteInt32(4, writer); break;
+					case structure.BattleRank.BATTLE_RANK_A: ProtoWriter.WriteInt32(5, writer); break;
+					case structure.BattleRank.BATTLE_RANK_S1: ProtoWriter.WriteInt32(6, writer); break;
+					case structure.BattleRank.BATTLE_RANK_S2: ProtoWriter.WriteInt32(7, writer); break;
+					case structure.BattleRank.BATTLE_RANK_S3: ProtoWriter.WriteInt32(8, writer); break;
+					case structure.BattleRank.BATTLE_RANK_S4: ProtoWriter.WriteInt32(9, writer); break;
+					case structure.BattleRank.BATTLE_RANK_S5: ProtoWriter.WriteInt32(10, writer); break;
+					case structure.BattleRank.BATTLE_RANK_S6: ProtoWriter.WriteInt32(11, writer); break;
+					case structure.BattleRank.BATTLE_RANK_S7: ProtoWriter.WriteInt32(12, writer); break;
+					case structure.BattleRank.BATTLE_RANK_S8: ProtoWriter.WriteInt32(13, writer); break;
+					case structure.BattleRank.BATTLE_RANK_S9: ProtoWriter.WriteInt32(14, writer); break;
 				default: ProtoWriter.ThrowEnumException(writer, c2); break;
 			}
 		}
@@ -261,11 +261,11 @@ public sealed partial class TalvoRio : TypeModel
 		if (c2 != message.PshArenaRoom.EventType.OptionDone) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (c2) {
-				case message.PshArenaRoom.EventType.OptionDone: ProtoWriter.WriteInt32((int)0, writer); break;
-					case message.PshArenaRoom.EventType.Destroy: ProtoWriter.WriteInt32((int)1, writer); break;
-					case message.PshArenaRoom.EventType.Invited: ProtoWriter.WriteInt32((int)2, writer); break;
-					case message.PshArenaRoom.EventType.BattleStart: ProtoWriter.WriteInt32((int)3, writer); break;
-					case message.PshArenaRoom.EventType.Update: ProtoWriter.WriteInt32((int)4, writer); break;
+				case message.PshArenaRoom.EventType.OptionDone: ProtoWriter.WriteInt32(0, writer); break;
+					case message.PshArenaRoom.EventType.Destroy: ProtoWriter.WriteInt32(1, writer); break;
+					case message.PshArenaRoom.EventType.Invited: ProtoWriter.WriteInt32(2, writer); break;
+					case message.PshArenaRoom.EventType.BattleStart: ProtoWriter.WriteInt32(3, writer); break;
+					case message.PshArenaRoom.EventType.Update: ProtoWriter.WriteInt32(4, writer); break;
 				default: ProtoWriter.ThrowEnumException(writer, c2); break;
 			}
 		}
@@ -277,9 +277,9 @@ public sealed partial class TalvoRio : TypeModel
 		if (c5 != structure.ArenaType.ARENA_TYPE_RANK) {
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			switch (c5) {
-				case structure.ArenaType.ARENA_TYPE_RANK: ProtoWriter.WriteInt32((int)0, writer); break;
-					case structure.ArenaType.ARENA_TYPE_ENJOY: ProtoWriter.WriteInt32((int)1, writer); break;
-					case structure.ArenaType.ARENA_TYPE_COMPETITION: ProtoWriter.WriteInt32((int)2, writer); break;
+				case structure.ArenaType.ARENA_TYPE_RANK: ProtoWriter.WriteInt32(0, writer); break;
+					case structure.ArenaType.ARENA_TYPE_ENJOY: ProtoWriter.WriteInt32(1, writer); break;
+					case structure.ArenaType.ARENA_TYPE_COMPETITION: ProtoWriter.WriteInt32(2, writer); break;
 				default: ProtoWriter.ThrowEnumException(writer, c5); break;
 			}
 		}

@@ -95,18 +95,18 @@ public sealed partial class TalvoRio : TypeModel
 		// For JoinType the skipped default is 1, not 0, so only 2 and 3 reach the stream. Any
 		// value outside 1–3 gets its header written and then falls to the default branch, which
 		// throws.
-		if (joinType != (global::structure.Guild.JoinType)1)
+		if (joinType != global::structure.Guild.JoinType.APPROVAL)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
 			switch (joinType)
 			{
-			case (global::structure.Guild.JoinType)1:
+			case global::structure.Guild.JoinType.APPROVAL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case (global::structure.Guild.JoinType)2:
+			case global::structure.Guild.JoinType.FREE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
-			case (global::structure.Guild.JoinType)3:
+			case global::structure.Guild.JoinType.STOP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
 			default:
@@ -166,27 +166,27 @@ public sealed partial class TalvoRio : TypeModel
 		global::structure.Guild.JoinStatus joinStatus = obj.joinStatus;
 		// The default JoinStatus 0 is omitted, so only 1–5 are written. Any other number throws
 		// after its header has been written.
-		if (joinStatus != (global::structure.Guild.JoinStatus)0)
+		if (joinStatus != global::structure.Guild.JoinStatus.NONE)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
 			switch (joinStatus)
 			{
-			case (global::structure.Guild.JoinStatus)0:
+			case global::structure.Guild.JoinStatus.NONE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
-			case (global::structure.Guild.JoinStatus)1:
+			case global::structure.Guild.JoinStatus.JOIN_REQUEST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case (global::structure.Guild.JoinStatus)2:
+			case global::structure.Guild.JoinStatus.JOINED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
-			case (global::structure.Guild.JoinStatus)3:
+			case global::structure.Guild.JoinStatus.LEAVE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
-			case (global::structure.Guild.JoinStatus)4:
+			case global::structure.Guild.JoinStatus.FORCE_LEAVE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
-			case (global::structure.Guild.JoinStatus)5:
+			case global::structure.Guild.JoinStatus.JOIN_REQUEST_CANCEL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 				break;
 			default:
@@ -371,13 +371,13 @@ public sealed partial class TalvoRio : TypeModel
 				switch (value)
 				{
 				case 1:
-					joinType = (global::structure.Guild.JoinType)1;
+					joinType = global::structure.Guild.JoinType.APPROVAL;
 					break;
 				case 2:
-					joinType = (global::structure.Guild.JoinType)2;
+					joinType = global::structure.Guild.JoinType.FREE;
 					break;
 				case 3:
-					joinType = (global::structure.Guild.JoinType)3;
+					joinType = global::structure.Guild.JoinType.STOP;
 					break;
 				default:
 					source.ThrowEnumException(typeof(global::structure.Guild.JoinType), value);
@@ -487,22 +487,22 @@ public sealed partial class TalvoRio : TypeModel
 				switch (value)
 				{
 				case 0:
-					joinStatus = (global::structure.Guild.JoinStatus)0;
+					joinStatus = global::structure.Guild.JoinStatus.NONE;
 					break;
 				case 1:
-					joinStatus = (global::structure.Guild.JoinStatus)1;
+					joinStatus = global::structure.Guild.JoinStatus.JOIN_REQUEST;
 					break;
 				case 2:
-					joinStatus = (global::structure.Guild.JoinStatus)2;
+					joinStatus = global::structure.Guild.JoinStatus.JOINED;
 					break;
 				case 3:
-					joinStatus = (global::structure.Guild.JoinStatus)3;
+					joinStatus = global::structure.Guild.JoinStatus.LEAVE;
 					break;
 				case 4:
-					joinStatus = (global::structure.Guild.JoinStatus)4;
+					joinStatus = global::structure.Guild.JoinStatus.FORCE_LEAVE;
 					break;
 				case 5:
-					joinStatus = (global::structure.Guild.JoinStatus)5;
+					joinStatus = global::structure.Guild.JoinStatus.JOIN_REQUEST_CANCEL;
 					break;
 				default:
 					source.ThrowEnumException(typeof(global::structure.Guild.JoinStatus), value);
@@ -572,22 +572,22 @@ public sealed partial class TalvoRio : TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch (obj)
 		{
-		case (global::structure.Guild.JoinStatus)0:
+		case global::structure.Guild.JoinStatus.NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case (global::structure.Guild.JoinStatus)1:
+		case global::structure.Guild.JoinStatus.JOIN_REQUEST:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case (global::structure.Guild.JoinStatus)2:
+		case global::structure.Guild.JoinStatus.JOINED:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case (global::structure.Guild.JoinStatus)3:
+		case global::structure.Guild.JoinStatus.LEAVE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
-		case (global::structure.Guild.JoinStatus)4:
+		case global::structure.Guild.JoinStatus.FORCE_LEAVE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			break;
-		case (global::structure.Guild.JoinStatus)5:
+		case global::structure.Guild.JoinStatus.JOIN_REQUEST_CANCEL:
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			break;
 		default:
@@ -607,22 +607,22 @@ public sealed partial class TalvoRio : TypeModel
 		switch (value)
 		{
 		case 0:
-			result = (global::structure.Guild.JoinStatus)0;
+			result = global::structure.Guild.JoinStatus.NONE;
 			break;
 		case 1:
-			result = (global::structure.Guild.JoinStatus)1;
+			result = global::structure.Guild.JoinStatus.JOIN_REQUEST;
 			break;
 		case 2:
-			result = (global::structure.Guild.JoinStatus)2;
+			result = global::structure.Guild.JoinStatus.JOINED;
 			break;
 		case 3:
-			result = (global::structure.Guild.JoinStatus)3;
+			result = global::structure.Guild.JoinStatus.LEAVE;
 			break;
 		case 4:
-			result = (global::structure.Guild.JoinStatus)4;
+			result = global::structure.Guild.JoinStatus.FORCE_LEAVE;
 			break;
 		case 5:
-			result = (global::structure.Guild.JoinStatus)5;
+			result = global::structure.Guild.JoinStatus.JOIN_REQUEST_CANCEL;
 			break;
 		default:
 			source.ThrowEnumException(typeof(global::structure.Guild.JoinStatus), value);
@@ -640,13 +640,13 @@ public sealed partial class TalvoRio : TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch (obj)
 		{
-		case (global::structure.Guild.JoinType)1:
+		case global::structure.Guild.JoinType.APPROVAL:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case (global::structure.Guild.JoinType)2:
+		case global::structure.Guild.JoinType.FREE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case (global::structure.Guild.JoinType)3:
+		case global::structure.Guild.JoinType.STOP:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
 		default:
@@ -665,13 +665,13 @@ public sealed partial class TalvoRio : TypeModel
 		switch (value)
 		{
 		case 1:
-			result = (global::structure.Guild.JoinType)1;
+			result = global::structure.Guild.JoinType.APPROVAL;
 			break;
 		case 2:
-			result = (global::structure.Guild.JoinType)2;
+			result = global::structure.Guild.JoinType.FREE;
 			break;
 		case 3:
-			result = (global::structure.Guild.JoinType)3;
+			result = global::structure.Guild.JoinType.STOP;
 			break;
 		default:
 			source.ThrowEnumException(typeof(global::structure.Guild.JoinType), value);
@@ -774,15 +774,15 @@ public sealed partial class TalvoRio : TypeModel
 		global::common.OfficialPlayer official = obj.official;
 		// For OfficialPlayer, the default 0 is omitted and only 1 is written. Any other value
 		// throws after its field-13 header has been written.
-		if (official != (global::common.OfficialPlayer)0)
+		if (official != global::common.OfficialPlayer.NONE)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
 			switch (official)
 			{
-			case (global::common.OfficialPlayer)0:
+			case global::common.OfficialPlayer.NONE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
-			case (global::common.OfficialPlayer)1:
+			case global::common.OfficialPlayer.COMMON:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
 			default:

@@ -85,10 +85,10 @@ public sealed partial class TalvoRio: TypeModel {
                                                         switch (num2)
                                                         {
                                                         case 0:
-                                                            officialPlayer = (global::common.OfficialPlayer)0;
+                                                            officialPlayer = global::common.OfficialPlayer.NONE;
                                                             break;
                                                         case 1:
-                                                            officialPlayer = (global::common.OfficialPlayer)1;
+                                                            officialPlayer = global::common.OfficialPlayer.COMMON;
                                                             break;
                                                         default:
                                                             source.ThrowEnumException(typeof(global::common.OfficialPlayer), num2);
@@ -359,15 +359,15 @@ public sealed partial class TalvoRio: TypeModel {
         // OfficialPlayer 0 is not written at all. Only 1 reaches the switch and is written as the
         // varint 1, and any other number throws in ThrowEnumException after the field-9 header has
         // been written.
-        if (official != (global::common.OfficialPlayer)0)
+        if (official != global::common.OfficialPlayer.NONE)
         {
             ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
             switch (official)
             {
-            case (global::common.OfficialPlayer)0:
+            case global::common.OfficialPlayer.NONE:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case (global::common.OfficialPlayer)1:
+            case global::common.OfficialPlayer.COMMON:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
             default:
@@ -433,10 +433,10 @@ public sealed partial class TalvoRio: TypeModel {
                                                 switch (num2)
                                                 {
                                                 case 0:
-                                                    officialPlayer = (global::common.OfficialPlayer)0;
+                                                    officialPlayer = global::common.OfficialPlayer.NONE;
                                                     break;
                                                 case 1:
-                                                    officialPlayer = (global::common.OfficialPlayer)1;
+                                                    officialPlayer = global::common.OfficialPlayer.COMMON;
                                                     break;
                                                 default:
                                                     source.ThrowEnumException(typeof(global::common.OfficialPlayer), num2);
@@ -639,22 +639,22 @@ public sealed partial class TalvoRio: TypeModel {
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
-        case (global::structure.HeaderPlayerState)0:
+        case global::structure.HeaderPlayerState.UNKNOWN:
             ProtoWriter.WriteInt32(0, dest);
             break;
-        case (global::structure.HeaderPlayerState)1:
+        case global::structure.HeaderPlayerState.LOADING:
             ProtoWriter.WriteInt32(1, dest);
             break;
-        case (global::structure.HeaderPlayerState)2:
+        case global::structure.HeaderPlayerState.WAIT_START:
             ProtoWriter.WriteInt32(2, dest);
             break;
-        case (global::structure.HeaderPlayerState)4:
+        case global::structure.HeaderPlayerState.IN_BATTLE:
             ProtoWriter.WriteInt32(4, dest);
             break;
-        case (global::structure.HeaderPlayerState)5:
+        case global::structure.HeaderPlayerState.GAME_END:
             ProtoWriter.WriteInt32(5, dest);
             break;
-        case (global::structure.HeaderPlayerState)6:
+        case global::structure.HeaderPlayerState.FINISH_BATTLE:
             ProtoWriter.WriteInt32(6, dest);
             break;
         default:
@@ -674,22 +674,22 @@ public sealed partial class TalvoRio: TypeModel {
         switch (num)
         {
         case 0:
-            result = (global::structure.HeaderPlayerState)0;
+            result = global::structure.HeaderPlayerState.UNKNOWN;
             break;
         case 1:
-            result = (global::structure.HeaderPlayerState)1;
+            result = global::structure.HeaderPlayerState.LOADING;
             break;
         case 2:
-            result = (global::structure.HeaderPlayerState)2;
+            result = global::structure.HeaderPlayerState.WAIT_START;
             break;
         case 4:
-            result = (global::structure.HeaderPlayerState)4;
+            result = global::structure.HeaderPlayerState.IN_BATTLE;
             break;
         case 5:
-            result = (global::structure.HeaderPlayerState)5;
+            result = global::structure.HeaderPlayerState.GAME_END;
             break;
         case 6:
-            result = (global::structure.HeaderPlayerState)6;
+            result = global::structure.HeaderPlayerState.FINISH_BATTLE;
             break;
         default:
             source.ThrowEnumException(typeof(global::structure.HeaderPlayerState), num);

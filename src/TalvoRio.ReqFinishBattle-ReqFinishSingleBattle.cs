@@ -42,19 +42,19 @@ public sealed partial class TalvoRio : TypeModel {
         int resultValue = reader.ReadInt32();
         switch (resultValue) {
           case 0: {
-            battleResult = (common.BattleResult) 0;
+            battleResult = common.BattleResult.BATTLE_RESULT_NONE;
             break;
           }
           case 1: {
-            battleResult = (common.BattleResult) 1;
+            battleResult = common.BattleResult.BATTLE_RESULT_WIN;
             break;
           }
           case 2: {
-            battleResult = (common.BattleResult) 2;
+            battleResult = common.BattleResult.BATTLE_RESULT_LOSE;
             break;
           }
           case 3: {
-            battleResult = (common.BattleResult) 3;
+            battleResult = common.BattleResult.BATTLE_RESULT_DRAW;
             break;
           }
           default: {
@@ -328,19 +328,19 @@ public sealed partial class TalvoRio : TypeModel {
         int typeValue = reader.ReadInt32();
         switch (typeValue) {
           case 0: {
-            battleType = (common.BattleType) 0;
+            battleType = common.BattleType.BATTLE_TYPE_RANKING;
             break;
           }
           case 1: {
-            battleType = (common.BattleType) 1;
+            battleType = common.BattleType.BATTLE_TYPE_CUSTOM;
             break;
           }
           case 2: {
-            battleType = (common.BattleType) 2;
+            battleType = common.BattleType.BATTLE_TYPE_ENJOY;
             break;
           }
           case 3: {
-            battleType = (common.BattleType) 3;
+            battleType = common.BattleType.BATTLE_TYPE_COMPETITION;
             break;
           }
           default: {
@@ -712,22 +712,22 @@ public sealed partial class TalvoRio : TypeModel {
     }
 
     common.BattleResult result = obj.result;
-    if (result != ((common.BattleResult) 0)) {
+    if (result != (common.BattleResult.BATTLE_RESULT_NONE)) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (result) {
-        case (common.BattleResult) 0: {
+        case common.BattleResult.BATTLE_RESULT_NONE: {
           ProtoWriter.WriteInt32(0, writer);
           break;
         }
-        case (common.BattleResult) 1: {
+        case common.BattleResult.BATTLE_RESULT_WIN: {
           ProtoWriter.WriteInt32(1, writer);
           break;
         }
-        case (common.BattleResult) 2: {
+        case common.BattleResult.BATTLE_RESULT_LOSE: {
           ProtoWriter.WriteInt32(2, writer);
           break;
         }
-        case (common.BattleResult) 3: {
+        case common.BattleResult.BATTLE_RESULT_DRAW: {
           ProtoWriter.WriteInt32(3, writer);
           break;
         }
@@ -775,19 +775,19 @@ public sealed partial class TalvoRio : TypeModel {
         int resultValue = reader.ReadInt32();
         switch (resultValue) {
           case 0: {
-            battleResult = (common.BattleResult) 0;
+            battleResult = common.BattleResult.BATTLE_RESULT_NONE;
             break;
           }
           case 1: {
-            battleResult = (common.BattleResult) 1;
+            battleResult = common.BattleResult.BATTLE_RESULT_WIN;
             break;
           }
           case 2: {
-            battleResult = (common.BattleResult) 2;
+            battleResult = common.BattleResult.BATTLE_RESULT_LOSE;
             break;
           }
           case 3: {
-            battleResult = (common.BattleResult) 3;
+            battleResult = common.BattleResult.BATTLE_RESULT_DRAW;
             break;
           }
           default: {

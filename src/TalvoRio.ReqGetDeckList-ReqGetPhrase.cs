@@ -680,16 +680,16 @@ public sealed partial class TalvoRio : TypeModel
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
                 switch(val) {
                     case common.BattleType.BATTLE_TYPE_RANKING:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                         break;
                     case common.BattleType.BATTLE_TYPE_CUSTOM:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
                     case common.BattleType.BATTLE_TYPE_ENJOY:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
                     case common.BattleType.BATTLE_TYPE_COMPETITION:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
                     default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);

@@ -42,8 +42,8 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     switch (key)
                     {
                         case 0: arenatype = 0; break;
-                        case 1: arenatype = (global::structure.ArenaType)1; break;
-                        case 2: arenatype = (global::structure.ArenaType)2; break;
+                        case 1: arenatype = global::structure.ArenaType.ARENA_TYPE_ENJOY; break;
+                        case 2: arenatype = global::structure.ArenaType.ARENA_TYPE_COMPETITION; break;
                         // Any other number throws instead of storing an undefined enum value, so
                         // the assignment below never sees an unmapped key.
                         default: source.ThrowEnumException(typeof(global::structure.ArenaType), key); break;
@@ -462,15 +462,15 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         var battleType = obj.battleType;
         // BattleType 0 is treated as the default and omitted, so field 1 appears only for values 1
         // to 3.
-        if (battleType != (global::common.BattleType)0)
+        if (battleType != global::common.BattleType.BATTLE_TYPE_RANKING)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (battleType)
             {
                 case 0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                case (global::common.BattleType)1: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                case (global::common.BattleType)2: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                case (global::common.BattleType)3: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                case global::common.BattleType.BATTLE_TYPE_CUSTOM: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case global::common.BattleType.BATTLE_TYPE_ENJOY: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                case global::common.BattleType.BATTLE_TYPE_COMPETITION: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
                 // Any other enum value throws after the header has already been written to dest,
                 // so the output must be discarded.
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, battleType); break;
@@ -513,9 +513,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     switch (key)
                     {
                         case 0: battletype = 0; break;
-                        case 1: battletype = (global::common.BattleType)1; break;
-                        case 2: battletype = (global::common.BattleType)2; break;
-                        case 3: battletype = (global::common.BattleType)3; break;
+                        case 1: battletype = global::common.BattleType.BATTLE_TYPE_CUSTOM; break;
+                        case 2: battletype = global::common.BattleType.BATTLE_TYPE_ENJOY; break;
+                        case 3: battletype = global::common.BattleType.BATTLE_TYPE_COMPETITION; break;
                         default: source.ThrowEnumException(typeof(global::common.BattleType), key); break;
                     }
                     obj.battleType = battletype;
@@ -605,15 +605,15 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         // Field 5 uses the same enum rule as ReqPrepareBattle: 0 is omitted, values 1 to 3 are
         // written as varints under header 0x28, and anything else throws after the header is
         // written.
-        if (battleType != (global::common.BattleType)0)
+        if (battleType != global::common.BattleType.BATTLE_TYPE_RANKING)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             switch (battleType)
             {
                 case 0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                case (global::common.BattleType)1: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                case (global::common.BattleType)2: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                case (global::common.BattleType)3: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                case global::common.BattleType.BATTLE_TYPE_CUSTOM: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case global::common.BattleType.BATTLE_TYPE_ENJOY: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                case global::common.BattleType.BATTLE_TYPE_COMPETITION: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, battleType); break;
             }
         }

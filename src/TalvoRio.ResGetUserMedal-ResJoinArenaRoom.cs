@@ -366,133 +366,133 @@ foreach(common.BattleRegulation.RegulationType item in items) {
 ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 common.BattleRegulation.RegulationType regulation = item;
 if(regulation != default(common.BattleRegulation.RegulationType)){} else {
-ProtoWriter.WriteInt32((int)0, writer);
+ProtoWriter.WriteInt32(0, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.CARD_LEVEL_MAX){} else {
-ProtoWriter.WriteInt32((int)1, writer);
+ProtoWriter.WriteInt32(1, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.BATTLE_TIME){} else {
-ProtoWriter.WriteInt32((int)2, writer);
+ProtoWriter.WriteInt32(2, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.GAME_SPEED){} else {
-ProtoWriter.WriteInt32((int)3, writer);
+ProtoWriter.WriteInt32(3, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.ATTRIBUTE_DAMEGE){} else {
-ProtoWriter.WriteInt32((int)4, writer);
+ProtoWriter.WriteInt32(4, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.HERO_SKILL_POWER){} else {
-ProtoWriter.WriteInt32((int)5, writer);
+ProtoWriter.WriteInt32(5, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.HERO_ATTACK){} else {
-ProtoWriter.WriteInt32((int)6, writer);
+ProtoWriter.WriteInt32(6, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.HERO_DEFENSE){} else {
-ProtoWriter.WriteInt32((int)7, writer);
+ProtoWriter.WriteInt32(7, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.HERO_LIFE){} else {
-ProtoWriter.WriteInt32((int)8, writer);
+ProtoWriter.WriteInt32(8, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.TEAM_MEMBERS){} else {
-ProtoWriter.WriteInt32((int)9, writer);
+ProtoWriter.WriteInt32(9, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.HERO_MEDAL){} else {
-ProtoWriter.WriteInt32((int)10, writer);
+ProtoWriter.WriteInt32(10, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.RAND_CAPTURE){} else {
-ProtoWriter.WriteInt32((int)11, writer);
+ProtoWriter.WriteInt32(11, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.RESIST_STAN){} else {
-ProtoWriter.WriteInt32((int)12, writer);
+ProtoWriter.WriteInt32(12, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.ATTACKER_SKILL_POWER){} else {
-ProtoWriter.WriteInt32((int)13, writer);
+ProtoWriter.WriteInt32(13, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.ATTACKER_ATTACK){} else {
-ProtoWriter.WriteInt32((int)14, writer);
+ProtoWriter.WriteInt32(14, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.ATTACKER_DEFENSE){} else {
-ProtoWriter.WriteInt32((int)15, writer);
+ProtoWriter.WriteInt32(15, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.ATTACKER_LIFE){} else {
-ProtoWriter.WriteInt32((int)16, writer);
+ProtoWriter.WriteInt32(16, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.TANK_SKILL_POWER){} else {
-ProtoWriter.WriteInt32((int)17, writer);
+ProtoWriter.WriteInt32(17, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.TANK_ATTACK){} else {
-ProtoWriter.WriteInt32((int)18, writer);
+ProtoWriter.WriteInt32(18, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.TANK_DEFENSE){} else {
-ProtoWriter.WriteInt32((int)19, writer);
+ProtoWriter.WriteInt32(19, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.TANK_LIFE){} else {
-ProtoWriter.WriteInt32((int)20, writer);
+ProtoWriter.WriteInt32(20, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.SPRINTER_SKILL_POWER){} else {
-ProtoWriter.WriteInt32((int)21, writer);
+ProtoWriter.WriteInt32(21, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.SPRINTER_ATTACK){} else {
-ProtoWriter.WriteInt32((int)22, writer);
+ProtoWriter.WriteInt32(22, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.SPRINTER_DEFENSE){} else {
-ProtoWriter.WriteInt32((int)23, writer);
+ProtoWriter.WriteInt32(23, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.SPRINTER_LIFE){} else {
-ProtoWriter.WriteInt32((int)24, writer);
+ProtoWriter.WriteInt32(24, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.GUNNER_SKILL_POWER){} else {
-ProtoWriter.WriteInt32((int)25, writer);
+ProtoWriter.WriteInt32(25, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.GUNNER_ATTACK){} else {
-ProtoWriter.WriteInt32((int)26, writer);
+ProtoWriter.WriteInt32(26, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.GUNNER_DEFENSE){} else {
-ProtoWriter.WriteInt32((int)27, writer);
+ProtoWriter.WriteInt32(27, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.GUNNER_LIFE){} else {
-ProtoWriter.WriteInt32((int)28, writer);
+ProtoWriter.WriteInt32(28, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.AC_GAME_RULE_LENGTH){} else {
-ProtoWriter.WriteInt32((int)29, writer);
+ProtoWriter.WriteInt32(29, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.CARD_UR_NUM){} else {
-ProtoWriter.WriteInt32((int)101, writer);
+ProtoWriter.WriteInt32(101, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.CARD_SR_NUM){} else {
-ProtoWriter.WriteInt32((int)102, writer);
+ProtoWriter.WriteInt32(102, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.CARD_R_NUM){} else {
-ProtoWriter.WriteInt32((int)103, writer);
+ProtoWriter.WriteInt32(103, writer);
 continue; }
 if(regulation != common.BattleRegulation.RegulationType.CARD_TYPE){} else {
-ProtoWriter.WriteInt32((int)104, writer);
+ProtoWriter.WriteInt32(104, writer);
 continue; }
 if((int)regulation != 201){} else {
-ProtoWriter.WriteInt32((int)201, writer);
+ProtoWriter.WriteInt32(201, writer);
 continue; }
 if((int)regulation != 202){} else {
-ProtoWriter.WriteInt32((int)202, writer);
+ProtoWriter.WriteInt32(202, writer);
 continue; }
 if((int)regulation != 203){} else {
-ProtoWriter.WriteInt32((int)203, writer);
+ProtoWriter.WriteInt32(203, writer);
 continue; }
 if((int)regulation != 204){} else {
-ProtoWriter.WriteInt32((int)204, writer);
+ProtoWriter.WriteInt32(204, writer);
 continue; }
 if((int)regulation != 205){} else {
-ProtoWriter.WriteInt32((int)205, writer);
+ProtoWriter.WriteInt32(205, writer);
 continue; }
 if((int)regulation != 206){} else {
-ProtoWriter.WriteInt32((int)206, writer);
+ProtoWriter.WriteInt32(206, writer);
 continue; }
 if((int)regulation != 301){} else {
-ProtoWriter.WriteInt32((int)301, writer);
+ProtoWriter.WriteInt32(301, writer);
 continue; }
 if((int)regulation != 302){} else {
-ProtoWriter.WriteInt32((int)302, writer);
+ProtoWriter.WriteInt32(302, writer);
 continue; }
 if((int)regulation != 303){} else {
-ProtoWriter.WriteInt32((int)303, writer);
+ProtoWriter.WriteInt32(303, writer);
 continue; }
 ProtoWriter.ThrowEnumException( writer, regulation);
 }

@@ -28,49 +28,49 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
                         int integer = reader.ReadInt32();
                         switch (integer)
                         {
-                            case 0: _value__ = (global::common.BattleRegulation.RegulationType)0; break;
-                            case 1: _value__ = (global::common.BattleRegulation.RegulationType)1; break;
-                            case 2: _value__ = (global::common.BattleRegulation.RegulationType)2; break;
-                            case 3: _value__ = (global::common.BattleRegulation.RegulationType)3; break;
-                            case 4: _value__ = (global::common.BattleRegulation.RegulationType)4; break;
-                            case 5: _value__ = (global::common.BattleRegulation.RegulationType)5; break;
-                            case 6: _value__ = (global::common.BattleRegulation.RegulationType)6; break;
-                            case 7: _value__ = (global::common.BattleRegulation.RegulationType)7; break;
-                            case 8: _value__ = (global::common.BattleRegulation.RegulationType)8; break;
-                            case 9: _value__ = (global::common.BattleRegulation.RegulationType)9; break;
-                            case 10: _value__ = (global::common.BattleRegulation.RegulationType)10; break;
-                            case 11: _value__ = (global::common.BattleRegulation.RegulationType)11; break;
-                            case 12: _value__ = (global::common.BattleRegulation.RegulationType)12; break;
-                            case 13: _value__ = (global::common.BattleRegulation.RegulationType)13; break;
-                            case 14: _value__ = (global::common.BattleRegulation.RegulationType)14; break;
-                            case 15: _value__ = (global::common.BattleRegulation.RegulationType)15; break;
-                            case 16: _value__ = (global::common.BattleRegulation.RegulationType)16; break;
-                            case 17: _value__ = (global::common.BattleRegulation.RegulationType)17; break;
-                            case 18: _value__ = (global::common.BattleRegulation.RegulationType)18; break;
-                            case 19: _value__ = (global::common.BattleRegulation.RegulationType)19; break;
-                            case 20: _value__ = (global::common.BattleRegulation.RegulationType)20; break;
-                            case 21: _value__ = (global::common.BattleRegulation.RegulationType)21; break;
-                            case 22: _value__ = (global::common.BattleRegulation.RegulationType)22; break;
-                            case 23: _value__ = (global::common.BattleRegulation.RegulationType)23; break;
-                            case 24: _value__ = (global::common.BattleRegulation.RegulationType)24; break;
-                            case 25: _value__ = (global::common.BattleRegulation.RegulationType)25; break;
-                            case 26: _value__ = (global::common.BattleRegulation.RegulationType)26; break;
-                            case 27: _value__ = (global::common.BattleRegulation.RegulationType)27; break;
-                            case 28: _value__ = (global::common.BattleRegulation.RegulationType)28; break;
-                            case 29: _value__ = (global::common.BattleRegulation.RegulationType)29; break;
-                            case 101: _value__ = (global::common.BattleRegulation.RegulationType)101; break;
-                            case 102: _value__ = (global::common.BattleRegulation.RegulationType)102; break;
-                            case 103: _value__ = (global::common.BattleRegulation.RegulationType)103; break;
-                            case 104: _value__ = (global::common.BattleRegulation.RegulationType)104; break;
-                            case 201: _value__ = (global::common.BattleRegulation.RegulationType)201; break;
-                            case 202: _value__ = (global::common.BattleRegulation.RegulationType)202; break;
-                            case 203: _value__ = (global::common.BattleRegulation.RegulationType)203; break;
-                            case 204: _value__ = (global::common.BattleRegulation.RegulationType)204; break;
-                            case 205: _value__ = (global::common.BattleRegulation.RegulationType)205; break;
-                            case 206: _value__ = (global::common.BattleRegulation.RegulationType)206; break;
-                            case 301: _value__ = (global::common.BattleRegulation.RegulationType)301; break;
-                            case 302: _value__ = (global::common.BattleRegulation.RegulationType)302; break;
-                            case 303: _value__ = (global::common.BattleRegulation.RegulationType)303; break;
+                            case 0: _value__ = global::common.BattleRegulation.RegulationType.CARD_LEVEL_MIN; break;
+                            case 1: _value__ = global::common.BattleRegulation.RegulationType.CARD_LEVEL_MAX; break;
+                            case 2: _value__ = global::common.BattleRegulation.RegulationType.BATTLE_TIME; break;
+                            case 3: _value__ = global::common.BattleRegulation.RegulationType.GAME_SPEED; break;
+                            case 4: _value__ = global::common.BattleRegulation.RegulationType.ATTRIBUTE_DAMEGE; break;
+                            case 5: _value__ = global::common.BattleRegulation.RegulationType.HERO_SKILL_POWER; break;
+                            case 6: _value__ = global::common.BattleRegulation.RegulationType.HERO_ATTACK; break;
+                            case 7: _value__ = global::common.BattleRegulation.RegulationType.HERO_DEFENSE; break;
+                            case 8: _value__ = global::common.BattleRegulation.RegulationType.HERO_LIFE; break;
+                            case 9: _value__ = global::common.BattleRegulation.RegulationType.TEAM_MEMBERS; break;
+                            case 10: _value__ = global::common.BattleRegulation.RegulationType.HERO_MEDAL; break;
+                            case 11: _value__ = global::common.BattleRegulation.RegulationType.RAND_CAPTURE; break;
+                            case 12: _value__ = global::common.BattleRegulation.RegulationType.RESIST_STAN; break;
+                            case 13: _value__ = global::common.BattleRegulation.RegulationType.ATTACKER_SKILL_POWER; break;
+                            case 14: _value__ = global::common.BattleRegulation.RegulationType.ATTACKER_ATTACK; break;
+                            case 15: _value__ = global::common.BattleRegulation.RegulationType.ATTACKER_DEFENSE; break;
+                            case 16: _value__ = global::common.BattleRegulation.RegulationType.ATTACKER_LIFE; break;
+                            case 17: _value__ = global::common.BattleRegulation.RegulationType.TANK_SKILL_POWER; break;
+                            case 18: _value__ = global::common.BattleRegulation.RegulationType.TANK_ATTACK; break;
+                            case 19: _value__ = global::common.BattleRegulation.RegulationType.TANK_DEFENSE; break;
+                            case 20: _value__ = global::common.BattleRegulation.RegulationType.TANK_LIFE; break;
+                            case 21: _value__ = global::common.BattleRegulation.RegulationType.SPRINTER_SKILL_POWER; break;
+                            case 22: _value__ = global::common.BattleRegulation.RegulationType.SPRINTER_ATTACK; break;
+                            case 23: _value__ = global::common.BattleRegulation.RegulationType.SPRINTER_DEFENSE; break;
+                            case 24: _value__ = global::common.BattleRegulation.RegulationType.SPRINTER_LIFE; break;
+                            case 25: _value__ = global::common.BattleRegulation.RegulationType.GUNNER_SKILL_POWER; break;
+                            case 26: _value__ = global::common.BattleRegulation.RegulationType.GUNNER_ATTACK; break;
+                            case 27: _value__ = global::common.BattleRegulation.RegulationType.GUNNER_DEFENSE; break;
+                            case 28: _value__ = global::common.BattleRegulation.RegulationType.GUNNER_LIFE; break;
+                            case 29: _value__ = global::common.BattleRegulation.RegulationType.AC_GAME_RULE_LENGTH; break;
+                            case 101: _value__ = global::common.BattleRegulation.RegulationType.CARD_UR_NUM; break;
+                            case 102: _value__ = global::common.BattleRegulation.RegulationType.CARD_SR_NUM; break;
+                            case 103: _value__ = global::common.BattleRegulation.RegulationType.CARD_R_NUM; break;
+                            case 104: _value__ = global::common.BattleRegulation.RegulationType.CARD_TYPE; break;
+                            case 201: _value__ = global::common.BattleRegulation.RegulationType.HERO_ATTCKER_LIMITED; break;
+                            case 202: _value__ = global::common.BattleRegulation.RegulationType.HERO_TANK_LIMITED; break;
+                            case 203: _value__ = global::common.BattleRegulation.RegulationType.HERO_SPRINTER_LIMITED; break;
+                            case 204: _value__ = global::common.BattleRegulation.RegulationType.HERO_GUNNER_LIMITED; break;
+                            case 205: _value__ = global::common.BattleRegulation.RegulationType.HERO_GENGER; break;
+                            case 206: _value__ = global::common.BattleRegulation.RegulationType.HERO_LIMITED; break;
+                            case 301: _value__ = global::common.BattleRegulation.RegulationType.SYSTEM_BOT; break;
+                            case 302: _value__ = global::common.BattleRegulation.RegulationType.SYSTEM_MAX_AUDIENCE; break;
+                            case 303: _value__ = global::common.BattleRegulation.RegulationType.SYSTEM_HIDE_ROOM_USER_INFO; break;
                             default: reader.ThrowEnumException(typeof(global::common.BattleRegulation.RegulationType), integer); break;
                         }
                         list.Add(_value__);
@@ -85,49 +85,49 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
                         int integer = reader.ReadInt32();
                         switch (integer)
                         {
-                            case 0: _value__ = (global::common.BattleRegulation.RegulationType)0; break;
-                            case 1: _value__ = (global::common.BattleRegulation.RegulationType)1; break;
-                            case 2: _value__ = (global::common.BattleRegulation.RegulationType)2; break;
-                            case 3: _value__ = (global::common.BattleRegulation.RegulationType)3; break;
-                            case 4: _value__ = (global::common.BattleRegulation.RegulationType)4; break;
-                            case 5: _value__ = (global::common.BattleRegulation.RegulationType)5; break;
-                            case 6: _value__ = (global::common.BattleRegulation.RegulationType)6; break;
-                            case 7: _value__ = (global::common.BattleRegulation.RegulationType)7; break;
-                            case 8: _value__ = (global::common.BattleRegulation.RegulationType)8; break;
-                            case 9: _value__ = (global::common.BattleRegulation.RegulationType)9; break;
-                            case 10: _value__ = (global::common.BattleRegulation.RegulationType)10; break;
-                            case 11: _value__ = (global::common.BattleRegulation.RegulationType)11; break;
-                            case 12: _value__ = (global::common.BattleRegulation.RegulationType)12; break;
-                            case 13: _value__ = (global::common.BattleRegulation.RegulationType)13; break;
-                            case 14: _value__ = (global::common.BattleRegulation.RegulationType)14; break;
-                            case 15: _value__ = (global::common.BattleRegulation.RegulationType)15; break;
-                            case 16: _value__ = (global::common.BattleRegulation.RegulationType)16; break;
-                            case 17: _value__ = (global::common.BattleRegulation.RegulationType)17; break;
-                            case 18: _value__ = (global::common.BattleRegulation.RegulationType)18; break;
-                            case 19: _value__ = (global::common.BattleRegulation.RegulationType)19; break;
-                            case 20: _value__ = (global::common.BattleRegulation.RegulationType)20; break;
-                            case 21: _value__ = (global::common.BattleRegulation.RegulationType)21; break;
-                            case 22: _value__ = (global::common.BattleRegulation.RegulationType)22; break;
-                            case 23: _value__ = (global::common.BattleRegulation.RegulationType)23; break;
-                            case 24: _value__ = (global::common.BattleRegulation.RegulationType)24; break;
-                            case 25: _value__ = (global::common.BattleRegulation.RegulationType)25; break;
-                            case 26: _value__ = (global::common.BattleRegulation.RegulationType)26; break;
-                            case 27: _value__ = (global::common.BattleRegulation.RegulationType)27; break;
-                            case 28: _value__ = (global::common.BattleRegulation.RegulationType)28; break;
-                            case 29: _value__ = (global::common.BattleRegulation.RegulationType)29; break;
-                            case 101: _value__ = (global::common.BattleRegulation.RegulationType)101; break;
-                            case 102: _value__ = (global::common.BattleRegulation.RegulationType)102; break;
-                            case 103: _value__ = (global::common.BattleRegulation.RegulationType)103; break;
-                            case 104: _value__ = (global::common.BattleRegulation.RegulationType)104; break;
-                            case 201: _value__ = (global::common.BattleRegulation.RegulationType)201; break;
-                            case 202: _value__ = (global::common.BattleRegulation.RegulationType)202; break;
-                            case 203: _value__ = (global::common.BattleRegulation.RegulationType)203; break;
-                            case 204: _value__ = (global::common.BattleRegulation.RegulationType)204; break;
-                            case 205: _value__ = (global::common.BattleRegulation.RegulationType)205; break;
-                            case 206: _value__ = (global::common.BattleRegulation.RegulationType)206; break;
-                            case 301: _value__ = (global::common.BattleRegulation.RegulationType)301; break;
-                            case 302: _value__ = (global::common.BattleRegulation.RegulationType)302; break;
-                            case 303: _value__ = (global::common.BattleRegulation.RegulationType)303; break;
+                            case 0: _value__ = global::common.BattleRegulation.RegulationType.CARD_LEVEL_MIN; break;
+                            case 1: _value__ = global::common.BattleRegulation.RegulationType.CARD_LEVEL_MAX; break;
+                            case 2: _value__ = global::common.BattleRegulation.RegulationType.BATTLE_TIME; break;
+                            case 3: _value__ = global::common.BattleRegulation.RegulationType.GAME_SPEED; break;
+                            case 4: _value__ = global::common.BattleRegulation.RegulationType.ATTRIBUTE_DAMEGE; break;
+                            case 5: _value__ = global::common.BattleRegulation.RegulationType.HERO_SKILL_POWER; break;
+                            case 6: _value__ = global::common.BattleRegulation.RegulationType.HERO_ATTACK; break;
+                            case 7: _value__ = global::common.BattleRegulation.RegulationType.HERO_DEFENSE; break;
+                            case 8: _value__ = global::common.BattleRegulation.RegulationType.HERO_LIFE; break;
+                            case 9: _value__ = global::common.BattleRegulation.RegulationType.TEAM_MEMBERS; break;
+                            case 10: _value__ = global::common.BattleRegulation.RegulationType.HERO_MEDAL; break;
+                            case 11: _value__ = global::common.BattleRegulation.RegulationType.RAND_CAPTURE; break;
+                            case 12: _value__ = global::common.BattleRegulation.RegulationType.RESIST_STAN; break;
+                            case 13: _value__ = global::common.BattleRegulation.RegulationType.ATTACKER_SKILL_POWER; break;
+                            case 14: _value__ = global::common.BattleRegulation.RegulationType.ATTACKER_ATTACK; break;
+                            case 15: _value__ = global::common.BattleRegulation.RegulationType.ATTACKER_DEFENSE; break;
+                            case 16: _value__ = global::common.BattleRegulation.RegulationType.ATTACKER_LIFE; break;
+                            case 17: _value__ = global::common.BattleRegulation.RegulationType.TANK_SKILL_POWER; break;
+                            case 18: _value__ = global::common.BattleRegulation.RegulationType.TANK_ATTACK; break;
+                            case 19: _value__ = global::common.BattleRegulation.RegulationType.TANK_DEFENSE; break;
+                            case 20: _value__ = global::common.BattleRegulation.RegulationType.TANK_LIFE; break;
+                            case 21: _value__ = global::common.BattleRegulation.RegulationType.SPRINTER_SKILL_POWER; break;
+                            case 22: _value__ = global::common.BattleRegulation.RegulationType.SPRINTER_ATTACK; break;
+                            case 23: _value__ = global::common.BattleRegulation.RegulationType.SPRINTER_DEFENSE; break;
+                            case 24: _value__ = global::common.BattleRegulation.RegulationType.SPRINTER_LIFE; break;
+                            case 25: _value__ = global::common.BattleRegulation.RegulationType.GUNNER_SKILL_POWER; break;
+                            case 26: _value__ = global::common.BattleRegulation.RegulationType.GUNNER_ATTACK; break;
+                            case 27: _value__ = global::common.BattleRegulation.RegulationType.GUNNER_DEFENSE; break;
+                            case 28: _value__ = global::common.BattleRegulation.RegulationType.GUNNER_LIFE; break;
+                            case 29: _value__ = global::common.BattleRegulation.RegulationType.AC_GAME_RULE_LENGTH; break;
+                            case 101: _value__ = global::common.BattleRegulation.RegulationType.CARD_UR_NUM; break;
+                            case 102: _value__ = global::common.BattleRegulation.RegulationType.CARD_SR_NUM; break;
+                            case 103: _value__ = global::common.BattleRegulation.RegulationType.CARD_R_NUM; break;
+                            case 104: _value__ = global::common.BattleRegulation.RegulationType.CARD_TYPE; break;
+                            case 201: _value__ = global::common.BattleRegulation.RegulationType.HERO_ATTCKER_LIMITED; break;
+                            case 202: _value__ = global::common.BattleRegulation.RegulationType.HERO_TANK_LIMITED; break;
+                            case 203: _value__ = global::common.BattleRegulation.RegulationType.HERO_SPRINTER_LIMITED; break;
+                            case 204: _value__ = global::common.BattleRegulation.RegulationType.HERO_GUNNER_LIMITED; break;
+                            case 205: _value__ = global::common.BattleRegulation.RegulationType.HERO_GENGER; break;
+                            case 206: _value__ = global::common.BattleRegulation.RegulationType.HERO_LIMITED; break;
+                            case 301: _value__ = global::common.BattleRegulation.RegulationType.SYSTEM_BOT; break;
+                            case 302: _value__ = global::common.BattleRegulation.RegulationType.SYSTEM_MAX_AUDIENCE; break;
+                            case 303: _value__ = global::common.BattleRegulation.RegulationType.SYSTEM_HIDE_ROOM_USER_INFO; break;
                             default: reader.ThrowEnumException(typeof(global::common.BattleRegulation.RegulationType), integer); break;
                         }
                         list.Add(_value__);
@@ -179,23 +179,23 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
             TalvoRio.Write(_memberList_item, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        if ((obj.team != (global::common.CompetitionTeam)0)) switch (obj.team)
+        if ((obj.team != global::common.CompetitionTeam.TEAM_NONE)) switch (obj.team)
         {
             default:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 switch (obj.team)
                 {
-                    case (global::common.CompetitionTeam)0:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                    case global::common.CompetitionTeam.TEAM_NONE:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case (global::common.CompetitionTeam)1:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                    case global::common.CompetitionTeam.TEAM_BLUE:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case (global::common.CompetitionTeam)2:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                    case global::common.CompetitionTeam.TEAM_RED:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case (global::common.CompetitionTeam)3:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                    case global::common.CompetitionTeam.TEAM_ALL:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
                     default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.team);
@@ -252,10 +252,10 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
                     int integer = reader.ReadInt32();
                     switch (integer)
                     {
-                        case 0: _value__ = (global::common.CompetitionTeam)0; break;
-                        case 1: _value__ = (global::common.CompetitionTeam)1; break;
-                        case 2: _value__ = (global::common.CompetitionTeam)2; break;
-                        case 3: _value__ = (global::common.CompetitionTeam)3; break;
+                        case 0: _value__ = global::common.CompetitionTeam.TEAM_NONE; break;
+                        case 1: _value__ = global::common.CompetitionTeam.TEAM_BLUE; break;
+                        case 2: _value__ = global::common.CompetitionTeam.TEAM_RED; break;
+                        case 3: _value__ = global::common.CompetitionTeam.TEAM_ALL; break;
                         default: reader.ThrowEnumException(typeof(global::common.CompetitionTeam), integer); break;
                     }
                 }
@@ -293,134 +293,134 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (_ngList_item)
             {
-                case (global::common.BattleRegulation.RegulationType)0:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                case global::common.BattleRegulation.RegulationType.CARD_LEVEL_MIN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)1:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                case global::common.BattleRegulation.RegulationType.CARD_LEVEL_MAX:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)2:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                case global::common.BattleRegulation.RegulationType.BATTLE_TIME:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)3:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                case global::common.BattleRegulation.RegulationType.GAME_SPEED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)4:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+                case global::common.BattleRegulation.RegulationType.ATTRIBUTE_DAMEGE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)5:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+                case global::common.BattleRegulation.RegulationType.HERO_SKILL_POWER:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)6:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
+                case global::common.BattleRegulation.RegulationType.HERO_ATTACK:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)7:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
+                case global::common.BattleRegulation.RegulationType.HERO_DEFENSE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)8:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
+                case global::common.BattleRegulation.RegulationType.HERO_LIFE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)9:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
+                case global::common.BattleRegulation.RegulationType.TEAM_MEMBERS:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)10:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
+                case global::common.BattleRegulation.RegulationType.HERO_MEDAL:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)11:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
+                case global::common.BattleRegulation.RegulationType.RAND_CAPTURE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)12:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
+                case global::common.BattleRegulation.RegulationType.RESIST_STAN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)13:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
+                case global::common.BattleRegulation.RegulationType.ATTACKER_SKILL_POWER:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)14:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
+                case global::common.BattleRegulation.RegulationType.ATTACKER_ATTACK:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)15:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
+                case global::common.BattleRegulation.RegulationType.ATTACKER_DEFENSE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)16:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
+                case global::common.BattleRegulation.RegulationType.ATTACKER_LIFE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)17:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
+                case global::common.BattleRegulation.RegulationType.TANK_SKILL_POWER:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)18:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
+                case global::common.BattleRegulation.RegulationType.TANK_ATTACK:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)19:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
+                case global::common.BattleRegulation.RegulationType.TANK_DEFENSE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)20:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
+                case global::common.BattleRegulation.RegulationType.TANK_LIFE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)21:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
+                case global::common.BattleRegulation.RegulationType.SPRINTER_SKILL_POWER:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)22:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
+                case global::common.BattleRegulation.RegulationType.SPRINTER_ATTACK:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)23:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
+                case global::common.BattleRegulation.RegulationType.SPRINTER_DEFENSE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)24:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer);
+                case global::common.BattleRegulation.RegulationType.SPRINTER_LIFE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(24, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)25:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer);
+                case global::common.BattleRegulation.RegulationType.GUNNER_SKILL_POWER:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(25, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)26:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer);
+                case global::common.BattleRegulation.RegulationType.GUNNER_ATTACK:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(26, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)27:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer);
+                case global::common.BattleRegulation.RegulationType.GUNNER_DEFENSE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(27, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)28:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer);
+                case global::common.BattleRegulation.RegulationType.GUNNER_LIFE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(28, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)29:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer);
+                case global::common.BattleRegulation.RegulationType.AC_GAME_RULE_LENGTH:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(29, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)101:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)101, writer);
+                case global::common.BattleRegulation.RegulationType.CARD_UR_NUM:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(101, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)102:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)102, writer);
+                case global::common.BattleRegulation.RegulationType.CARD_SR_NUM:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(102, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)103:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)103, writer);
+                case global::common.BattleRegulation.RegulationType.CARD_R_NUM:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(103, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)104:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)104, writer);
+                case global::common.BattleRegulation.RegulationType.CARD_TYPE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(104, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)201:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)201, writer);
+                case global::common.BattleRegulation.RegulationType.HERO_ATTCKER_LIMITED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(201, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)202:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)202, writer);
+                case global::common.BattleRegulation.RegulationType.HERO_TANK_LIMITED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(202, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)203:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)203, writer);
+                case global::common.BattleRegulation.RegulationType.HERO_SPRINTER_LIMITED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(203, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)204:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)204, writer);
+                case global::common.BattleRegulation.RegulationType.HERO_GUNNER_LIMITED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(204, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)205:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)205, writer);
+                case global::common.BattleRegulation.RegulationType.HERO_GENGER:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(205, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)206:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)206, writer);
+                case global::common.BattleRegulation.RegulationType.HERO_LIMITED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(206, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)301:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)301, writer);
+                case global::common.BattleRegulation.RegulationType.SYSTEM_BOT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(301, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)302:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)302, writer);
+                case global::common.BattleRegulation.RegulationType.SYSTEM_MAX_AUDIENCE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(302, writer);
                     break;
-                case (global::common.BattleRegulation.RegulationType)303:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)303, writer);
+                case global::common.BattleRegulation.RegulationType.SYSTEM_HIDE_ROOM_USER_INFO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(303, writer);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, _ngList_item);

@@ -9,16 +9,16 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         switch(raw)
         {
             case 0:
-                result = (message.ResPlayCardGacha.FixedResult)0;
+                result = message.ResPlayCardGacha.FixedResult.NONE;
                 break;
             case 1:
-                result = (message.ResPlayCardGacha.FixedResult)1;
+                result = message.ResPlayCardGacha.FixedResult.UR;
                 break;
             case 2:
-                result = (message.ResPlayCardGacha.FixedResult)2;
+                result = message.ResPlayCardGacha.FixedResult.SR_OVER;
                 break;
             case 3:
-                result = (message.ResPlayCardGacha.FixedResult)3;
+                result = message.ResPlayCardGacha.FixedResult.SR;
                 break;
             default:
                 reader.ThrowEnumException(typeof(message.ResPlayCardGacha.FixedResult), raw);

@@ -32,7 +32,7 @@ public sealed partial class TalvoRio : TypeModel {
             TypeModel.ThrowUnexpectedSubtype (typeof (ResTransferAccountFirst), instance.GetType ());
         int resultCode = instance.resultCode;
         if (resultCode != 0) {
-            ProtoWriter.WriteFieldHeader ((int)1, WireType.Variant, writer);
+            ProtoWriter.WriteFieldHeader (1, WireType.Variant, writer);
             ProtoWriter.WriteInt32 (resultCode, writer);
         }
         ProtoWriter.AppendExtensionData ((IExtensible)instance, writer);
@@ -64,7 +64,7 @@ public sealed partial class TalvoRio : TypeModel {
             TypeModel.ThrowUnexpectedSubtype (typeof (ResTransferCodeIssue), instance.GetType ());
         string transferCode = instance.transferCode;
         if (transferCode != null && transferCode != "") {
-            ProtoWriter.WriteFieldHeader ((int)1, WireType.String, writer);
+            ProtoWriter.WriteFieldHeader (1, WireType.String, writer);
             ProtoWriter.WriteString (transferCode, writer);
         }
         ProtoWriter.AppendExtensionData ((IExtensible)instance, writer);
@@ -100,14 +100,14 @@ public sealed partial class TalvoRio : TypeModel {
             TypeModel.ThrowUnexpectedSubtype (typeof (ResTweet), instance.GetType ());
         TweetInfo tweetInfo = instance.tweetInfo;
         if (tweetInfo != null) {
-            ProtoWriter.WriteFieldHeader ((int)1, WireType.String, writer);
+            ProtoWriter.WriteFieldHeader (1, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem (tweetInfo, writer);
             TalvoRio.Write (tweetInfo, writer);
             ProtoWriter.EndSubItem (token, writer);
         }
         int restrictionLevel = instance.restrictionLevel;
         if (restrictionLevel != 0) {
-            ProtoWriter.WriteFieldHeader ((int)11, WireType.Variant, writer);
+            ProtoWriter.WriteFieldHeader (11, WireType.Variant, writer);
             ProtoWriter.WriteInt32 (restrictionLevel, writer);
         }
         ProtoWriter.AppendExtensionData ((IExtensible)instance, writer);
@@ -152,24 +152,24 @@ public sealed partial class TalvoRio : TypeModel {
             TypeModel.ThrowUnexpectedSubtype (typeof (ResUpdateProfile), instance.GetType ());
         User user = instance.user;
         if (user != null) {
-            ProtoWriter.WriteFieldHeader ((int)1, WireType.String, writer);
+            ProtoWriter.WriteFieldHeader (1, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem (user, writer);
             TalvoRio.Write (user, writer);
             ProtoWriter.EndSubItem (token, writer);
         }
         bool isRequiredMoney = instance.isRequiredMoney;
         if (isRequiredMoney) {
-            ProtoWriter.WriteFieldHeader ((int)11, WireType.Variant, writer);
+            ProtoWriter.WriteFieldHeader (11, WireType.Variant, writer);
             ProtoWriter.WriteBoolean (isRequiredMoney, writer);
         }
         long nameUpdateDate = instance.nameUpdateDate;
         if (nameUpdateDate != 0L) {
-            ProtoWriter.WriteFieldHeader ((int)12, WireType.Variant, writer);
+            ProtoWriter.WriteFieldHeader (12, WireType.Variant, writer);
             ProtoWriter.WriteInt64 (nameUpdateDate, writer);
         }
         int moneyCharge = instance.moneyCharge;
         if (moneyCharge != 0) {
-            ProtoWriter.WriteFieldHeader ((int)21, WireType.Variant, writer);
+            ProtoWriter.WriteFieldHeader (21, WireType.Variant, writer);
             ProtoWriter.WriteInt32 (moneyCharge, writer);
         }
         ProtoWriter.AppendExtensionData ((IExtensible)instance, writer);
@@ -224,7 +224,7 @@ public sealed partial class TalvoRio : TypeModel {
             TypeModel.ThrowUnexpectedSubtype (typeof (ResUser), instance.GetType ());
         User user = instance.user;
         if (user != null) {
-            ProtoWriter.WriteFieldHeader ((int)1, WireType.String, writer);
+            ProtoWriter.WriteFieldHeader (1, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem (user, writer);
             TalvoRio.Write (user, writer);
             ProtoWriter.EndSubItem (token, writer);
@@ -266,14 +266,14 @@ public sealed partial class TalvoRio : TypeModel {
             TypeModel.ThrowUnexpectedSubtype (typeof (GamePacket), instance.GetType ());
         Session session = instance.session;
         if (session != null) {
-            ProtoWriter.WriteFieldHeader ((int)1, WireType.String, writer);
+            ProtoWriter.WriteFieldHeader (1, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem (session, writer);
             TalvoRio.Write (session, writer);
             ProtoWriter.EndSubItem (token, writer);
         }
         Rpc rpc = instance.rpc;
         if (rpc != null) {
-            ProtoWriter.WriteFieldHeader ((int)2, WireType.String, writer);
+            ProtoWriter.WriteFieldHeader (2, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem (rpc, writer);
             TalvoRio.Write (rpc, writer);
             ProtoWriter.EndSubItem (token, writer);
@@ -324,7 +324,7 @@ public sealed partial class TalvoRio : TypeModel {
     }
 
     private static void Write(Result instance, ProtoWriter writer) {
-        ProtoWriter.WriteFieldHeader ((int)1, WireType.Variant, writer);
+        ProtoWriter.WriteFieldHeader (1, WireType.Variant, writer);
         switch (instance) {
         case Result.SUCCESS:
             ProtoWriter.WriteInt32 (0, writer);

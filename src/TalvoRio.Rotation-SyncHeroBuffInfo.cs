@@ -11,19 +11,19 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         {
             switch(num)
             {
-                case (int)1:
+                case 1:
                     if(__pbn__instance == null) { __pbn__instance = new structure.Rotation(); ProtoReader.NoteObject(__pbn__instance, source); }
                     __pbn__instance.x = source.ReadSingle();
                     break;
-                case (int)2:
+                case 2:
                     if(__pbn__instance == null) { __pbn__instance = new structure.Rotation(); ProtoReader.NoteObject(__pbn__instance, source); }
                     __pbn__instance.y = source.ReadSingle();
                     break;
-                case (int)3:
+                case 3:
                     if(__pbn__instance == null) { __pbn__instance = new structure.Rotation(); ProtoReader.NoteObject(__pbn__instance, source); }
                     __pbn__instance.z = source.ReadSingle();
                     break;
-                case (int)4:
+                case 4:
                     if(__pbn__instance == null) { __pbn__instance = new structure.Rotation(); ProtoReader.NoteObject(__pbn__instance, source); }
                     __pbn__instance.w = source.ReadSingle();
                     break;
@@ -91,13 +91,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         int __pbn__e = source.ReadInt32();
         switch(__pbn__e)
         {
-            case (int)10:
+            case 10:
                 next = structure.Server.Environment.ALPHA;
                 break;
-            case (int)20:
+            case 20:
                 next = structure.Server.Environment.BETA;
                 break;
-            case (int)30:
+            case 30:
                 next = structure.Server.Environment.REAL;
                 break;
             default:
@@ -115,7 +115,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(structure.SingleBoard), effectiveType);
         }
-        if(typedInstance.heroId != (int)0)
+        if(typedInstance.heroId != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(typedInstance.heroId, dest);
@@ -138,11 +138,11 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         {
             switch(num)
             {
-                case (int)1:
+                case 1:
                     if(__pbn__instance == null) { __pbn__instance = new structure.SingleBoard(); ProtoReader.NoteObject(__pbn__instance, source); }
                     __pbn__instance.heroId = source.ReadInt32();
                     break;
-                case (int)2:
+                case 2:
                     if(__pbn__instance == null) { __pbn__instance = new structure.SingleBoard(); ProtoReader.NoteObject(__pbn__instance, source); }
                     var list = __pbn__instance.challengeList;
                     if(list == null) list = new System.Collections.Generic.List<structure.SingleChallenge>();
@@ -172,7 +172,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(structure.SingleChallenge), effectiveType);
         }
-        if(typedInstance.challengeNo != (int)0)
+        if(typedInstance.challengeNo != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(typedInstance.challengeNo, dest);
@@ -211,26 +211,26 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         {
             switch(num)
             {
-                case (int)1:
+                case 1:
                     if(__pbn__instance == null) { __pbn__instance = new structure.SingleChallenge(); ProtoReader.NoteObject(__pbn__instance, source); }
                     __pbn__instance.challengeNo = source.ReadInt32();
                     break;
-                case (int)2:
+                case 2:
                     if(__pbn__instance == null) { __pbn__instance = new structure.SingleChallenge(); ProtoReader.NoteObject(__pbn__instance, source); }
                     __pbn__instance.isClear = source.ReadBoolean();
                     break;
-                case (int)3:
+                case 3:
                     if(__pbn__instance == null) { __pbn__instance = new structure.SingleChallenge(); ProtoReader.NoteObject(__pbn__instance, source); }
                     __pbn__e = source.ReadInt32();
                     switch(__pbn__e)
                     {
-                        case (int)0:
+                        case 0:
                             __pbn__instance.state = structure.SingleChallenge.State.None;
                             break;
-                        case (int)1:
+                        case 1:
                             __pbn__instance.state = structure.SingleChallenge.State.Locking;
                             break;
-                        case (int)2:
+                        case 2:
                             __pbn__instance.state = structure.SingleChallenge.State.Possible;
                             break;
                         default:
@@ -274,13 +274,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         int __pbn__e = source.ReadInt32();
         switch(__pbn__e)
         {
-            case (int)0:
+            case 0:
                 next = structure.SingleChallenge.State.None;
                 break;
-            case (int)1:
+            case 1:
                 next = structure.SingleChallenge.State.Locking;
                 break;
-            case (int)2:
+            case 2:
                 next = structure.SingleChallenge.State.Possible;
                 break;
             default:
@@ -298,12 +298,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(structure.Stick), effectiveType);
         }
-        if(typedInstance.id != (int)0)
+        if(typedInstance.id != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(typedInstance.id, dest);
         }
-        if(typedInstance.rot != (int)0)
+        if(typedInstance.rot != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(typedInstance.rot, dest);
@@ -338,27 +338,27 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         {
             switch(num)
             {
-                case (int)1:
+                case 1:
                     if(__pbn__instance == null) { __pbn__instance = new structure.Stick(); ProtoReader.NoteObject(__pbn__instance, source); }
                     __pbn__instance.id = source.ReadInt32();
                     break;
-                case (int)2:
+                case 2:
                     if(__pbn__instance == null) { __pbn__instance = new structure.Stick(); ProtoReader.NoteObject(__pbn__instance, source); }
                     __pbn__instance.rot = source.ReadInt32();
                     break;
-                case (int)3:
+                case 3:
                     if(__pbn__instance == null) { __pbn__instance = new structure.Stick(); ProtoReader.NoteObject(__pbn__instance, source); }
                     __pbn__instance.x = source.ReadSingle();
                     break;
-                case (int)4:
+                case 4:
                     if(__pbn__instance == null) { __pbn__instance = new structure.Stick(); ProtoReader.NoteObject(__pbn__instance, source); }
                     __pbn__instance.z = source.ReadSingle();
                     break;
-                case (int)5:
+                case 5:
                     if(__pbn__instance == null) { __pbn__instance = new structure.Stick(); ProtoReader.NoteObject(__pbn__instance, source); }
                     __pbn__instance.isDash = source.ReadBoolean();
                     break;
-                case (int)6:
+                case 6:
                     if(__pbn__instance == null) { __pbn__instance = new structure.Stick(); ProtoReader.NoteObject(__pbn__instance, source); }
                     __pbn__instance.timer = source.ReadSingle();
                     break;
@@ -417,7 +417,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        if(typedInstance.firstLandCaptureGroupId != (int)0)
+        if(typedInstance.firstLandCaptureGroupId != 0)
         {
             ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
             ProtoWriter.WriteInt32(typedInstance.firstLandCaptureGroupId, dest);
@@ -432,33 +432,33 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         {
             switch(num)
             {
-                case (int)1:
+                case 1:
                     if(__pbn__instance == null) { __pbn__instance = new structure.SyncGame(); ProtoReader.NoteObject(__pbn__instance, source); }
                     __pbn__instance.isStarted = source.ReadBoolean();
                     break;
-                case (int)2:
+                case 2:
                     if(__pbn__instance == null) { __pbn__instance = new structure.SyncGame(); ProtoReader.NoteObject(__pbn__instance, source); }
                     __pbn__instance.isEnded = source.ReadBoolean();
                     break;
-                case (int)3:
+                case 3:
                     if(__pbn__instance == null) { __pbn__instance = new structure.SyncGame(); ProtoReader.NoteObject(__pbn__instance, source); }
                     __pbn__instance.time = source.ReadSingle();
                     break;
-                case (int)11:
+                case 11:
                     if(__pbn__instance == null) { __pbn__instance = new structure.SyncGame(); ProtoReader.NoteObject(__pbn__instance, source); }
                     __pbn__e = source.ReadInt32();
                     switch(__pbn__e)
                     {
-                        case (int)0:
+                        case 0:
                             __pbn__instance.result = structure.SyncGame.BattleResult.RESULT_UNKNOWN;
                             break;
-                        case (int)1:
+                        case 1:
                             __pbn__instance.result = structure.SyncGame.BattleResult.RESULT_BLUE_WIN;
                             break;
-                        case (int)2:
+                        case 2:
                             __pbn__instance.result = structure.SyncGame.BattleResult.RESULT_RED_WIN;
                             break;
-                        case (int)3:
+                        case 3:
                             __pbn__instance.result = structure.SyncGame.BattleResult.RESULT_DRAW;
                             break;
                         default:
@@ -466,7 +466,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                             break;
                     }
                     break;
-                case (int)21:
+                case 21:
                     if(__pbn__instance == null) { __pbn__instance = new structure.SyncGame(); ProtoReader.NoteObject(__pbn__instance, source); }
                     __pbn__instance.firstLandCaptureGroupId = source.ReadInt32();
                     break;
@@ -509,16 +509,16 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         int __pbn__e = source.ReadInt32();
         switch(__pbn__e)
         {
-            case (int)0:
+            case 0:
                 next = structure.SyncGame.BattleResult.RESULT_UNKNOWN;
                 break;
-            case (int)1:
+            case 1:
                 next = structure.SyncGame.BattleResult.RESULT_BLUE_WIN;
                 break;
-            case (int)2:
+            case 2:
                 next = structure.SyncGame.BattleResult.RESULT_RED_WIN;
                 break;
-            case (int)3:
+            case 3:
                 next = structure.SyncGame.BattleResult.RESULT_DRAW;
                 break;
             default:
@@ -536,12 +536,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(structure.SyncHeroBuffInfo), effectiveType);
         }
-        if(typedInstance.userId != (int)0)
+        if(typedInstance.userId != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(typedInstance.userId, dest);
         }
-        if(typedInstance.buffDebuffCount != (int)0)
+        if(typedInstance.buffDebuffCount != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(typedInstance.buffDebuffCount, dest);
@@ -564,15 +564,15 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         {
             switch(num)
             {
-                case (int)1:
+                case 1:
                     if(__pbn__instance == null) { __pbn__instance = new structure.SyncHeroBuffInfo(); ProtoReader.NoteObject(__pbn__instance, source); }
                     __pbn__instance.userId = source.ReadInt32();
                     break;
-                case (int)2:
+                case 2:
                     if(__pbn__instance == null) { __pbn__instance = new structure.SyncHeroBuffInfo(); ProtoReader.NoteObject(__pbn__instance, source); }
                     __pbn__instance.buffDebuffCount = source.ReadInt32();
                     break;
-                case (int)3:
+                case 3:
                     if(__pbn__instance == null) { __pbn__instance = new structure.SyncHeroBuffInfo(); ProtoReader.NoteObject(__pbn__instance, source); }
                     var list = __pbn__instance.buffList;
                     if(list == null) list = new System.Collections.Generic.List<structure.BattleBuffParam>();
