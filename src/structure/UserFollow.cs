@@ -1,4 +1,3 @@
-using common = structure;  
 
   // Messages
 namespace structure {      
